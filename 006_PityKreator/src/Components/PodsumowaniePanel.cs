@@ -1,0 +1,107 @@
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using Pity.Base;
+using Pity.Base.Documents;
+using Pity.Base.Printing;
+using System;
+using System.Windows.Forms;
+
+namespace Pity.Kreator.Components
+{
+    public partial class PodsumowaniePanel : UserControl
+    {
+        Documents docs;
+
+        public PodsumowaniePanel()
+        {
+            InitializeComponent();
+        }
+
+        public void SetDocs(Documents docs)
+        {
+            this.docs = docs;
+            SetNazwaPit(this.docs.MainDocument.DocType);
+            SetNazwaZestawu(this.docs.Zestaw.Nazwa);
+            SetDoZaplaty(this.docs.MainDocument);
+        }
+
+        private void SetNazwaPit(DocType typ)
+        {
+            wybranyPitLabel.Text = DocFunction.GetFriendlyName(typ);
+        }
+        private void SetNazwaZestawu(string nazwa)
+        {
+            nazwaZestawuLabel.Text = nazwa;
+        }
+        private void SetDoZaplaty(Document doc)
+        {
+            decimal tax = Convert.ToDecimal(doc.GetTax());
+            // Only a positive tax is shown as due. Zero or less switches the caption to refund and
+            // shows GetNadplata instead of the tax, so a tax of 0 reads as a refund of whatever
+            // GetNadplata returns.
+            if(tax > 0)
+            {
+                zobowiazaniePodatInfiLabel.Text = "Kwota podatku do zapłaty:";
+                kwotaZobPodatkLabel.Text = tax.ToString() + " zł";
+            }
+            else
+            {
+                zobowiazaniePodatInfiLabel.Text = "Kwota podatku do zwrotu:";
+                kwotaZobPodatkLabel.Text = doc.GetNadplata() + " zł";
+            }
+        }
+
+        private void pitButton1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pitButton2_Click(object sender, EventArgs e)
+        {
+            using (PrintingClass printClass = new PrintingClass(docs))
+            {
+                if (this.ParentForm != null)
+                    printClass.BaseForm = this.ParentForm;
+                printClass.PrintZestaw();
+            }
+        }
+
+        private void edytorWizualnyStartBtn_Click(object sender, EventArgs e)
+        {
+            Form pForm = this.ParentForm;
+            if (pForm != null)
+            {
+                pForm.DialogResult = DialogResult.OK;
+            }
+        }
+
+        private void edekButton_ItemClick(object sender, TileItemEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// The printer is disposed as soon as printing returns. BaseForm is set only when the panel
+        /// sits on a form.
+        /// </summary>
+        private void printButton_ItemClick(object sender, TileItemEventArgs e)
+        {
+            using (PrintingClass printClass = new PrintingClass(docs))
+            {
+                if (this.ParentForm != null)
+                    printClass.BaseForm = this.ParentForm;
+				printClass.PrintZestaw();
+			}
+        }
+
+        /// <summary>
+        /// With a modal parent, setting DialogResult closes it with OK for the caller to act on.
+        /// With no parent, nothing happens.
+        /// </summary>
+        private void visualEditButton_ItemClick(object sender, TileItemEventArgs e)
+        {
+            Form pForm = this.ParentForm;
+            if (pForm != null) pForm.DialogResult = DialogResult.OK;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using Pity.Base.DataBase;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Pity.Base.EnumTypes;
+using Pity.Base.IOSync;
+using Pity.Base.MainAppClass;
+using Pity.Kreator;
+using Pity.Base.MainAppData;
+using PitDB;
+using System;
+using System.Data.Entity;
+using System.Windows.Forms;
+
+namespace Pity.KreatorPit37
+{
+    public partial class KreatorRozliczeniaDialog : DialogBaseClear
+    {
+        /// <summary>
+        /// Pokazuje strony kreatora dla wybranych źródeł przychodu
+        /// </summary>
+        private void WybranyPit37()
+        {
+            // Hidden pages are skipped by the wizard, so each income-source page is shown only
+            // while its box is ticked.
+            wynagrPracaPage.Visible = wynPracaCheck.Checked;
+            emeryturyPodatnikPage.Visible = emeryturyCheck.Checked;
+            dzialalnosciOsobisciePodatnikPage.Visible = umowaoDzieloCheck.Checked;
+            inneZrodlaPodatnikPage.Visible = pozostaleCheck.Checked;
+        }
+
+        private void oppPage_PageInit(object sender, EventArgs e)
+        {                        
+            // The amount is set when the page initialises, not as it is typed.
+            kwota1Edit.Text = kreatorClass.Docs.MainDocument.Get1Procent();           
+        }
+
+        private void oppKrsEdit_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Only Delete clears the organisation; other keys reach the editor unchanged.
+            if (e.KeyCode == Keys.Delete)
+                oppKrsEdit.EditValue = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
