@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Pity
+{
+    /// <summary>
+    /// The program's start: opens the local database, then runs the main window.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Start(AppDomain.CurrentDomain.BaseDirectory);
+            Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// Opens (and on the first start creates) BazaPit.db in the program's data folder.
+        /// </summary>
+        public static void Start(string dataFolder)
+        {
+            PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(dataFolder));
+        }
+    }
+}
