@@ -10,18 +10,19 @@ namespace Pity.Mailer
         MailMessage email;
         SmtpClient smtp;
         
-        private string mail_od = "sender@mailhost.example";
+        // PITY_SMTP_HOST, _PORT, _SENDER and _PASSWORD point the mailer at another server.
+        private string mail_od = Environment.GetEnvironmentVariable("PITY_SMTP_SENDER") ?? "sender@mailhost.example";
 
         public Mailer(string mail_do)
         {
             email = new MailMessage(mail_od, mail_do);
             smtp = new SmtpClient();
-            int port = 587;
+            int port = int.Parse(Environment.GetEnvironmentVariable("PITY_SMTP_PORT") ?? "587");
             // With EnableSsl, SmtpClient upgrades the connection on port 587 through STARTTLS.
             smtp.Port = port;
-            smtp.Host = "mailhost.example";
+            smtp.Host = Environment.GetEnvironmentVariable("PITY_SMTP_HOST") ?? "mailhost.example";
             // The sender address also serves as the login name.
-            smtp.Credentials = new NetworkCredential(mail_od, "<SMTP_PASSWORD>");
+            smtp.Credentials = new NetworkCredential(mail_od, Environment.GetEnvironmentVariable("PITY_SMTP_PASSWORD") ?? "<SMTP_PASSWORD>");
             smtp.EnableSsl = true;
         }
 
@@ -40,7 +41,7 @@ namespace Pity.Mailer
             }
             catch (Exception)
             {
-                return true;
+                return false;
             } 
         }
     }

@@ -40,6 +40,21 @@ namespace PitDB
             }
         }
     
+        /// Tworzy baze db_file ze skryptu schema_file, gdy pliku bazy jeszcze nie ma
+        public static void CreateDatabase(string db_file, string schema_file)
+        {
+            if (System.IO.File.Exists(db_file))
+                return;
+            SQLiteConnectionStringBuilder connectionstring = new SQLiteConnectionStringBuilder();
+            connectionstring.DataSource = db_file;
+            using (SQLiteConnection c = new SQLiteConnection(connectionstring.ConnectionString))
+            {
+                c.Open();
+                using (SQLiteCommand cmd = new SQLiteCommand(System.IO.File.ReadAllText(schema_file), c))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+    
         /// Zamyka polaczenie z baza
         public void Close()
         {

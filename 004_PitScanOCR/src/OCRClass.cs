@@ -96,6 +96,7 @@ namespace PitScanOCR
                 error_msg +=" - biblioteka NSOCR.dll jest w wersji 32 -bitowej a aplikacja w wersji 64-bitowej.\r\n";
                 error_msg += "\r\n Komunikat błędu:\r\n\r\n";
                 error_msg += err.Message;
+                throw new Exception(error_msg, err);
             }
 
             // Order matters: the engine is initialised before a configuration exists, and the scan
@@ -336,6 +337,8 @@ namespace PitScanOCR
                 file_list.Add(ImageToByteArray(img));
             }
 
+            // The last two pages added make the form (an image, then a 2-page PDF).
+            if (file_list.Count > 2) file_list.RemoveRange(0, file_list.Count - 2);
             if (file_list.Count == 2)
             {
                 StartOCR();

@@ -10,7 +10,6 @@ using PdfSharp.Drawing;
 using System.Text.RegularExpressions;
 
 using Pity.Base.Documents;
-using Pity.DocDict;
 
 namespace Pity
 {
@@ -447,14 +446,14 @@ namespace Pity
 
             float size = GetXFontSize(scale);
             XPdfFontOptions sym = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, sym);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, sym);
             XBrush fill = XBrushes.Black;
             string text = this.ValueFormat();
 
             XStringFormat format = new XStringFormat();
             format.Alignment = XStringAlignment.Far;
 
-            g.DrawRectangle(XBrushes.White, rect);
+            g.DrawRectangle(XBrushes.White, new XRect(rect.X, rect.Y, rect.Width, rect.Height));
             g.DrawString(text, font, fill, rect.Right - 3.0, rect.Top, format);
         }
     }

@@ -34,7 +34,7 @@ namespace Pity
 
             float size = GetXFontSize(scale);
             XPdfFontOptions sym = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, sym);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, sym);
             XBrush fill = XBrushes.Black;
 
             // The step is cut to an int before multiplying: an offset of 13.7 puts character i at
@@ -137,7 +137,7 @@ namespace Pity
 
             float size = GetXFontSize(scale);
             XPdfFontOptions sym = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, sym);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, sym);
             XBrush fill = XBrushes.Black;
 
             float offset = GetCharOffset(scale) - 2;

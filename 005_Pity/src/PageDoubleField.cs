@@ -38,7 +38,7 @@ namespace Pity
 
             float size = GetXFontSize(scale);
             XPdfFontOptions sym = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, sym);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, sym);
             XBrush fill = XBrushes.Black;
             string text = this.ValueFormat();
 
@@ -47,7 +47,7 @@ namespace Pity
 
             // The white fill covers the background before the text. PDF text is inset 3 units from
             // the right edge.
-            g.DrawRectangle(XBrushes.White, rect);
+            g.DrawRectangle(XBrushes.White, new XRect(rect.X, rect.Y, rect.Width, rect.Height));
             g.DrawString(text, font, fill, rect.Right-3.0, rect.Top, format);
         }
 

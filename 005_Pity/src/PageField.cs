@@ -133,13 +133,13 @@ namespace Pity
 			}
 		}
 		/// <summary>
-		/// Required fields are always validated, and NotRequired fields only when something was
-		/// typed. Fields with any other attribute skip validation entirely. If m_regex was never
+		/// Normal (editable) fields are always validated, and NotRequired fields only when
+		/// something was typed. Fields with any other attribute skip validation entirely. If m_regex was never
 		/// set (parameterless constructor), Validate cannot run.
 		/// </summary>
 		public void UserInputValidate(string input)
 		{
-            if (m_attribute == FieldAttribute.Required || (m_attribute == FieldAttribute.NotRequired && !string.IsNullOrEmpty(input)))
+            if (m_attribute == FieldAttribute.Normal || (m_attribute == FieldAttribute.NotRequired && !string.IsNullOrEmpty(input)))
             {
 
                 string tag; // oznaczenie sekcji danych osobowych (podatnik / małżonek), do której należy pole
@@ -228,7 +228,7 @@ namespace Pity
                 }     
                 
 
-                // Input that passes the tag checks, including empty input on a Required field, is
+                // Input that passes the tag checks, including empty input on a Normal field, is
                 // still matched against the regex.
                 this.Validate(input);
             }
@@ -558,10 +558,9 @@ namespace Pity
 			rect = ScaleRectF(scale);
 			float fs = GetXFontSize(scale);
             PdfSharp.Drawing.XPdfFontOptions options = new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfSharp.Pdf.PdfFontEmbedding.Default);
-            PdfSharp.Drawing.XFont font = new PdfSharp.Drawing.XFont("Arial", fs, PdfSharp.Drawing.XFontStyle.Regular, options);
+            PdfSharp.Drawing.XFont font = new PdfSharp.Drawing.XFont("Arial", fs, PdfSharp.Drawing.XFontStyleEx.Regular, options);
 			PdfSharp.Drawing.XBrush brush = PdfSharp.Drawing.XBrushes.Black;
 			PdfSharp.Drawing.XStringFormat format = PdfSharp.Drawing.XStringFormats.TopLeft;
-            format.FormatFlags = PdfSharp.Drawing.XStringFormatFlags.MeasureTrailingSpaces;
 
 			format.Alignment = PdfSharp.Drawing.XStringAlignment.Near /* Rozpisanie tekstu od lewej strony pola */;
 			format.LineAlignment = PdfSharp.Drawing.XLineAlignment.Near /* formatowanie od góry */;

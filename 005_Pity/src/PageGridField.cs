@@ -33,7 +33,7 @@ namespace Pity
 			float fs = GetXFontSize(scale);
 
 			PdfSharp.Drawing.XPdfFontOptions options = new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfSharp.Pdf.PdfFontEmbedding.Default);
-            PdfSharp.Drawing.XFont font = new PdfSharp.Drawing.XFont("Arial", fs, PdfSharp.Drawing.XFontStyle.Regular, options);
+            PdfSharp.Drawing.XFont font = new PdfSharp.Drawing.XFont("Arial", fs, PdfSharp.Drawing.XFontStyleEx.Regular, options);
 
 			PdfSharp.Drawing.XBrush brush = PdfSharp.Drawing.XBrushes.Black;
 

@@ -14,14 +14,14 @@ namespace Pity.Kreator
             attachment = new Dictionary<DocType, RodzajPitClass>();
             m_documents = new Pity.Base.Documents.Documents();
             opcjeDodatkowe = new Dictionary<string, string>();
-            Opcja = OpcjaRozliczenia.rozMalzonkowiePrzedPit;
+            Opcja = OpcjaRozliczenia.Null;
         }
 
         #endregion Constructors
 
         #region Fields
 
-        private SposobRozliczenia sposob_rozliczenia = SposobRozliczenia.Zaliczka;
+        private SposobRozliczenia sposob_rozliczenia = SposobRozliczenia.Null;
         private bool korekta = false;
         private Dictionary<DocType, RodzajPitClass> attachment = null;
 
@@ -112,7 +112,7 @@ namespace Pity.Kreator
         {
             // A type is stored once and holds counts for taxpayer and spouse; a new entry gives
             // the other side zero, and a repeat call overwrites only this side's count. Calling
-            // AddAttachment(PITO, true, 2) then AddAttachment(PITO, false, 1) leaves counts 2 and
+            // AddAttachment(PIT_O, true, 2) then AddAttachment(PIT_O, false, 1) leaves counts 2 and
             // 1.
             if (!attachment.ContainsKey(typ))
             {
@@ -186,7 +186,7 @@ namespace Pity.Kreator
 
             // Only PIT/O attachments get the child data section enabled; the cast relies on
             // AddDocument returning a PIT_O_Document for this type.
-            if (t == DocType.PITO)
+            if (t == DocType.PIT_O_Document)
             {
                 PIT_O_Document d = (PIT_O_Document) temp;
                 d.EnableDaneDziecka();

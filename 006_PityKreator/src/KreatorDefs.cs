@@ -199,7 +199,7 @@ namespace Pity.Kreator
                     PitDB.BazaPitEntities.Instance.SaveChanges();
                     // Keeps the record on the document so later saves update it.
                     doc.PitBD = p;
-                    doc.Stan_dok = StanDokumentu.NIEZAPISANY;
+                    doc.Stan_dok = StanDokumentu.Dodany;
                 }
 
                 // Later calls take the update branch.
@@ -213,12 +213,12 @@ namespace Pity.Kreator
                 PitDB.Zestawy zest = Docs.Zestaw;
                 foreach (Document doc in Docs.DocItems)
                 {
-                    // Documents of type RELACJA_DIR are not written back.
-                    if (doc.DocType != DocType.RELACJA_DIR)
+                    // UPO documents are not written back.
+                    if (doc.DocType != DocType.UPO_Document)
                     {
                         PitDB.Pit p = doc.PitBD;
                         p.Dane = Tools.GetXmlData(doc);
-                        doc.Stan_dok = StanDokumentu.NIEZAPISANY;
+                        doc.Stan_dok = StanDokumentu.Dodany;
 
                         BazaPitEntities.Instance.SaveChanges();
                     }

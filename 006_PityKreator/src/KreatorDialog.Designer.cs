@@ -560,6 +560,7 @@ namespace Pity.Kreator
             this.krajeListMalzonek.Name = "krajeListMalzonek";
             this.krajeListMalzonek.Size = new System.Drawing.Size(231, 121);
             this.krajeListMalzonek.TabIndex = 2;
+            this.krajeListMalzonek.SelectedIndexChanged += new System.EventHandler(this.krajeList_SelectedIndexChanged);
             // 
             // deleteKrajMButton
             // 
@@ -568,6 +569,7 @@ namespace Pity.Kreator
             this.deleteKrajMButton.Name = "deleteKrajMButton";
             this.deleteKrajMButton.Size = new System.Drawing.Size(90, 28);
             this.deleteKrajMButton.TabIndex = 1;
+            this.deleteKrajMButton.Tag = "malzonek";
             this.deleteKrajMButton.Text = "Usuń kraj";
             this.deleteKrajMButton.Click += new System.EventHandler(this.deleteKrajButton_Click);
             // 

@@ -120,7 +120,7 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// Indices 0–3 map to INDYW, SAMO, WSPOL, ZMARL, the same mapping Sposob uses. Only the
+        /// Indices 0–3 map to Indywidualnie, Samotnie, ZMalzonkiem1, ZMalzonkiem2, the same mapping Sposob uses. Only the
         /// spouse modes enable the spouse option.
         /// </summary>
         private void indywRadioGroup_SelectedIndexChanged(object sender, EventArgs e)
@@ -128,27 +128,27 @@ namespace Pity.Kreator
             
             if (indywRadioGroup.SelectedIndex == 0)
             {
-                kreator.SposobRozliczenia = SposobRozliczenia.INDYW;
+                kreator.SposobRozliczenia = SposobRozliczenia.Indywidualnie;
                 m_CheckMalzonek.Enabled = false;
                 m_CheckMalzonek.Checked = false;
                 DisableRazem(true);
             }
             else if (indywRadioGroup.SelectedIndex == 1)
             {
-                kreator.SposobRozliczenia = SposobRozliczenia.SAMO;
+                kreator.SposobRozliczenia = SposobRozliczenia.Samotnie;
                 m_CheckMalzonek.Enabled = false;
                 m_CheckMalzonek.Checked = false;
                 DisableRazem(true);
             }
             else if (indywRadioGroup.SelectedIndex == 2)
             {
-                kreator.SposobRozliczenia = SposobRozliczenia.WSPOL;
+                kreator.SposobRozliczenia = SposobRozliczenia.ZMalzonkiem1;
                 m_CheckMalzonek.Enabled = true;
                 DisableRazem(false);
             }
             else if (indywRadioGroup.SelectedIndex == 3)
             {
-                kreator.SposobRozliczenia = SposobRozliczenia.ZMARL;
+                kreator.SposobRozliczenia = SposobRozliczenia.ZMalzonkiem2;
                 m_CheckMalzonek.Enabled = true;
                 DisableRazem(false);
             }
@@ -206,6 +206,7 @@ namespace Pity.Kreator
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
+            kreator.SposobRozliczenia = Sposob;
             if (opcjeList.CheckedItemsCount == 0)
             {
                 e.Valid = false;
@@ -235,7 +236,7 @@ namespace Pity.Kreator
             }
 
             if (index == 4)
-                kreator.TypDokumentu = DocType.PIT36L_PIT_OP;
+                kreator.TypDokumentu = DocType.PIT_38_Document;
             else if (index == 0)//- ryczałtowcy
             {
                 if (!pytania2.Pit28Jednoosobowe && !pytania2.Pit28Najem && !pytania2.Pit28Spolki)
@@ -246,36 +247,36 @@ namespace Pity.Kreator
                 else
                 {
                     e.Valid = true;
-                    kreator.TypDokumentu = DocType.PIT28_PIT_OPPIT8AR;
+                    kreator.TypDokumentu = DocType.PIT_28_Document;
                 }
                 
             }
             else if (index == 3)
-                kreator.TypDokumentu = DocType.PIT36LF;
+                kreator.TypDokumentu = DocType.PIT_39_Document;
             else if (index == 1)//PIT36 z działalnością przychód ogólny
             {
-                kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
+                kreator.TypDokumentu = DocType.PIT_36_Document;
                 // The boolean flag is true for the taxpayer and false for the spouse, as the
                 // podatnik/małżonek control pairs use it. Joint filers choose the person through
                 // pit36zalBPanel instead.
                 if (!Malzonek)
-                    kreator.AddAttachment(DocType.PIT36_ZAL_CZ_B,true,1);
+                    kreator.AddAttachment(DocType.PIT_B_Document,true,1);
 
                 if (pytania1.Pit36Maloletnie)
                 {
                     if(!Malzonek)
-                        kreator.AddAttachment(DocType.PIT36_PIT_O_ZAL_6,true,1);
+                        kreator.AddAttachment(DocType.PIT_M_Document,true,1);
                     else
-                        kreator.AddAttachment(DocType.PIT36_PIT_O_ZAL_6,false,1);
+                        kreator.AddAttachment(DocType.PIT_M_Document,false,1);
                 }
             }
             else if (index == 2)//Podatek liniowy
             {
-                kreator.TypDokumentu = DocType.PIT36LNS_PIT_OP;
+                kreator.TypDokumentu = DocType.PIT_36L_Document;
                 // Dictionary.Add throws on a duplicate key, and Next can be pressed again after a
                 // failed validation on a later step.
-                if (!kreator.Attachment.ContainsKey(DocType.PIT36_ZAL_CZ_B))
-                    kreator.Attachment.Add(DocType.PIT36_ZAL_CZ_B, new RodzajPitClass(1,0));
+                if (!kreator.Attachment.ContainsKey(DocType.PIT_B_Document))
+                    kreator.Attachment.Add(DocType.PIT_B_Document, new RodzajPitClass(1,0));
             }
             else if (index == 5)//- ogólne 
             {
@@ -283,9 +284,9 @@ namespace Pity.Kreator
                 // agricultural production. Only the first one that matches sets the form.
                 if (pytania1.Pit36Maloletnie)
                 {
-                    kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
+                    kreator.TypDokumentu = DocType.PIT_36_Document;
                     if (!Malzonek)
-                        kreator.AddAttachment(DocType.PIT36_PIT_O_ZAL_6,true,1);
+                        kreator.AddAttachment(DocType.PIT_M_Document,true,1);
                     else
                     {
                         // Only joint filers have to say which person settles the minors' income.
@@ -298,14 +299,14 @@ namespace Pity.Kreator
                         }
 
                         if(pytania1.Pit36ZalMPodCheck)
-                            kreator.AddAttachment(DocType.PIT36_PIT_O_ZAL_6,true,1);
+                            kreator.AddAttachment(DocType.PIT_M_Document,true,1);
                         if(pytania1.Pit36ZalMMalCheck)
-                            kreator.AddAttachment(DocType.PIT36_PIT_O_ZAL_6,false,1);
+                            kreator.AddAttachment(DocType.PIT_M_Document,false,1);
                     }
                 }
                 else if(pytania1.Pit36Najem)
                 {
-                    kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
+                    kreator.TypDokumentu = DocType.PIT_36_Document;
                     if (Malzonek)
                     {
                         e.Valid = pytania1.NajemDzierzawaPCheck || pytania1.NajemDzierzawaMCheck;
@@ -318,7 +319,7 @@ namespace Pity.Kreator
                 }
                 else if (pytania1.DzialySpecProdRolnCheck)
                 {
-                    kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
+                    kreator.TypDokumentu = DocType.PIT_36_Document;
                     if (Malzonek)
                     {
                         e.Valid = pytania1.DzProdRolnejPCheck || pytania1.DzProdRolnejMCheck;
@@ -331,7 +332,7 @@ namespace Pity.Kreator
 
                 }
                 else
-                    kreator.TypDokumentu = DocType.PIT36_PIT_O;
+                    kreator.TypDokumentu = DocType.PIT_37_Document;
                     
             }
 
@@ -345,17 +346,17 @@ namespace Pity.Kreator
         {
             pit2kCheck.Visible = radioGroup3.SelectedIndex == 1;
             if (radioGroup3.SelectedIndex == 1)
-                kreator.AddAttachment(DocType.PIT37_PIT_OO, true,1);
+                kreator.AddAttachment(DocType.PIT_D_Document, true,1);
             else if (radioGroup3.SelectedIndex == 0)
-                kreator.RemoveAttachment(DocType.PIT37_PIT_OO, true);
+                kreator.RemoveAttachment(DocType.PIT_D_Document, true);
         }
 
         private void radioGroup4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (radioGroup4.SelectedIndex == 1)
-                kreator.AddAttachment(DocType.ZAL_J_UDZ_UL,true,1);
+                kreator.AddAttachment(DocType.PIT_O_Document,true,1);
             else if (radioGroup4.SelectedIndex == 0)
-                kreator.RemoveAttachment(DocType.ZAL_J_UDZ_UL,true);
+                kreator.RemoveAttachment(DocType.PIT_O_Document,true);
         }
 
         /// <summary>
@@ -397,14 +398,14 @@ namespace Pity.Kreator
             if (radioGroup2.SelectedIndex == 1)
             {
                 if (index == 5)
-                    kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
-                kreator.AddAttachment(DocType.ZAL_D_TABELA3, true, 1);
+                    kreator.TypDokumentu = DocType.PIT_36_Document;
+                kreator.AddAttachment(DocType.PIT_ZG_Document, true, 1);
             }
             else
             {
-                kreator.RemoveAttachment(DocType.ZAL_D_TABELA3, true);
-                if (index == 6)
-                    kreator.TypDokumentu = DocType.PIT36_PIT_O;
+                kreator.RemoveAttachment(DocType.PIT_ZG_Document, true);
+                if (index == 5 && !(Malzonek && radioGroup5.SelectedIndex == 1) && !pytania1.Pit36Maloletnie && !pytania1.Pit36Najem && !pytania1.DzialySpecProdRolnCheck)
+                    kreator.TypDokumentu = DocType.PIT_37_Document;
             }
         }
 
@@ -430,11 +431,12 @@ namespace Pity.Kreator
         private void krajeList_SelectedIndexChanged(object sender, EventArgs e)
         {
             deleteKrajButton.Enabled = krajeList.SelectedIndex > -1;
+            deleteKrajMButton.Enabled = krajeListMalzonek.SelectedIndex > -1;
         }
 
         /// <summary>
-        /// deleteKrajButton is enabled only while krajeList has a selection, so SelectedIndex is
-        /// not -1 for the taxpayer list.
+        /// Each delete button is enabled only while its list has a selection, so SelectedIndex is
+        /// not -1.
         /// </summary>
         private void deleteKrajButton_Click(object sender, EventArgs e)
         {
@@ -447,13 +449,14 @@ namespace Pity.Kreator
 
         /// <summary>
         /// Lists are rebuilt on each validation so that pressing Next twice does not double the
-        /// countries. The spouse count may be 0.
+        /// countries. The count of a person who answers "nie" is 0.
         /// </summary>
         private void dochodyZagranicaPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)
         {
-            if (radioGroup2.SelectedIndex == 1)
+            bool malzonekZg = Malzonek && radioGroup5.SelectedIndex == 1;
+            if (radioGroup2.SelectedIndex == 1 || malzonekZg)
             {
-                if (krajeList.Items.Count == 0)
+                if ((radioGroup2.SelectedIndex == 1 && krajeList.Items.Count == 0) || (malzonekZg && krajeListMalzonek.Items.Count == 0))
                 {
                     e.Valid = false;
                     e.ErrorText = "Wybierz przynajmniej jeden kraj";
@@ -462,15 +465,17 @@ namespace Pity.Kreator
                 {
                     kreator.KrajePitZg = new List<string>();
                     kreator.KrajeZgMalzonek = new List<string>();
-                    foreach (var item in krajeList.Items)
-                        kreator.KrajePitZg.Add(item.ToString());
+                    if (radioGroup2.SelectedIndex == 1)
+                        foreach (var item in krajeList.Items)
+                            kreator.KrajePitZg.Add(item.ToString());
 
-                    foreach (var item in krajeListMalzonek.Items)
-                        kreator.KrajeZgMalzonek.Add(item.ToString());
+                    if (malzonekZg)
+                        foreach (var item in krajeListMalzonek.Items)
+                            kreator.KrajeZgMalzonek.Add(item.ToString());
                     // The third argument is the country count. For example, three taxpayer
                     // countries give 3.
-                    kreator.AddAttachment(DocType.ZAL_D_TABELA3, true, kreator.KrajePitZg.Count);
-                    kreator.AddAttachment(DocType.ZAL_D_TABELA3, false, kreator.KrajeZgMalzonek.Count);
+                    kreator.AddAttachment(DocType.PIT_ZG_Document, true, kreator.KrajePitZg.Count);
+                    kreator.AddAttachment(DocType.PIT_ZG_Document, false, kreator.KrajeZgMalzonek.Count);
                     e.Valid = true;
                 }
 
@@ -482,9 +487,9 @@ namespace Pity.Kreator
         private void pit2kCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (pit2kCheck.Checked)
-                kreator.AddAttachment(DocType.PIT_OOB, true, 1);
+                kreator.AddAttachment(DocType.PIT_2K_Document, true, 1);
             else
-                kreator.RemoveAttachment(DocType.PIT_OOB, true);
+                kreator.RemoveAttachment(DocType.PIT_2K_Document, true);
         }
 
 
@@ -492,9 +497,9 @@ namespace Pity.Kreator
         private void pit36zalBPodCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (pit36zalBPodCheck.Checked)
-                kreator.AddAttachment(DocType.PIT36_ZAL_CZ_B, true,1);
+                kreator.AddAttachment(DocType.PIT_B_Document, true,1);
             else
-                kreator.RemoveAttachment(DocType.PIT36_ZAL_CZ_B, true);
+                kreator.RemoveAttachment(DocType.PIT_B_Document, true);
 
             kreator.AddRemoveOpcjaDodatkowa("DzialyGospP",pit36zalBPodCheck.Checked);
         }
@@ -502,9 +507,9 @@ namespace Pity.Kreator
         private void pit36zalBMalCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (pit36zalBMalCheck.Checked)
-                kreator.AddAttachment(DocType.PIT36_ZAL_CZ_B, false, 1);
+                kreator.AddAttachment(DocType.PIT_B_Document, false, 1);
             else
-                kreator.RemoveAttachment(DocType.PIT36_ZAL_CZ_B, false);
+                kreator.RemoveAttachment(DocType.PIT_B_Document, false);
 
             kreator.AddRemoveOpcjaDodatkowa("DzialyGospM", pit36zalBMalCheck.Checked);
         }
@@ -527,11 +532,11 @@ namespace Pity.Kreator
             if (radioGroup5.SelectedIndex == 1)
             {
                 if (CheckedItemIndex() == 5)
-                    kreator.TypDokumentu = DocType.PIT36N_PIT_OP;
-                kreator.AddAttachment(DocType.ZAL_D_TABELA3, false, 1);
+                    kreator.TypDokumentu = DocType.PIT_36_Document;
+                kreator.AddAttachment(DocType.PIT_ZG_Document, false, 1);
             }
             else
-                kreator.RemoveAttachment(DocType.ZAL_D_TABELA3, false);
+                kreator.RemoveAttachment(DocType.PIT_ZG_Document, false);
         }
 
         /// <summary>
@@ -564,12 +569,12 @@ namespace Pity.Kreator
             dochodyZagranicaPage.Visible = (e.Index == 4 || e.Index == 3 || e.Index == 2 || e.Index == 1
                 || e.Index == 5) && state;
 
-            pit36zalBPanel.Visible = (((Sposob == SposobRozliczenia.WSPOL) || (Sposob == SposobRozliczenia.ZMARL))
+            pit36zalBPanel.Visible = (((Sposob == SposobRozliczenia.ZMalzonkiem1) || (Sposob == SposobRozliczenia.ZMalzonkiem2))
                 && e.Index == 1) && state;
 
             // Joint filers set the DzialyGospP option through pit36zalBPodCheck instead.
             if (!Malzonek)
-                kreator.AddRemoveOpcjaDodatkowa("DzialyGospP", e.Index == 3 && state);
+                kreator.AddRemoveOpcjaDodatkowa("DzialyGospP", e.Index == 1 && state);
         }
 
         /// <summary>
@@ -680,17 +685,17 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// The quick path always uses PIT36_PIT_O. Mode and options are read from the controls
+        /// The quick path always uses PIT-37. Mode and options are read from the controls
         /// directly, not taken from what the change handlers stored.
         /// </summary>
         private void makeZestamBtn_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
-            kreator.TypDokumentu = DocType.PIT36_PIT_O;
+            kreator.TypDokumentu = DocType.PIT_37_Document;
             kreator.SposobRozliczenia = Sposob;
             kreator.Opcja = Opcja;
 
             if (ulgiCheck.Checked)
-                kreator.AddAttachment(DocType.ZAL_J_UDZ_UL, true, 1);
+                kreator.AddAttachment(DocType.PIT_O_Document, true, 1);
 
 
             if (checkEdit2.Checked)
@@ -722,40 +727,40 @@ namespace Pity.Kreator
 
 
         /// <summary>
-        /// Index 0, or no selection, gives INDYW.
+        /// Index 0, or no selection, gives Indywidualnie.
         /// </summary>
         public SposobRozliczenia Sposob
         {
             get
             {
-                SposobRozliczenia _sposob = SposobRozliczenia.INDYW;
+                SposobRozliczenia _sposob = SposobRozliczenia.Indywidualnie;
                 if (indywRadioGroup.SelectedIndex == 2)
-                    _sposob = SposobRozliczenia.WSPOL;
+                    _sposob = SposobRozliczenia.ZMalzonkiem1;
                 else if (indywRadioGroup.SelectedIndex == 3)
-                    _sposob = SposobRozliczenia.ZMARL;
+                    _sposob = SposobRozliczenia.ZMalzonkiem2;
                 else if (indywRadioGroup.SelectedIndex == 1)
-                    _sposob = SposobRozliczenia.SAMO;
+                    _sposob = SposobRozliczenia.Samotnie;
 
                 return _sposob;
             }
         }
 
         /// <summary>
-        /// With neither box checked, this gives BRAK.
+        /// With neither box checked, this gives Null.
         /// </summary>
         public OpcjaRozliczenia Opcja
         {
 
             get
             {
-                OpcjaRozliczenia rozliczenia = OpcjaRozliczenia.BRAK;
+                OpcjaRozliczenia rozliczenia = OpcjaRozliczenia.Null;
 
                 if (m_CheckPodatnik.Checked && m_CheckMalzonek.Checked)
-                    rozliczenia = OpcjaRozliczenia.OBIE;
+                    rozliczenia = OpcjaRozliczenia.Wszystkie;
                 else if (m_CheckPodatnik.Checked && !m_CheckMalzonek.Checked)
-                    rozliczenia = OpcjaRozliczenia.WLASNA;
+                    rozliczenia = OpcjaRozliczenia.Podatnik;
                 else if (!m_CheckPodatnik.Checked && m_CheckMalzonek.Checked)
-                    rozliczenia = OpcjaRozliczenia.MALZONKA;
+                    rozliczenia = OpcjaRozliczenia.Małzonek;
 
                 return rozliczenia;
             }

@@ -23,6 +23,7 @@ namespace Pity
         /// </summary>
         public static void Start(string dataFolder)
         {
+            PitDB.SqlHelper.CreateDatabase(Path.Combine(dataFolder, "BazaPit.db"), Path.Combine(dataFolder, "BazaPit.sql"));
             PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(dataFolder));
         }
     }

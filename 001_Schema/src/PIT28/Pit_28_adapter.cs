@@ -85,18 +85,16 @@ namespace Schema.PIT28
 
             AdapterHelper.SetFieldValue(doc, pit.PozycjeSzczegolowe, 118);
 
-            decimal back = Convert.ToDecimal(((Pity.Field)doc.GetField("119")).Value);
-            decimal due = Convert.ToDecimal(((Pity.Field)doc.GetField("120")).Value);
+            decimal back = Convert.ToDecimal(((Pity.Field)doc.GetField("120")).Value);
+            decimal due = Convert.ToDecimal(((Pity.Field)doc.GetField("119")).Value);
 
             // When 117.1 is ticked, neither P_119 nor P_120 is written. Otherwise exactly one of
-            // them is written: the choice depends on whether the amount in field 120 is above
+            // them is written: the choice depends on whether the amount in field 119 is above
             // zero.
             if (!(bool)((Pity.Field)doc.GetField("117.1")).Value)
             {
                 if (due > 0)
                 {
-                    // P_119 is filled from field 120, and the P_120 branch below is filled from
-                    // field 119. The element names and the field numbers are crossed.
                     pit.PozycjeSzczegolowe.ItemElementName = Schema.PIT28.ItemChoiceType1.P_119;
                     pit.PozycjeSzczegolowe.Item = due.ToString();
                 }
@@ -180,12 +178,12 @@ namespace Schema.PIT28
             if ((bool)((Pity.Field)doc.GetField("144.1")).Value)
             {
                 itemsElementName.Add(ItemsChoiceType.P_144);
-                items.Add(1);
+                items.Add((sbyte)1);
             }
             if ((bool)((Pity.Field)doc.GetField("144.2")).Value)
             {
                 itemsElementName.Add(ItemsChoiceType.P_144);
-                items.Add(2);
+                items.Add((sbyte)2);
             }
             if ((bool)((Pity.Field)doc.GetField("145.1")).Value)
             {
@@ -237,7 +235,7 @@ namespace Schema.PIT28
             {
                 pit.Zalaczniki = new DeklaracjaZalaczniki();
 
-                List<Document> children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.DL);
+                List<Document> children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_D_Document);
 
                 if (children.Count > 0)
                 {
@@ -247,7 +245,7 @@ namespace Schema.PIT28
                 }
 
                 // zalacznik pit 2K
-                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.D19);
+                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_2K_Document);
 
                 if (children.Count > 0)
                 {
@@ -255,19 +253,19 @@ namespace Schema.PIT28
                     pit.Zalaczniki.Zalacznik_PIT2K = zal_pit_2k;
                 }
                 // opp -> zalacznik pit opp
-                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_28_O);
+                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_O_Document);
 
                 // The O adapter receives the whole list, because several O documents go into one
                 // attachment.
                 if (children.Count > 0)
                     pit.Zalaczniki.Zalacznik_PIT_O = Pit_O_Adapter.GetZalacznik_PIT_O(children);
 
-                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_28_A);
+                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_28A_Document);
 
                 if (children.Count > 0)
                     pit.Zalaczniki.Zalacznik_PIT28_A = Pit_28a_Adapter.GetZalacznik_PIT28_A(children[0]);
 
-                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_28_B);
+                children = Pity.Base.Documents.Document.GetChildDocuments(doc, DocType.PIT_28B_Document);
 
                 // The array is sized to the number of B children. With none, it is an empty array
                 // rather than null.
@@ -380,8 +378,8 @@ namespace Schema.PIT28
                 s = ((Pity.Field)doc.GetTagField(rola + ".Street")).Value.ToString();
                 if (!string.IsNullOrEmpty(s))
                     a.Ulica = s;
-                // The country code always comes from field 10, regardless of the role passed in.
-                a.KodKraju = Pit_28_Adapter.GetKodKraju(doc, "10");
+                // The country code comes from the role's country field.
+                a.KodKraju = Pit_28_Adapter.GetKodKraju(doc, countryField.Name);
                 f.Item = a;
             }
             return f;

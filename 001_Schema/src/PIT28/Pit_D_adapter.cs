@@ -46,11 +46,10 @@ namespace Schema.PIT28
             if (!doc.Podatnik)
             {
                 Zalacznik_PIT_DPodmiot2 p2 = new Zalacznik_PIT_DPodmiot2();
-                // Podmiot2's name and birth date come from fields 5, 4 and 6, the same fields as
-                // Podmiot1. Only the ID is taken from field 2.
-                p2.ImiePierwsze = ((Pity.Field)doc.GetField("5")).Value.ToString();
-                p2.Nazwisko = ((Pity.Field)doc.GetField("4")).Value.ToString();
-                p2.DataUrodzenia = PitAdapter.GetDate(((Pity.Field)doc.GetField("6")).Value.ToString());
+                // Podmiot2's name and birth date come from fields 8, 7 and 9, its ID from field 2.
+                p2.ImiePierwsze = ((Pity.Field)doc.GetField("8")).Value.ToString();
+                p2.Nazwisko = ((Pity.Field)doc.GetField("7")).Value.ToString();
+                p2.DataUrodzenia = PitAdapter.GetDate(((Pity.Field)doc.GetField("9")).Value.ToString());
 
                 PageNipPeselField spouseField = (PageNipPeselField)doc.GetField("2");
                 if (spouseField.IsNip())

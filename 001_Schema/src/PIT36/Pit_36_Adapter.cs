@@ -184,7 +184,7 @@ namespace Schema.PIT36
 
             for (int i = 226; i <= 321; i++) AdapterHelper.SetFieldValue(doc, deklaracja.PozycjeSzczegolowe, i);
 
-            deklaracja.PozycjeSzczegolowe.P_322 = Convert.ToDecimal(doc.GetField("322").Value);
+            deklaracja.PozycjeSzczegolowe.P_322 = Convert.ToDecimal(doc.GetField("322").Value); deklaracja.PozycjeSzczegolowe.P_322Specified = true;
             string p_323 = doc.GetField("323").Value.ToString();
             
             // The account number has its spaces stripped. Its amount P_324 is emitted only when an
@@ -319,7 +319,7 @@ namespace Schema.PIT36
             {
                 deklaracja.Zalaczniki = new DeklaracjaZalaczniki();
                 List<Document> docs;
-                docs= Document.GetChildDocuments(doc, DocType.PIT_B_7);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_B_Document);
                 // Repeatable attachments get one array slot per child document, and an empty array
                 // is created when there are none.
                 deklaracja.Zalaczniki.Zalacznik_PIT_B = new Zalacznik_PIT_B[docs.Count];
@@ -329,7 +329,7 @@ namespace Schema.PIT36
                     Zalacznik_PIT_B val = Pit_B_Adapter.GetZalacznik_PIT_B(item);
                     deklaracja.Zalaczniki.Zalacznik_PIT_B[i++] = val;
                 }
-                docs= Document.GetChildDocuments(doc, DocType.PIT_ZG_8);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_ZG_Document);
                 deklaracja.Zalaczniki.Zalacznik_PIT_ZG = new Zalacznik_PIT_ZG[docs.Count];
                 i = 0;
                 foreach (Document item in docs)
@@ -337,7 +337,7 @@ namespace Schema.PIT36
                     Zalacznik_PIT_ZG val = Pit_ZG_Adapter.GetZalacznik_PIT_ZG(item);
                     deklaracja.Zalaczniki.Zalacznik_PIT_ZG[i++] = val;
                 }
-                docs= Document.GetChildDocuments(doc, DocType.PIT_Z_4);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_Z_Document);
                 deklaracja.Zalaczniki.Zalacznik_PIT_Z = new Zalacznik_PIT_Z[docs.Count];
                 i = 0;
                 foreach (Document item in docs)
@@ -345,7 +345,7 @@ namespace Schema.PIT36
                     Zalacznik_PIT_Z val = Pit_Z_Adapter.GetZalacznik_PIT_Z(item);
                     deklaracja.Zalaczniki.Zalacznik_PIT_Z[i++] = val;
                 }
-                docs= Document.GetChildDocuments(doc, DocType.PIT_M_3);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_M_Document);
                 deklaracja.Zalaczniki.Zalacznik_PIT_M = new Zalacznik_PIT_M[docs.Count];
                 i = 0;
                 foreach (Document item in docs)
@@ -355,19 +355,19 @@ namespace Schema.PIT36
                 }
                 // PIT/D and PIT-2K are single attachments, so only the first child document of
                 // each type is used.
-                docs= Document.GetChildDocuments(doc, DocType.M_PIT_D_1);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_D_Document);
                 if (docs.Count > 0)
                 {
                     Zalacznik_PIT_D val = Pit_D_Adapter.GetZalacznik_PIT_D(docs[0]);
                     deklaracja.Zalaczniki.Zalacznik_PIT_D = val;
                 }
-                docs= Document.GetChildDocuments(doc, DocType.PIT_2K_7);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_2K_Document);
                 if (docs.Count > 0)
                 {
                     Zalacznik_PIT2K val = Pit_2K_Adapter.GetZalacznik_PIT_2K(docs[0]);
                     deklaracja.Zalaczniki.Zalacznik_PIT2K = val;
                 }
-                docs= Document.GetChildDocuments(doc, DocType.PIT_SSER_0);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_SSER_Document);
                 if(docs.Count>0)
                 {
                     // SSER is allocated only when at least one child exists, so it stays null
@@ -379,7 +379,7 @@ namespace Schema.PIT36
                         deklaracja.Zalaczniki.Zalacznik_SSER[j] = val;
                     }
                 }
-                docs= Document.GetChildDocuments(doc, DocType.S_PIT_O_2);
+                docs= Document.GetChildDocuments(doc, DocType.PIT_O_Document);
                 if (docs.Count > 0)
                 {
                     // PIT/O receives the whole list of child documents and builds a single
@@ -468,7 +468,7 @@ namespace Schema.PIT36
                 if (!String.IsNullOrEmpty(val)) adrZagr.NrLokalu = val; 
                 val = doc.GetTagField(rola + ".Street").Value.ToString(); 
                 if (!String.IsNullOrEmpty(val)) adrZagr.Ulica = val; 
-                adrZagr.KodKraju = TKodKraju.PL; 
+                adrZagr.KodKraju = Pit_ZG_Adapter.GetCountryCode(doc, pcf.Name); 
                 osFizAdr.Item = adrZagr; 
             } 
             return osFizAdr; 

@@ -299,8 +299,8 @@ namespace Schema.PIT36
                                 // The spouse's months are read only under joint or split
                                 // settlement. The settlement mode is taken from the first
                                 // document's master, not from doc1.
-                                if (doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ProporcjonalnieZeSplitem
-                                    || doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.RozliczenieLacznie)
+                                if (doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1
+                                    || doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2)
                                 {
                                     count = 0;
                                     // The same count-matching rule applies here to the E.n.6.k

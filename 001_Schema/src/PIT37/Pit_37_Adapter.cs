@@ -247,21 +247,21 @@ namespace Schema.PIT37
 
                 // Only the first PIT/D and the first PIT/2K child document are used. For PIT/O,
                 // the whole list is passed on.
-                List<Document> list = Document.GetChildDocuments(doc, DocType.PIT_D);
+                List<Document> list = Document.GetChildDocuments(doc, DocType.PIT_D_Document);
                 if (list.Count > 0)
                 {
                     Zalacznik_PIT_D pit_d = Pit_D_Adapter.GetZalacznik_PIT_D(list[0]);
                     d.Zalaczniki.Zalacznik_PIT_D = pit_d;
                 }
 
-                list = Document.GetChildDocuments(doc, DocType.PIT_2K);
+                list = Document.GetChildDocuments(doc, DocType.PIT_2K_Document);
                 if (list.Count > 0)
                 {
                     Zalacznik_PIT2K pit_2k = Pit_2K_Adapter.GetZalacznik_PIT_2K(list[0]);
                     d.Zalaczniki.Zalacznik_PIT2K = pit_2k;
                 }
 
-                list = Document.GetChildDocuments(doc, DocType.PIT_O);
+                list = Document.GetChildDocuments(doc, DocType.PIT_O_Document);
                 if (list.Count > 0)
                     d.Zalaczniki.Zalacznik_PIT_O = Pit_O_Adapter.GetZalacznik_PIT_O(list);
             }

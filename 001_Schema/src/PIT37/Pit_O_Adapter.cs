@@ -301,10 +301,10 @@ namespace Schema.PIT37
                             }
 
                             
-                            // Spouse months are listed only for the joint or separate settlement
-                            // methods, read from the first page's master document.
-                            if (doc.MasterDocument.SposobRozliczenia == Pity.Base.SposobRozliczenia.Rozdzielnie ||
-                                doc.MasterDocument.SposobRozliczenia == Pity.Base.SposobRozliczenia.Lacznie)
+                            // Spouse months are listed only for joint settlement (with a living or
+                            // a deceased spouse), read from the first page's master document.
+                            if (doc.MasterDocument.SposobRozliczenia == Pity.Base.SposobRozliczenia.ZMalzonkiem1 ||
+                                doc.MasterDocument.SposobRozliczenia == Pity.Base.SposobRozliczenia.ZMalzonkiem2)
                             {
                                 midx = 0;
                                 // As for the taxpayer, this count must match the E.6.m boxes

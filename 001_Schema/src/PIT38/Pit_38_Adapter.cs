@@ -174,7 +174,7 @@ namespace Schema.PIT38
             if (docCount > 1)
             {
                 pit38.Zalaczniki = new DeklaracjaZalaczniki();
-                List<Document> childDocuments = Document.GetChildDocuments(doc, DocType.PIT_ZG);
+                List<Document> childDocuments = Document.GetChildDocuments(doc, DocType.PIT_ZG_Document);
                 // If no PIT_ZG children are found, the array is empty but the Zalaczniki element
                 // is still created.
                 pit38.Zalaczniki.Zalacznik_PIT_ZG = new Zalacznik_PIT_ZG[childDocuments.Count];
@@ -294,7 +294,7 @@ namespace Schema.PIT38
                 if (!string.IsNullOrEmpty(tmp_val)) adres.NrLokalu = tmp_val;
                 tmp_val = ((Field)doc.GetTagField(rola + ".Street")).Value.ToString();
                 if (!string.IsNullOrEmpty(tmp_val)) adres.Ulica = tmp_val;
-                adres.KodKraju = TKodKraju.PL;
+                adres.KodKraju = Pit_ZG_Adapter.GetCountryCode(doc, field.Name);
                 adresZamieszkania.Item = adres;
             }
             return adresZamieszkania;

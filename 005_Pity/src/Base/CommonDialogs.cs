@@ -20,7 +20,7 @@ namespace Pity.Base
         public static void MessageBoxError(string sError, Exception ex)
         {
             DevExpress.XtraEditors.XtraMessageBox.Show(
-                ex.StackTrace,
+                sError,
                 AssemblyTitle,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Warning);

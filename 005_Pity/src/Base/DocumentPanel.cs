@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Pity.Base;
 using Pity.Base.Controls;
 using Pity.Base.Documents;
-using Pity.Base.Pages;
 
 namespace Pity.Base
 {       
@@ -308,7 +307,7 @@ namespace Pity.Base
             catch (Exception x)
             {
                 m_iActiveDocumentField++;
-                edit.Panel.SetError(activeControl.EditControl, x.Message);
+                edit.Panel.SetError((activeControl ?? edit).EditControl, x.Message);
             }   
         }
 
@@ -342,7 +341,7 @@ namespace Pity.Base
             catch (Exception x)
             {
                 m_iActiveDocumentField--;
-                edit.Panel.SetError(activeControl.EditControl, x.Message);
+                edit.Panel.SetError((activeControl ?? edit).EditControl, x.Message);
             }            
         }
         

@@ -488,7 +488,7 @@ namespace Pity.Base
                 PageOppField newfield = new PageOppField(m_document, r, this);
                 newfield.Name = name;
                 newfield.SetOppAttribute(att);
-                newfield.SetDataSource(datasource, valuemember, displaymember);
+                newfield.SetDataSource(datasource, displaymember, valuemember);
                 // Caps typed text at r.Width × 0.073 characters. For example, a 300-unit field
                 // gives 21.9, truncated to 21.
                 float fontHeight = r.Width * 0.073f;

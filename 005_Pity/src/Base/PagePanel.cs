@@ -74,7 +74,7 @@ namespace Pity.Base
                         ctrl.Tag = null;
                     else
                     {
-                        if (ctrl.Tag.GetType() == typeof(PageField))
+                        if (ctrl.Tag is PageField)
                         {  // Obiekt wskazuje  pole dokumentu
                             PageField pField = (PageField)ctrl.Tag;
                             pField.CancelEdit();
@@ -84,6 +84,7 @@ namespace Pity.Base
             }
             m_toolTip.RemoveAll();
             this.Controls.Clear();
+            base.Dispose(disposing);
         }
 
         public void SetPage(Page p)
@@ -276,9 +277,9 @@ namespace Pity.Base
          
                         if (m_page.Document.DocType == DocType.PIT_40_Document)
                         {
-                            // On PIT-40 the field at index 7 is not opened, and the previous field
-                            // is not updated either.
-                            if (j == 7)   //brak edycji osoby fizycznej do formularza PIT_40
+                            // On PIT-40 the field at index 7 of the first page is not opened, and
+                            // the previous field is not updated either.
+                            if (j == 7 && m_page.PageNumber == 0)   //brak edycji osoby fizycznej do formularza PIT_40
                             {
                             }
                             else

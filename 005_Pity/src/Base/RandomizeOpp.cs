@@ -19,7 +19,7 @@ namespace Pity.Base
         
         private static void ReadOppList()
         {
-        byte[] listaOpp = null;
+        byte[] listaOpp = Properties.Resources.opp_list;
         MemoryStream ms = new MemoryStream(listaOpp);
         _xmlOpp = new XmlDocument();
         _xmlOpp.Load(ms);

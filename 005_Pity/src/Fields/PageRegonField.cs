@@ -39,7 +39,7 @@ namespace Pity.Fields
         /// The weighted sum of all digits but the last, modulo 11, must equal the last digit. Any
         /// other length falls through to true, so the pattern must keep lengths to 7, 9 or 14.
         /// </summary>
-        private bool CheckRegon(string regon)
+        internal static bool CheckRegon(string regon)
         {
             int pom1, pom2, pom3, pom4, pom5, pom6, pom7, pom8, pom9, pom10, pom11, pom12, pom13, pom14;
             if (regon.Length == 7)

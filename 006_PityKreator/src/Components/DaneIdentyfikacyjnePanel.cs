@@ -108,7 +108,7 @@ namespace Pity.Kreator.Components
             }
             else
             {
-                // NIP is required when the documents include a PIT_28 or ZUS_DRA, or when NipReq
+                // NIP is required when the documents include a PIT-28A or PIT-B, or when NipReq
                 // is set. In that case the PESEL is not checked at all, and a missing NIP fails
                 // even if a PESEL was entered.
                 bool nip_req = IsNipRequired();
@@ -328,8 +328,8 @@ namespace Pity.Kreator.Components
             bool result = false;
             if (KreatorGlobals.Docs == null)
                 return result;
-            int count1 = KreatorGlobals.Docs.GetDocumentTypeCount(DocType.PIT_28);
-            int count2 = KreatorGlobals.Docs.GetDocumentTypeCount(DocType.ZUS_DRA);
+            int count1 = KreatorGlobals.Docs.GetDocumentTypeCount(DocType.PIT_28A_Document);
+            int count2 = KreatorGlobals.Docs.GetDocumentTypeCount(DocType.PIT_B_Document);
             if (count1 > 0 || count2>0 || nip_req)
                 return true;
             else

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Pity.Base;
-using Pity.Base.Srodowisko;
 
 namespace Pity.Kreator.Components
 {

@@ -137,7 +137,7 @@ namespace Pity.Kreator.Components
             this.dzDochod1Edit.TabIndex = 32;
             this.dzDochod1Edit.TabStop = false;
             this.dzDochod1Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.dzDochod1Edit.TypDokumentu = Pity.Base.DocType.PIT_B;
+            this.dzDochod1Edit.TypDokumentu = Pity.Base.DocType.PIT_B_Document;
             this.dzDochod1Edit.VisibleHelp = false;
             this.dzDochod1Edit.VisibleKalkulator = false;
             this.dzDochod1Edit.Wartosc = new decimal(new int[] {
@@ -157,7 +157,7 @@ namespace Pity.Kreator.Components
             this.dzKoszty1Edit.Size = new System.Drawing.Size(173, 21);
             this.dzKoszty1Edit.TabIndex = 31;
             this.dzKoszty1Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.dzKoszty1Edit.TypDokumentu = Pity.Base.DocType.PIT_B;
+            this.dzKoszty1Edit.TypDokumentu = Pity.Base.DocType.PIT_B_Document;
             this.dzKoszty1Edit.VisibleHelp = true;
             this.dzKoszty1Edit.VisibleKalkulator = true;
             this.dzKoszty1Edit.Wartosc = new decimal(new int[] {
@@ -178,7 +178,7 @@ namespace Pity.Kreator.Components
             this.dzPrzychod1Edit.Size = new System.Drawing.Size(146, 21);
             this.dzPrzychod1Edit.TabIndex = 30;
             this.dzPrzychod1Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.dzPrzychod1Edit.TypDokumentu = Pity.Base.DocType.PIT_B;
+            this.dzPrzychod1Edit.TypDokumentu = Pity.Base.DocType.PIT_B_Document;
             this.dzPrzychod1Edit.VisibleHelp = true;
             this.dzPrzychod1Edit.VisibleKalkulator = true;
             this.dzPrzychod1Edit.Wartosc = new decimal(new int[] {

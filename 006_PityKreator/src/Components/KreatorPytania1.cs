@@ -111,17 +111,17 @@ namespace Pity.Kreator.Components
             // The bool picks the person: true adds the minor-children attachment for the taxpayer,
             // false for the spouse (see the next handler); the 1 is passed as given.
             if (pit36ZalMPodCheck.Checked)
-                kreator.AddAttachment(DocType.Pit36Maloletnie, true, 1);
+                kreator.AddAttachment(DocType.PIT_M_Document, true, 1);
             else
-                kreator.RemoveAttachment(DocType.Pit36Maloletnie, true);
+                kreator.RemoveAttachment(DocType.PIT_M_Document, true);
         }
 
         private void pit36ZalMMalCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (pit36ZalMMalCheck.Checked)
-                kreator.AddAttachment(DocType.Pit36Maloletnie, false, 1);
+                kreator.AddAttachment(DocType.PIT_M_Document, false, 1);
             else
-                kreator.RemoveAttachment(DocType.Pit36Maloletnie, false);
+                kreator.RemoveAttachment(DocType.PIT_M_Document, false);
         }
 
         private void dzialySpecProdRolnCheck_CheckedChanged(object sender, EventArgs e)

@@ -66,12 +66,12 @@ namespace Pity.Kreator.Components
 
         private void pit28Jednoosobowe_CheckedChanged(object sender, EventArgs e)
         {
-            // Ticking adds one PIT28 attachment and unticking removes it, with the same boolean
+            // Ticking adds one PIT-28A attachment and unticking removes it, with the same boolean
             // flag passed to both calls.
             if (pit28Jednoosobowe.Checked)
-                kreator.AddAttachment(DocType.PIT28, true, 1);
+                kreator.AddAttachment(DocType.PIT_28A_Document, true, 1);
             else
-                kreator.RemoveAttachment(DocType.PIT28, true);
+                kreator.RemoveAttachment(DocType.PIT_28A_Document, true);
 
             // Runs on both tick and untick, passing the current Checked state so the extra option
             // follows the checkbox.
@@ -81,20 +81,20 @@ namespace Pity.Kreator.Components
         private void pit28Spolki_CheckedChanged(object sender, EventArgs e)
         {
             if (pit28Spolki.Checked)
-                kreator.AddAttachment(DocType.PIT28B, true, 1);
+                kreator.AddAttachment(DocType.PIT_28B_Document, true, 1);
             else
-                kreator.RemoveAttachment(DocType.PIT28B, true);
+                kreator.RemoveAttachment(DocType.PIT_28B_Document, true);
             
         }
 
         private void pit28Najem_CheckedChanged(object sender, EventArgs e)
         {
-            // Uses the same DocType.PIT28 as the sole-business box, so unticking either box calls
-            // RemoveAttachment for PIT28 even while the other is still ticked.
+            // Uses the same DocType.PIT_28A_Document as the sole-business box, so unticking either box calls
+            // RemoveAttachment for PIT-28A even while the other is still ticked.
             if (pit28Najem.Checked)
-                kreator.AddAttachment(DocType.PIT28, true, 1);
+                kreator.AddAttachment(DocType.PIT_28A_Document, true, 1);
             else
-                kreator.RemoveAttachment(DocType.PIT28, true);
+                kreator.RemoveAttachment(DocType.PIT_28A_Document, true);
         }
 
         

@@ -140,7 +140,7 @@ namespace Pity.Kreator.Components
             // Returning early leaves the previously displayed totals unchanged.
             if (KreatorGlobals.Docs == null)
                 return;
-            Document doc = KreatorGlobals.Docs.GetFirstDocument(DocType.Pit_O);
+            Document doc = KreatorGlobals.Docs.GetFirstDocument(DocType.PIT_O_Document);
             if (doc == null)
                 return;
             PIT_O_Document pito = (PIT_O_Document)doc;

@@ -278,7 +278,7 @@ namespace Pity.Kreator.Components
             this.poz15Edit.Size = new System.Drawing.Size(165, 21);
             this.poz15Edit.TabIndex = 18;
             this.poz15Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz15Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz15Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz15Edit.VisibleHelp = true;
             this.poz15Edit.VisibleKalkulator = true;
             this.poz15Edit.Wartosc = new decimal(new int[] {
@@ -310,7 +310,7 @@ namespace Pity.Kreator.Components
             this.poz16Edit.Size = new System.Drawing.Size(165, 21);
             this.poz16Edit.TabIndex = 19;
             this.poz16Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz16Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz16Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz16Edit.VisibleHelp = true;
             this.poz16Edit.VisibleKalkulator = true;
             this.poz16Edit.Wartosc = new decimal(new int[] {
@@ -339,7 +339,7 @@ namespace Pity.Kreator.Components
             this.poz22Edit.Size = new System.Drawing.Size(165, 21);
             this.poz22Edit.TabIndex = 25;
             this.poz22Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz22Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz22Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz22Edit.VisibleHelp = true;
             this.poz22Edit.VisibleKalkulator = true;
             this.poz22Edit.Wartosc = new decimal(new int[] {
@@ -359,7 +359,7 @@ namespace Pity.Kreator.Components
             this.poz21Edit.Size = new System.Drawing.Size(165, 21);
             this.poz21Edit.TabIndex = 24;
             this.poz21Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz21Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz21Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz21Edit.VisibleHelp = true;
             this.poz21Edit.VisibleKalkulator = true;
             this.poz21Edit.Wartosc = new decimal(new int[] {
@@ -379,7 +379,7 @@ namespace Pity.Kreator.Components
             this.poz20Edit.Size = new System.Drawing.Size(165, 21);
             this.poz20Edit.TabIndex = 23;
             this.poz20Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz20Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz20Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz20Edit.VisibleHelp = true;
             this.poz20Edit.VisibleKalkulator = true;
             this.poz20Edit.Wartosc = new decimal(new int[] {
@@ -399,7 +399,7 @@ namespace Pity.Kreator.Components
             this.poz19Edit.Size = new System.Drawing.Size(165, 21);
             this.poz19Edit.TabIndex = 22;
             this.poz19Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz19Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz19Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz19Edit.VisibleHelp = true;
             this.poz19Edit.VisibleKalkulator = true;
             this.poz19Edit.Wartosc = new decimal(new int[] {
@@ -419,7 +419,7 @@ namespace Pity.Kreator.Components
             this.poz18Edit.Size = new System.Drawing.Size(165, 21);
             this.poz18Edit.TabIndex = 21;
             this.poz18Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz18Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz18Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz18Edit.VisibleHelp = true;
             this.poz18Edit.VisibleKalkulator = true;
             this.poz18Edit.Wartosc = new decimal(new int[] {
@@ -439,7 +439,7 @@ namespace Pity.Kreator.Components
             this.poz17Edit.Size = new System.Drawing.Size(165, 21);
             this.poz17Edit.TabIndex = 20;
             this.poz17Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz17Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz17Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz17Edit.VisibleHelp = true;
             this.poz17Edit.VisibleKalkulator = true;
             this.poz17Edit.Wartosc = new decimal(new int[] {
@@ -459,7 +459,7 @@ namespace Pity.Kreator.Components
             this.poz14Edit.Size = new System.Drawing.Size(165, 21);
             this.poz14Edit.TabIndex = 17;
             this.poz14Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz14Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz14Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz14Edit.VisibleHelp = true;
             this.poz14Edit.VisibleKalkulator = true;
             this.poz14Edit.Wartosc = new decimal(new int[] {
@@ -479,7 +479,7 @@ namespace Pity.Kreator.Components
             this.poz13Edit.Size = new System.Drawing.Size(165, 21);
             this.poz13Edit.TabIndex = 14;
             this.poz13Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz13Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz13Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz13Edit.VisibleHelp = true;
             this.poz13Edit.VisibleKalkulator = true;
             this.poz13Edit.Wartosc = new decimal(new int[] {
@@ -499,7 +499,7 @@ namespace Pity.Kreator.Components
             this.poz12Edit.Size = new System.Drawing.Size(165, 21);
             this.poz12Edit.TabIndex = 13;
             this.poz12Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz12Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz12Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz12Edit.VisibleHelp = true;
             this.poz12Edit.VisibleKalkulator = true;
             this.poz12Edit.Wartosc = new decimal(new int[] {
@@ -519,7 +519,7 @@ namespace Pity.Kreator.Components
             this.poz11Edit.Size = new System.Drawing.Size(165, 21);
             this.poz11Edit.TabIndex = 12;
             this.poz11Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz11Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz11Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz11Edit.VisibleHelp = true;
             this.poz11Edit.VisibleKalkulator = true;
             this.poz11Edit.Wartosc = new decimal(new int[] {
@@ -539,7 +539,7 @@ namespace Pity.Kreator.Components
             this.poz10Edit.Size = new System.Drawing.Size(165, 21);
             this.poz10Edit.TabIndex = 11;
             this.poz10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz10Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz10Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz10Edit.VisibleHelp = true;
             this.poz10Edit.VisibleKalkulator = true;
             this.poz10Edit.Wartosc = new decimal(new int[] {
@@ -559,7 +559,7 @@ namespace Pity.Kreator.Components
             this.poz9Edit.Size = new System.Drawing.Size(165, 21);
             this.poz9Edit.TabIndex = 10;
             this.poz9Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz9Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz9Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz9Edit.VisibleHelp = true;
             this.poz9Edit.VisibleKalkulator = true;
             this.poz9Edit.Wartosc = new decimal(new int[] {
@@ -579,7 +579,7 @@ namespace Pity.Kreator.Components
             this.poz8Edit.Size = new System.Drawing.Size(165, 21);
             this.poz8Edit.TabIndex = 9;
             this.poz8Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz8Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz8Edit.TypDokumentu = Pity.Base.DocType.PIT_28A_Document;
             this.poz8Edit.VisibleHelp = true;
             this.poz8Edit.VisibleKalkulator = true;
             this.poz8Edit.Wartosc = new decimal(new int[] {

@@ -8,17 +8,14 @@ using PitDB;
 using Pity.Base;
 using Pity.Base.Documents;
 using Pity.Kreator.Components;
-using Pity.Kreator.Helpers;
 using Pity.Kreator.Inputs;
-using Pity.SprawkoWniosek;
-using Spr.Common;
 
 namespace Pity.Kreator.Components
 {
     public partial class Pit28AItem : PanelBaseClear
     {
         /// <summary>
-        /// Zero-based index into the PIT28A document list.
+        /// Zero-based index into the PIT-28A document list.
         /// </summary>
         private int numer_zalacznika = 0;
 
@@ -38,7 +35,7 @@ namespace Pity.Kreator.Components
             if (KreatorGlobals.Docs == null)
                 return;
 
-            var docs = KreatorGlobals.Docs.GetDocuments(DocType.PIT28A);
+            var docs = KreatorGlobals.Docs.GetDocuments(DocType.PIT_28A_Document);
 
             // If the index has no matching PIT28A document, nothing is written.
             if (numer_zalacznika >= docs.Count)

@@ -74,7 +74,7 @@ namespace Pity.Kreator.Components
             if ((object)KreatorGlobals.Docs == null)
                 return;
 
-            var pityList = KreatorGlobals.Docs.GetDocuments(Pity.Base.DocType.PIT28A);
+            var pityList = KreatorGlobals.Docs.GetDocuments(Pity.Base.DocType.PIT_28A_Document);
 
             for (int i = 0; i < items.Count; i++)
                 items[i].CommitDane();

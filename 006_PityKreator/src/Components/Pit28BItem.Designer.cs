@@ -181,7 +181,7 @@ namespace Pity.Kreator.Components
             this.przychodPodatnikaEdit.Size = new System.Drawing.Size(158, 21);
             this.przychodPodatnikaEdit.TabIndex = 169;
             this.przychodPodatnikaEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodPodatnikaEdit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.przychodPodatnikaEdit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.przychodPodatnikaEdit.VisibleHelp = true;
             this.przychodPodatnikaEdit.VisibleKalkulator = false;
             this.przychodPodatnikaEdit.Wartosc = new decimal(new int[] {
@@ -209,7 +209,7 @@ namespace Pity.Kreator.Components
             this.poz10Edit.Size = new System.Drawing.Size(158, 21);
             this.poz10Edit.TabIndex = 167;
             this.poz10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz10Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz10Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz10Edit.VisibleHelp = true;
             this.poz10Edit.VisibleKalkulator = false;
             this.poz10Edit.Wartosc = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace Pity.Kreator.Components
             this.poz22Edit.Size = new System.Drawing.Size(130, 21);
             this.poz22Edit.TabIndex = 166;
             this.poz22Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz22Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz22Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz22Edit.VisibleHelp = true;
             this.poz22Edit.VisibleKalkulator = false;
             this.poz22Edit.Wartosc = new decimal(new int[] {
@@ -251,7 +251,7 @@ namespace Pity.Kreator.Components
             this.poz21Edit.Size = new System.Drawing.Size(130, 21);
             this.poz21Edit.TabIndex = 165;
             this.poz21Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz21Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz21Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz21Edit.VisibleHelp = true;
             this.poz21Edit.VisibleKalkulator = false;
             this.poz21Edit.Wartosc = new decimal(new int[] {
@@ -272,7 +272,7 @@ namespace Pity.Kreator.Components
             this.poz20Edit.Size = new System.Drawing.Size(130, 21);
             this.poz20Edit.TabIndex = 164;
             this.poz20Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz20Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz20Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz20Edit.VisibleHelp = true;
             this.poz20Edit.VisibleKalkulator = false;
             this.poz20Edit.Wartosc = new decimal(new int[] {
@@ -293,7 +293,7 @@ namespace Pity.Kreator.Components
             this.poz19Edit.Size = new System.Drawing.Size(130, 21);
             this.poz19Edit.TabIndex = 163;
             this.poz19Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz19Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz19Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz19Edit.VisibleHelp = true;
             this.poz19Edit.VisibleKalkulator = false;
             this.poz19Edit.Wartosc = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace Pity.Kreator.Components
             this.poz18Edit.Size = new System.Drawing.Size(130, 21);
             this.poz18Edit.TabIndex = 162;
             this.poz18Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz18Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz18Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz18Edit.VisibleHelp = true;
             this.poz18Edit.VisibleKalkulator = false;
             this.poz18Edit.Wartosc = new decimal(new int[] {
@@ -335,7 +335,7 @@ namespace Pity.Kreator.Components
             this.poz17Edit.Size = new System.Drawing.Size(130, 21);
             this.poz17Edit.TabIndex = 161;
             this.poz17Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz17Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz17Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz17Edit.VisibleHelp = true;
             this.poz17Edit.VisibleKalkulator = false;
             this.poz17Edit.Wartosc = new decimal(new int[] {
@@ -356,7 +356,7 @@ namespace Pity.Kreator.Components
             this.poz16Edit.Size = new System.Drawing.Size(130, 21);
             this.poz16Edit.TabIndex = 160;
             this.poz16Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz16Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz16Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz16Edit.VisibleHelp = true;
             this.poz16Edit.VisibleKalkulator = false;
             this.poz16Edit.Wartosc = new decimal(new int[] {
@@ -377,7 +377,7 @@ namespace Pity.Kreator.Components
             this.poz15Edit.Size = new System.Drawing.Size(130, 21);
             this.poz15Edit.TabIndex = 159;
             this.poz15Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz15Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz15Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz15Edit.VisibleHelp = true;
             this.poz15Edit.VisibleKalkulator = false;
             this.poz15Edit.Wartosc = new decimal(new int[] {
@@ -398,7 +398,7 @@ namespace Pity.Kreator.Components
             this.poz14Edit.Size = new System.Drawing.Size(130, 21);
             this.poz14Edit.TabIndex = 158;
             this.poz14Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz14Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz14Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz14Edit.VisibleHelp = true;
             this.poz14Edit.VisibleKalkulator = false;
             this.poz14Edit.Wartosc = new decimal(new int[] {
@@ -419,7 +419,7 @@ namespace Pity.Kreator.Components
             this.poz13Edit.Size = new System.Drawing.Size(130, 21);
             this.poz13Edit.TabIndex = 157;
             this.poz13Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz13Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz13Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz13Edit.VisibleHelp = true;
             this.poz13Edit.VisibleKalkulator = false;
             this.poz13Edit.Wartosc = new decimal(new int[] {
@@ -440,7 +440,7 @@ namespace Pity.Kreator.Components
             this.poz12Edit.Size = new System.Drawing.Size(130, 21);
             this.poz12Edit.TabIndex = 156;
             this.poz12Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz12Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz12Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz12Edit.VisibleHelp = true;
             this.poz12Edit.VisibleKalkulator = false;
             this.poz12Edit.Wartosc = new decimal(new int[] {
@@ -461,7 +461,7 @@ namespace Pity.Kreator.Components
             this.poz11Edit.Size = new System.Drawing.Size(130, 21);
             this.poz11Edit.TabIndex = 155;
             this.poz11Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz11Edit.TypDokumentu = Pity.Base.DocType.Pit28B;
+            this.poz11Edit.TypDokumentu = Pity.Base.DocType.PIT_28B_Document;
             this.poz11Edit.VisibleHelp = true;
             this.poz11Edit.VisibleKalkulator = false;
             this.poz11Edit.Wartosc = new decimal(new int[] {

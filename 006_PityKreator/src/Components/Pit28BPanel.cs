@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Pity.Base.Tools;
 using DevExpress.XtraTab;
 using Pity.Base.Documents;
 using Pity.Base;
-using Pity.Base.Tools.Cache;
 
 namespace Pity.Kreator.Components
 {
@@ -95,7 +93,7 @@ namespace Pity.Kreator.Components
             if (KreatorGlobals.Docs == null)
                 return;
 
-            var docs = KreatorGlobals.Docs.GetDocuments(DocType.PIT_28_Q);
+            var docs = KreatorGlobals.Docs.GetDocuments(DocType.PIT_28B_Document);
 
             // There are only two field blocks (starting at 7 and 36), so with more than two items
             // nothing is written.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Pity.Base.Tools;
 using Pity.Base.Documents;
 using Pity.Base;
 
@@ -107,12 +106,12 @@ namespace Pity.Kreator.Components
             int i = 7;
             foreach (var d in dzialy)
             {
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.RodzajDzialalnosci);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.REGON);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.MiejsceProwadzeniaDz);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.Przychod);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.Koszty);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), d.DochodStrata);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.RodzajDzialalnosci);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.REGON);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.MiejsceProwadzeniaDz);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.Przychod);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.Koszty);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), d.DochodStrata);
             }
 
             //Spolki
@@ -127,17 +126,17 @@ namespace Pity.Kreator.Components
             i = 19;
             foreach (var s in spolki)
             {
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.NazwaSpolki);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.Udzial);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.NIP);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.REGON);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.MiejsceProwDzialalnosci);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.Przychod);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.PrzychodPodatnika);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.Koszty);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.KosztyPodatnika);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.DochodStrata);
-                kreator.AddAttachmentValue(DocType.PIT_R, number_zal, string.Format("{0}", i++), s.DochodStrataPodatnika);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.NazwaSpolki);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.Udzial);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.NIP);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.REGON);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.MiejsceProwDzialalnosci);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.Przychod);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.PrzychodPodatnika);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.Koszty);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.KosztyPodatnika);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.DochodStrata);
+                kreator.AddAttachmentValue(DocType.PIT_B_Document, number_zal, string.Format("{0}", i++), s.DochodStrataPodatnika);
             }
             // Runs once, after every attachment value for this panel has been added.
             kreator.CommitZestawDaneLiczbowe();

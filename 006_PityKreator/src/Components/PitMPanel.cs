@@ -44,31 +44,31 @@ namespace Pity.Kreator.Components
         public void CommitDane()
         {
 
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "6", pitMpoz6Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "8", pitMpoz8Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "9", pitMpoz9Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "10", pitMpoz10Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "13", pitMpoz13Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "14", pitMpoz14Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "15", pitMpoz15Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "18", pitMpoz18Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "19", pitMpoz19Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "20", pitMpoz20Edit.Wartosc);
-            kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "23", pitMpoz23Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "6", pitMpoz6Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "8", pitMpoz8Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "9", pitMpoz9Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "10", pitMpoz10Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "13", pitMpoz13Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "14", pitMpoz14Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "15", pitMpoz15Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "18", pitMpoz18Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "19", pitMpoz19Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "20", pitMpoz20Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "23", pitMpoz23Edit.Wartosc);
 
             if (this.radioGroup2.SelectedIndex == 1)
             {
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "28", poz28Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "30", poz30Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "31", poz31Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "32", poz32Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "35", poz35Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "36", poz36Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "37", poz37Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "40", poz40Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "41", poz41Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "42", poz42Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PitM, numer_att, "45", poz45Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "28", poz28Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "30", poz30Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "31", poz31Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "32", poz32Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "35", poz35Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "36", poz36Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "37", poz37Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "40", poz40Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "41", poz41Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "42", poz42Edit.Wartosc);
+                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "45", poz45Edit.Wartosc);
             }
 
             // Validation runs only after every write, so it sees all amounts of this attachment

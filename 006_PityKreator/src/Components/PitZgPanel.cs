@@ -23,7 +23,7 @@ namespace Pity.Kreator.Components
         public void SetDocs(Documents docs, List<string> kraje, List<string> krajeMalzonek)
         {
             List<Document> pitZgs;
-            pitZgs = docs.GetDocuments(DocType.PITZG);
+            pitZgs = docs.GetDocuments(DocType.PIT_ZG_Document);
 
             int krajeLicz = 0, malzonkowieLicz = 0, licz = 0;;
 

@@ -12,11 +12,8 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors.Controls;
 using Pity.Base.Dialogs;
-using Pity.Kreator.SerializableClasses;
-using Pity.Kreator.Dialogs;
 using Pity.Base;
 using Pity.Base.Documents;
-using Pity.Base.Data;
 using Pity.Base.Datasets;
 
 namespace Pity.Kreator.Inputs
@@ -32,7 +29,7 @@ namespace Pity.Kreator.Inputs
         /// While this is empty, edits are never written to any document.
         /// </summary>
         private string nr_pola = string.Empty;
-		private DocType typ =DocType.PIT11;
+		private DocType typ =DocType.PIT_37_Document;
 
 		private bool visible_help=true;
 		private bool visible_suamtor = true;
@@ -51,7 +48,7 @@ namespace Pity.Kreator.Inputs
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Fields listed here are written with SetCalcValue instead of SetValue. Only PIT37 has an
+        /// Fields listed here are written with SetCalcValue instead of SetValue. Only PIT-36 has an
         /// entry.
         /// </summary>
         private Dictionary<DocType, List<string>> calc_fields = new Dictionary<DocType, List<string>>();
@@ -143,7 +140,7 @@ namespace Pity.Kreator.Inputs
             pit37.Add("74");
             pit37.Add("85");
 
-            calc_fields.Add(DocType.PIT37, pit37);
+            calc_fields.Add(DocType.PIT_36_Document, pit37);
         }
 
         private void helpButton_Click(object sender, EventArgs e)
@@ -177,10 +174,10 @@ namespace Pity.Kreator.Inputs
 
        private void sumatorButton_Click(object sender, EventArgs e)
 		{
-            // For HOUSE, fields 11 to 16 open the donations dialog and 19 to 20 open the
-            // rehabilitation dialog. Any other HOUSE field does nothing and never reaches the
+            // For PIT-O, fields 11 to 16 open the donations dialog and 19 to 20 open the
+            // rehabilitation dialog. Any other PIT-O field does nothing and never reaches the
             // generic calculator.
-            if (typ == DocType.HOUSE)
+            if (typ == DocType.PIT_O_Document)
             {
                 if (nr_pola == "11" || nr_pola == "12" ||
                     nr_pola == "13" || nr_pola == "14" ||
@@ -229,32 +226,32 @@ namespace Pity.Kreator.Inputs
 
         private void OdliczDarowizny()
         {
-            // Does nothing when no HOUSE document exists.
-            Document hdok=KreatorGlobals.Docs.GetFirstDocument(DocType.HOUSE);
+            // Does nothing when no PIT-O document exists.
+            Document hdok=KreatorGlobals.Docs.GetFirstDocument(DocType.PIT_O_Document);
             if (hdok == null) return;
 
             DarowiznyPitO dialog = new DarowiznyPitO();
             Document master_dok = KreatorGlobals.Docs.GetMasterDocument();
             dialog.MasterDok = master_dok;
             // DochodKwota is 0.06 times a field of the master document chosen by master type and
-            // field group. For example, a PIT11 field "66" of 10000 gives 600. For other master
+            // field group. For example, a PIT-37 field "66" of 10000 gives 600. For other master
             // types it is not set here.
             switch (master_dok.DocType)
             {
-                case DocType.PIT11:
+                case DocType.PIT_37_Document:
                     if (nr_pola == "11" || nr_pola == "13" || nr_pola == "15")
                         dialog.DochodKwota = Convert.ToDecimal(0.06) * Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("66").Value);
                     else if (nr_pola == "12" || nr_pola == "14" || nr_pola == "16")
                         dialog.DochodKwota = Convert.ToDecimal(0.06) * Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("97").Value);                    
                     break;
-                case DocType.PIT37:
+                case DocType.PIT_36_Document:
                     if (nr_pola == "11" || nr_pola == "13" || nr_pola == "15")
                         dialog.DochodKwota = Convert.ToDecimal(0.06) * Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("88").Value);
                     else if (nr_pola == "12" || nr_pola == "14" || nr_pola == "16")
                         dialog.DochodKwota = Convert.ToDecimal(0.06) * Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("135").Value);
                     
                     break;
-                case DocType.PIT36:
+                case DocType.PIT_28_Document:
                     if (nr_pola == "11" || nr_pola == "13" || nr_pola == "15")
                         dialog.DochodKwota = Convert.ToDecimal(0.06) * (Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("42").Value) +
                             Convert.ToDecimal(KreatorGlobals.Docs.GetMasterDocument().GetField("49").Value));
@@ -340,8 +337,8 @@ namespace Pity.Kreator.Inputs
             OdliczeniaRehabilitacyjneDialog dialog = new OdliczeniaRehabilitacyjneDialog();
             dialog.FieldName = nr_pola;
             dialog.ReadDataset(m_datasetkalkulator);
-            List<Document> house_docs = KreatorGlobals.Docs.GetDocuments(DocType.HOUSE);
-            // Without a HOUSE document the dialog is not shown.
+            List<Document> house_docs = KreatorGlobals.Docs.GetDocuments(DocType.PIT_O_Document);
+            // Without a PIT-O document the dialog is not shown.
             if (house_docs.Count > 0)
             {
                 dialog.Document = house_docs[0];
@@ -372,13 +369,13 @@ namespace Pity.Kreator.Inputs
 
             switch (typ)
             {
-                case DocType.PIT9:
-                case DocType.PIT18A:
-                case DocType.PIT11:
-                case DocType.PIT36:
-                case DocType.PIT36L:
-                case DocType.PIT37:
-                case DocType.HOUSE:
+                case DocType.PIT_D_Document:
+                case DocType.PIT_2K_Document:
+                case DocType.PIT_37_Document:
+                case DocType.PIT_28_Document:
+                case DocType.PIT_36L_Document:
+                case DocType.PIT_36_Document:
+                case DocType.PIT_O_Document:
                     SetDocValue();
                     break;
                 default:
@@ -397,9 +394,9 @@ namespace Pity.Kreator.Inputs
             {
                 try
                 {
-                    // The short-circuit keeps the lookup to PIT37, the only key in calc_fields.
-                    if (typ == DocType.PIT37 &&
-                            calc_fields[DocType.PIT37].Count(y => (y == nr_pola)) > 0)
+                    // The short-circuit keeps the lookup to PIT-36, the only key in calc_fields.
+                    if (typ == DocType.PIT_36_Document &&
+                            calc_fields[DocType.PIT_36_Document].Count(y => (y == nr_pola)) > 0)
                     {
                         // Calculated fields take the decimal value together with the document
                         // guid. Other fields take the raw editor text.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pity.Base;
-using Pity.Base.CommonTypes;
-using Pity.Base.Consts;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator.Inputs;
@@ -41,20 +39,20 @@ namespace Pity.Kreator.KreatorPit28
         {
             // Each attachment page is shown only when that attachment exists in
             // KreatorClass.Attachment. Both D pages share one flag.
-            bool exists = KreatorClass.Attachment.ContainsKey(DocType.Pit28As);
+            bool exists = KreatorClass.Attachment.ContainsKey(DocType.PIT_28A_Document);
             pit28APage.Visible = exists;
 
-            exists = KreatorClass.Attachment.ContainsKey(DocType.Pit28Bs);
+            exists = KreatorClass.Attachment.ContainsKey(DocType.PIT_28B_Document);
             pit28bPage.Visible = exists;
 
-            exists = KreatorClass.Attachment.ContainsKey(DocType.Pit28Os);
+            exists = KreatorClass.Attachment.ContainsKey(DocType.PIT_O_Document);
             pitOPytaniaPage.Visible = exists;
 
-            exists = KreatorClass.Attachment.ContainsKey(DocType.Pit28Ds);
+            exists = KreatorClass.Attachment.ContainsKey(DocType.PIT_D_Document);
             pitDOdlDochodPage.Visible = exists;
             pitDOdlPodatekPage.Visible = exists;
 
-            exists = KreatorClass.Attachment.ContainsKey(DocType.Pit28Ks);
+            exists = KreatorClass.Attachment.ContainsKey(DocType.PIT_2K_Document);
             pit2kPage.Visible = exists;
         }
 
@@ -321,19 +319,19 @@ namespace Pity.Kreator.KreatorPit28
 
             // Every field is written whether or not its checkbox is ticked, so disabled edits
             // still pass their current Wartosc.
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "11", darowizny1PodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "13", darowiznyRelPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "15", darowiznyKrewPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "17", darowiznyOdrebnePodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "19", wydatkiRehabPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "21", zwrotSwiadczenPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "23.1", korzystanieZulgiRokUbieglyPodatnik.Checked);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "23.2", korzystanieZulgiLataPoprzedzPodatnik.Checked);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "25", wydatkiInternetPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "27", wydatkiNoweTechPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "29", wplatyIKZEPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "31", rodzajUlgPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "32", inneUlgiPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "11", darowizny1PodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "13", darowiznyRelPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "15", darowiznyKrewPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "17", darowiznyOdrebnePodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "19", wydatkiRehabPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "21", zwrotSwiadczenPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.1", korzystanieZulgiRokUbieglyPodatnik.Checked);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.2", korzystanieZulgiLataPoprzedzPodatnik.Checked);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "25", wydatkiInternetPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "27", wydatkiNoweTechPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "29", wplatyIKZEPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", rodzajUlgPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "32", inneUlgiPodatnikEdit.Wartosc);
 
             // The income-deduction values are committed before the next page reads them.
             Kreator.CommitZestawDaneLiczbowe();
@@ -343,8 +341,8 @@ namespace Pity.Kreator.KreatorPit28
         {
             PitODzieci pitOdzieci = new PitODzieci();
 
-            List<Document> pitOs =  Kreator.Docs.GetDocuments(DocType.Pit28Os);
-            // The dialog works on the first Pit28Os document. With no such attachment the click
+            List<Document> pitOs =  Kreator.Docs.GetDocuments(DocType.PIT_O_Document);
+            // The dialog works on the first PIT-O document. With no such attachment the click
             // does nothing.
             if (pitOs.Count > 0)
             {
@@ -386,14 +384,14 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
            
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "40", liczbaDzieciEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "41", ulgaDzieciPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "43", ulgaArt27gPodatnik.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", liczbaDzieciEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", ulgaArt27gPodatnik.Text);
             
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "46", inneUlgiPodatekPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Os, "45", inneUlgiPodatekOpisPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", inneUlgiPodatekPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", inneUlgiPodatekOpisPodatnikEdit.Text);
 
             // The tax-deduction entries, including the child relief count and amount, are
             // committed together.
@@ -440,26 +438,26 @@ namespace Pity.Kreator.KreatorPit28
             int docCounter = 0;
             for (int i=0; i<obdarowaniPanel1.ListItem.Count; i++)
             {
-                // Donees are packed two per Pit28Os attachment as D1 and D2. After every second
+                // Donees are packed two per PIT-O attachment as D1 and D2. After every second
                 // entry a new attachment is added and docCounter moves to it. For example, five
                 // entries go to docs 0,0,1,1,2, and AddZalacznik runs after entries two and four.
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.1", posInBlock), obdarowaniPanel1.ListItem[i].PelnaNazwa);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.2", posInBlock), obdarowaniPanel1.ListItem[i].Kraj);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.4", posInBlock), obdarowaniPanel1.ListItem[i].Miejscowosc);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.5", posInBlock), obdarowaniPanel1.ListItem[i].Ulica);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.6", posInBlock), obdarowaniPanel1.ListItem[i].NrDomu);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.7", posInBlock), obdarowaniPanel1.ListItem[i].NrLokalu);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.8", posInBlock), obdarowaniPanel1.ListItem[i].KodPocztowy);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.9", posInBlock), obdarowaniPanel1.ListItem[i].Poczta);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.10", posInBlock), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
-                Kreator.AddAttachmentValue(DocType.Pit28Os, docCounter, string.Format("D{0}.11", posInBlock), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.1", posInBlock), obdarowaniPanel1.ListItem[i].PelnaNazwa);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.2", posInBlock), obdarowaniPanel1.ListItem[i].Kraj);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.4", posInBlock), obdarowaniPanel1.ListItem[i].Miejscowosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.5", posInBlock), obdarowaniPanel1.ListItem[i].Ulica);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.6", posInBlock), obdarowaniPanel1.ListItem[i].NrDomu);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.7", posInBlock), obdarowaniPanel1.ListItem[i].NrLokalu);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.8", posInBlock), obdarowaniPanel1.ListItem[i].KodPocztowy);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.9", posInBlock), obdarowaniPanel1.ListItem[i].Poczta);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.10", posInBlock), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.11", posInBlock), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
 
                 // posInBlock only ever takes the values 1 and 2 when it is used in the field names
                 // above.
                 posInBlock++;
                 if (posInBlock > 2)
                 {
-                    Kreator.AddZalacznik(DocType.Pit28Os, false);
+                    Kreator.AddZalacznik(DocType.PIT_O_Document, false);
                     posInBlock = 1;
                     docCounter++;
                 }
@@ -474,10 +472,10 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "10", pitDpole10Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "17", pitDpoz17.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "18", pitDpoz18.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "19", pitDpoz19Edit.Wartosc);            
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "17", pitDpoz17.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);            
     
             // The four income values are committed before errors are checked.
             Kreator.CommitZestawDaneLiczbowe();
@@ -493,8 +491,8 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "27", pitDpoz27Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Ds, "28", pitDpoz28Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             
 
             // The two tax values are committed before errors are checked.
@@ -513,23 +511,23 @@ namespace Pity.Kreator.KreatorPit28
                 return;
 
             if  (radioGroup1.SelectedIndex == 0)
-                Kreator.AddAttachmentValue(DocType.Pit28Ks, "9.1", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.1", true);
             else 
                 if (radioGroup1.SelectedIndex == 1)
-                    Kreator.AddAttachmentValue(DocType.Pit28Ks, "9.2", true);
+                    Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.2", true);
                 else
                     if (radioGroup1.SelectedIndex == 2)
-                        Kreator.AddAttachmentValue(DocType.Pit28Ks, "9.3", true);
+                        Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.3", true);
                     else
                         if (radioGroup1.SelectedIndex == 3)
-                            Kreator.AddAttachmentValue(DocType.Pit28Ks, "9.4", true);
+                            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.4", true);
 
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "10", pit2Kpoz10Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "11", pit2Kpoz11Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "12", pit2Kpoz12Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "13", pit2Kpoz13Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "14", pit2Kpoz14Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit28Ks, "15", pit2Kpoz15Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "11", pit2Kpoz11Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "12", pit2Kpoz12Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "13", pit2Kpoz13Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "14", pit2Kpoz14Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Wartosc);
 
             Kreator.CommitZestawDaneLiczbowe();
 

@@ -61,7 +61,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz107Edit.Size = new System.Drawing.Size(202, 21);
             this.poz107Edit.TabIndex = 3;
             this.poz107Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz107Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz107Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz107Edit.VisibleHelp = true;
             this.poz107Edit.VisibleKalkulator = true;
             this.poz107Edit.Wartosc = new decimal(new int[] {
@@ -115,7 +115,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz103Edit.Size = new System.Drawing.Size(202, 21);
             this.poz103Edit.TabIndex = 9;
             this.poz103Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz103Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz103Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz103Edit.VisibleHelp = true;
             this.poz103Edit.VisibleKalkulator = true;
             this.poz103Edit.Wartosc = new decimal(new int[] {
@@ -145,7 +145,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz100Edit.Size = new System.Drawing.Size(202, 21);
             this.poz100Edit.TabIndex = 7;
             this.poz100Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz100Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz100Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz100Edit.VisibleHelp = true;
             this.poz100Edit.VisibleKalkulator = true;
             this.poz100Edit.Wartosc = new decimal(new int[] {
@@ -177,7 +177,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz99Edit.Size = new System.Drawing.Size(202, 21);
             this.poz99Edit.TabIndex = 5;
             this.poz99Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz99Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz99Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz99Edit.VisibleHelp = true;
             this.poz99Edit.VisibleKalkulator = true;
             this.poz99Edit.Wartosc = new decimal(new int[] {
@@ -228,7 +228,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz97Edit.Size = new System.Drawing.Size(202, 21);
             this.poz97Edit.TabIndex = 5;
             this.poz97Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz97Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz97Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz97Edit.VisibleHelp = true;
             this.poz97Edit.VisibleKalkulator = true;
             this.poz97Edit.Wartosc = new decimal(new int[] {
@@ -260,7 +260,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz96Edit.Size = new System.Drawing.Size(202, 21);
             this.poz96Edit.TabIndex = 1;
             this.poz96Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz96Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz96Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz96Edit.VisibleHelp = true;
             this.poz96Edit.VisibleKalkulator = true;
             this.poz96Edit.Wartosc = new decimal(new int[] {
@@ -307,7 +307,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz86Edit.Size = new System.Drawing.Size(202, 21);
             this.poz86Edit.TabIndex = 1;
             this.poz86Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz86Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz86Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz86Edit.VisibleHelp = true;
             this.poz86Edit.VisibleKalkulator = true;
             this.poz86Edit.Wartosc = new decimal(new int[] {
@@ -456,7 +456,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz124Edit.Size = new System.Drawing.Size(162, 21);
             this.poz124Edit.TabIndex = 147;
             this.poz124Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz124Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz124Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz124Edit.VisibleHelp = true;
             this.poz124Edit.VisibleKalkulator = true;
             this.poz124Edit.Wartosc = new decimal(new int[] {
@@ -486,7 +486,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz123Edit.TabIndex = 145;
             this.poz123Edit.TabStop = false;
             this.poz123Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz123Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz123Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz123Edit.VisibleHelp = true;
             this.poz123Edit.VisibleKalkulator = false;
             this.poz123Edit.Wartosc = new decimal(new int[] {
@@ -515,7 +515,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz112Edit.Size = new System.Drawing.Size(106, 21);
             this.poz112Edit.TabIndex = 133;
             this.poz112Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz112Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz112Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz112Edit.VisibleHelp = true;
             this.poz112Edit.VisibleKalkulator = false;
             this.poz112Edit.Wartosc = new decimal(new int[] {
@@ -536,7 +536,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz122Edit.Size = new System.Drawing.Size(106, 21);
             this.poz122Edit.TabIndex = 143;
             this.poz122Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz122Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz122Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz122Edit.VisibleHelp = true;
             this.poz122Edit.VisibleKalkulator = false;
             this.poz122Edit.Wartosc = new decimal(new int[] {
@@ -557,7 +557,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz121Edit.Size = new System.Drawing.Size(106, 21);
             this.poz121Edit.TabIndex = 142;
             this.poz121Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz121Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz121Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz121Edit.VisibleHelp = true;
             this.poz121Edit.VisibleKalkulator = false;
             this.poz121Edit.Wartosc = new decimal(new int[] {
@@ -602,7 +602,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz120Edit.Size = new System.Drawing.Size(106, 21);
             this.poz120Edit.TabIndex = 141;
             this.poz120Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz120Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz120Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz120Edit.VisibleHelp = true;
             this.poz120Edit.VisibleKalkulator = false;
             this.poz120Edit.Wartosc = new decimal(new int[] {
@@ -639,7 +639,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz119Edit.Size = new System.Drawing.Size(106, 21);
             this.poz119Edit.TabIndex = 140;
             this.poz119Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz119Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz119Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz119Edit.VisibleHelp = true;
             this.poz119Edit.VisibleKalkulator = false;
             this.poz119Edit.Wartosc = new decimal(new int[] {
@@ -660,7 +660,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz113Edit.Size = new System.Drawing.Size(106, 21);
             this.poz113Edit.TabIndex = 134;
             this.poz113Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz113Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz113Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz113Edit.VisibleHelp = true;
             this.poz113Edit.VisibleKalkulator = false;
             this.poz113Edit.Wartosc = new decimal(new int[] {
@@ -681,7 +681,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz118Edit.Size = new System.Drawing.Size(106, 21);
             this.poz118Edit.TabIndex = 139;
             this.poz118Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz118Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz118Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz118Edit.VisibleHelp = true;
             this.poz118Edit.VisibleKalkulator = false;
             this.poz118Edit.Wartosc = new decimal(new int[] {
@@ -702,7 +702,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz117Edit.Size = new System.Drawing.Size(106, 21);
             this.poz117Edit.TabIndex = 138;
             this.poz117Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz117Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz117Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz117Edit.VisibleHelp = true;
             this.poz117Edit.VisibleKalkulator = false;
             this.poz117Edit.Wartosc = new decimal(new int[] {
@@ -723,7 +723,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz114Edit.Size = new System.Drawing.Size(106, 21);
             this.poz114Edit.TabIndex = 135;
             this.poz114Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz114Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz114Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz114Edit.VisibleHelp = true;
             this.poz114Edit.VisibleKalkulator = false;
             this.poz114Edit.Wartosc = new decimal(new int[] {
@@ -744,7 +744,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz116Edit.Size = new System.Drawing.Size(106, 21);
             this.poz116Edit.TabIndex = 137;
             this.poz116Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz116Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz116Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz116Edit.VisibleHelp = true;
             this.poz116Edit.VisibleKalkulator = false;
             this.poz116Edit.Wartosc = new decimal(new int[] {
@@ -773,7 +773,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz115Edit.Size = new System.Drawing.Size(106, 21);
             this.poz115Edit.TabIndex = 136;
             this.poz115Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz115Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz115Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz115Edit.VisibleHelp = true;
             this.poz115Edit.VisibleKalkulator = false;
             this.poz115Edit.Wartosc = new decimal(new int[] {
@@ -852,7 +852,7 @@ namespace Pity.Kreator.KreatorPit28
             this.poz109Edit.Size = new System.Drawing.Size(202, 21);
             this.poz109Edit.TabIndex = 1;
             this.poz109Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz109Edit.TypDokumentu = Pity.Base.DocType.PIT28A;
+            this.poz109Edit.TypDokumentu = Pity.Base.DocType.PIT_28_Document;
             this.poz109Edit.VisibleHelp = true;
             this.poz109Edit.VisibleKalkulator = true;
             this.poz109Edit.Wartosc = new decimal(new int[] {

@@ -247,7 +247,7 @@ namespace Pity.Kreator.KreatorPit28
             this.inneUlgiPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.inneUlgiPodatnikEdit.TabIndex = 163;
             this.inneUlgiPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.inneUlgiPodatnikEdit.VisibleHelp = true;
             this.inneUlgiPodatnikEdit.VisibleKalkulator = true;
             this.inneUlgiPodatnikEdit.Wartosc = 0.00M;
@@ -264,7 +264,7 @@ namespace Pity.Kreator.KreatorPit28
             this.wplatyIKZEPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.wplatyIKZEPodatnikEdit.TabIndex = 162;
             this.wplatyIKZEPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wplatyIKZEPodatnikEdit.VisibleHelp = true;
             this.wplatyIKZEPodatnikEdit.VisibleKalkulator = true;
             this.wplatyIKZEPodatnikEdit.Wartosc = 0.00M;
@@ -281,7 +281,7 @@ namespace Pity.Kreator.KreatorPit28
             this.wydatkiNoweTechPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.wydatkiNoweTechPodatnikEdit.TabIndex = 161;
             this.wydatkiNoweTechPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiNoweTechPodatnikEdit.VisibleHelp = true;
             this.wydatkiNoweTechPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiNoweTechPodatnikEdit.Wartosc = 0.00M;
@@ -298,7 +298,7 @@ namespace Pity.Kreator.KreatorPit28
             this.wydatkiInternetPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.wydatkiInternetPodatnikEdit.TabIndex = 158;
             this.wydatkiInternetPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiInternetPodatnikEdit.VisibleHelp = true;
             this.wydatkiInternetPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiInternetPodatnikEdit.Wartosc = 0.00M;
@@ -315,7 +315,7 @@ namespace Pity.Kreator.KreatorPit28
             this.zwrotSwiadczenPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.zwrotSwiadczenPodatnikEdit.TabIndex = 157;
             this.zwrotSwiadczenPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.zwrotSwiadczenPodatnikEdit.VisibleHelp = true;
             this.zwrotSwiadczenPodatnikEdit.VisibleKalkulator = true;
             this.zwrotSwiadczenPodatnikEdit.Wartosc = 0.00M;
@@ -332,7 +332,7 @@ namespace Pity.Kreator.KreatorPit28
             this.wydatkiRehabPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.wydatkiRehabPodatnikEdit.TabIndex = 156;
             this.wydatkiRehabPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć wydatki na cele rehabilitacyjne";
-            this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiRehabPodatnikEdit.VisibleHelp = true;
             this.wydatkiRehabPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiRehabPodatnikEdit.Wartosc = 0.00M;
@@ -349,7 +349,7 @@ namespace Pity.Kreator.KreatorPit28
             this.darowiznyOdrebnePodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.darowiznyOdrebnePodatnikEdit.TabIndex = 155;
             this.darowiznyOdrebnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyOdrebnePodatnikEdit.VisibleHelp = true;
             this.darowiznyOdrebnePodatnikEdit.VisibleKalkulator = true;
             this.darowiznyOdrebnePodatnikEdit.Wartosc = 0.00M;
@@ -366,7 +366,7 @@ namespace Pity.Kreator.KreatorPit28
             this.darowiznyKrewPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.darowiznyKrewPodatnikEdit.TabIndex = 154;
             this.darowiznyKrewPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyKrewPodatnikEdit.VisibleHelp = true;
             this.darowiznyKrewPodatnikEdit.VisibleKalkulator = true;
             this.darowiznyKrewPodatnikEdit.Wartosc = 0.00M;
@@ -383,7 +383,7 @@ namespace Pity.Kreator.KreatorPit28
             this.darowiznyRelPodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.darowiznyRelPodatnikEdit.TabIndex = 153;
             this.darowiznyRelPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyRelPodatnikEdit.VisibleHelp = true;
             this.darowiznyRelPodatnikEdit.VisibleKalkulator = true;
             this.darowiznyRelPodatnikEdit.Wartosc = 0.00M;
@@ -400,7 +400,7 @@ namespace Pity.Kreator.KreatorPit28
             this.darowizny1PodatnikEdit.Size = new System.Drawing.Size(130, 21);
             this.darowizny1PodatnikEdit.TabIndex = 152;
             this.darowizny1PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowizny1PodatnikEdit.VisibleHelp = true;
             this.darowizny1PodatnikEdit.VisibleKalkulator = true;
             this.darowizny1PodatnikEdit.Wartosc = 0.00M;
@@ -643,7 +643,7 @@ namespace Pity.Kreator.KreatorPit28
             this.ulgaDzieciPodatnikEdit.Size = new System.Drawing.Size(147, 21);
             this.ulgaDzieciPodatnikEdit.TabIndex = 184;
             this.ulgaDzieciPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.ulgaDzieciPodatnikEdit.TypDokumentu = Pity.Base.DocType.PitO;
+            this.ulgaDzieciPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.ulgaDzieciPodatnikEdit.VisibleHelp = false;
             this.ulgaDzieciPodatnikEdit.VisibleKalkulator = false;
             this.ulgaDzieciPodatnikEdit.Wartosc = 0.00M;

@@ -77,7 +77,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pitDpoz19Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz19Edit.TabIndex = 195;
             this.pitDpoz19Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PITD;
+            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz19Edit.VisibleHelp = true;
             this.pitDpoz19Edit.VisibleKalkulator = true;
             this.pitDpoz19Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -123,7 +123,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pitDpoz18.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz18.TabIndex = 193;
             this.pitDpoz18.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz18.TypDokumentu = Pity.Base.DocType.PITD;
+            this.pitDpoz18.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz18.VisibleHelp = true;
             this.pitDpoz18.VisibleKalkulator = true;
             this.pitDpoz18.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -190,7 +190,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pitDpole10Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpole10Edit.TabIndex = 190;
             this.pitDpole10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpole10Edit.TypDokumentu = Pity.Base.DocType.PITD;
+            this.pitDpole10Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpole10Edit.VisibleHelp = true;
             this.pitDpole10Edit.VisibleKalkulator = true;
             this.pitDpole10Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -260,7 +260,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pitDpoz28Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz28Edit.TabIndex = 197;
             this.pitDpoz28Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz28Edit.TypDokumentu = Pity.Base.DocType.PITD;
+            this.pitDpoz28Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz28Edit.VisibleHelp = true;
             this.pitDpoz28Edit.VisibleKalkulator = true;
             this.pitDpoz28Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -276,7 +276,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pitDpoz27Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz27Edit.TabIndex = 196;
             this.pitDpoz27Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz27Edit.TypDokumentu = Pity.Base.DocType.PITD;
+            this.pitDpoz27Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz27Edit.VisibleHelp = true;
             this.pitDpoz27Edit.VisibleKalkulator = true;
             this.pitDpoz27Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -353,7 +353,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pit2Kpoz15Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz15Edit.TabIndex = 205;
             this.pit2Kpoz15Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz15Edit.TypDokumentu = Pity.Base.DocType.PIT2K;
+            this.pit2Kpoz15Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz15Edit.VisibleHelp = true;
             this.pit2Kpoz15Edit.VisibleKalkulator = true;
             this.pit2Kpoz15Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -369,7 +369,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pit2Kpoz11Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz11Edit.TabIndex = 201;
             this.pit2Kpoz11Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz11Edit.TypDokumentu = Pity.Base.DocType.PIT2K;
+            this.pit2Kpoz11Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz11Edit.VisibleHelp = true;
             this.pit2Kpoz11Edit.VisibleKalkulator = true;
             this.pit2Kpoz11Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -385,7 +385,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pit2Kpoz10Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz10Edit.TabIndex = 200;
             this.pit2Kpoz10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz10Edit.TypDokumentu = Pity.Base.DocType.PIT2K;
+            this.pit2Kpoz10Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz10Edit.VisibleHelp = true;
             this.pit2Kpoz10Edit.VisibleKalkulator = true;
             this.pit2Kpoz10Edit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });

@@ -735,7 +735,7 @@ namespace Pity.Kreator.KreatorPit28
             poz64Edit.Size = new System.Drawing.Size(202, 21);
             poz64Edit.TabIndex = 7;
             poz64Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            poz64Edit.TypDokumentu = Base.DocType.PIT28;
+            poz64Edit.TypDokumentu = Base.DocType.PIT_28_Document;
             poz64Edit.VisibleHelp = true;
             poz64Edit.VisibleKalkulator = true;
             poz64Edit.Wartosc = new decimal(new int[] {
@@ -763,7 +763,7 @@ namespace Pity.Kreator.KreatorPit28
             poz63Edit.Size = new System.Drawing.Size(202, 21);
             poz63Edit.TabIndex = 5;
             poz63Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            poz63Edit.TypDokumentu = Base.DocType.PIT28;
+            poz63Edit.TypDokumentu = Base.DocType.PIT_28_Document;
             poz63Edit.VisibleHelp = true;
             poz63Edit.VisibleKalkulator = true;
             poz63Edit.Wartosc = new decimal(new int[] {
@@ -791,7 +791,7 @@ namespace Pity.Kreator.KreatorPit28
             poz62Edit.Size = new System.Drawing.Size(202, 21);
             poz62Edit.TabIndex = 1;
             poz62Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            poz62Edit.TypDokumentu = Base.DocType.PIT28;
+            poz62Edit.TypDokumentu = Base.DocType.PIT_28_Document;
             poz62Edit.VisibleHelp = true;
             poz62Edit.VisibleKalkulator = true;
             poz62Edit.Wartosc = new decimal(new int[] {

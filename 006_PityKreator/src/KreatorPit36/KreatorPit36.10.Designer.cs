@@ -557,7 +557,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyStrataMEdit.TabIndex = 175;
             this.pit36ZbycieRzeczyStrataMEdit.TabStop = false;
             this.pit36ZbycieRzeczyStrataMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyStrataMEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyStrataMEdit.VisibleKalkulator = false;
             this.pit36ZbycieRzeczyStrataMEdit.Wartosc = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyDochodMEdit.TabIndex = 172;
             this.pit36ZbycieRzeczyDochodMEdit.TabStop = false;
             this.pit36ZbycieRzeczyDochodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyDochodMEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyDochodMEdit.VisibleKalkulator = false;
             this.pit36ZbycieRzeczyDochodMEdit.Wartosc = new decimal(new int[] {
@@ -614,7 +614,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyKosztyMEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36ZbycieRzeczyKosztyMEdit.TabIndex = 168;
             this.pit36ZbycieRzeczyKosztyMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyKosztyMEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyKosztyMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyKosztyMEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyKosztyMEdit.VisibleKalkulator = true;
             this.pit36ZbycieRzeczyKosztyMEdit.Wartosc = new decimal(new int[] {
@@ -635,7 +635,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyPrzychodMEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36ZbycieRzeczyPrzychodMEdit.TabIndex = 167;
             this.pit36ZbycieRzeczyPrzychodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyPrzychodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyPrzychodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyPrzychodMEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyPrzychodMEdit.VisibleKalkulator = true;
             this.pit36ZbycieRzeczyPrzychodMEdit.Wartosc = new decimal(new int[] {
@@ -696,7 +696,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyStrataPEdit.TabIndex = 175;
             this.pit36ZbycieRzeczyStrataPEdit.TabStop = false;
             this.pit36ZbycieRzeczyStrataPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyStrataPEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyStrataPEdit.VisibleKalkulator = false;
             this.pit36ZbycieRzeczyStrataPEdit.Wartosc = new decimal(new int[] {
@@ -733,7 +733,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyDochodPEdit.TabIndex = 172;
             this.pit36ZbycieRzeczyDochodPEdit.TabStop = false;
             this.pit36ZbycieRzeczyDochodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyDochodPEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyDochodPEdit.VisibleKalkulator = false;
             this.pit36ZbycieRzeczyDochodPEdit.Wartosc = new decimal(new int[] {
@@ -753,7 +753,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyKosztyPEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36ZbycieRzeczyKosztyPEdit.TabIndex = 168;
             this.pit36ZbycieRzeczyKosztyPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyKosztyPEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyKosztyPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyKosztyPEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyKosztyPEdit.VisibleKalkulator = true;
             this.pit36ZbycieRzeczyKosztyPEdit.Wartosc = new decimal(new int[] {
@@ -774,7 +774,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36ZbycieRzeczyPrzychodPEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36ZbycieRzeczyPrzychodPEdit.TabIndex = 167;
             this.pit36ZbycieRzeczyPrzychodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36ZbycieRzeczyPrzychodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36;
+            this.pit36ZbycieRzeczyPrzychodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36ZbycieRzeczyPrzychodPEdit.VisibleHelp = true;
             this.pit36ZbycieRzeczyPrzychodPEdit.VisibleKalkulator = true;
             this.pit36ZbycieRzeczyPrzychodPEdit.Wartosc = new decimal(new int[] {

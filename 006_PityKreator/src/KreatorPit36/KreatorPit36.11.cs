@@ -5,17 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Pity.Base;
-using Pity.Base.BaseForms;
-using Pity.Base.BaseForms.Dialogs;
-using Pity.Base.BaseForms.Wizards;
-using Pity.Base.BaseXsd;
-using Pity.Base.Editors;
-using Pity.Base.PitXsdHelper;
-using Pity.Base.Urzedy;
-using Pity.PitDB.BLL;
-using Pity.PitDB.BLL.Pity;
-using Pity.PitDB.BLL.PityKreator;
-using Pity.PitDB.DAL.Pity;
 
 namespace Pity.Kreator.KreatorPit36
 {
@@ -111,7 +100,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz143Edit.Size = new System.Drawing.Size(183, 21);
             this.poz143Edit.TabIndex = 5;
             this.poz143Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz143Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz143Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz143Edit.VisibleHelp = true;
             this.poz143Edit.VisibleKalkulator = true;
             this.poz143Edit.Wartosc = new decimal(new int[] {
@@ -139,7 +128,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz141Edit.Size = new System.Drawing.Size(183, 21);
             this.poz141Edit.TabIndex = 3;
             this.poz141Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz141Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz141Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz141Edit.VisibleHelp = true;
             this.poz141Edit.VisibleKalkulator = true;
             this.poz141Edit.Wartosc = new decimal(new int[] {
@@ -175,7 +164,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz144Edit.Size = new System.Drawing.Size(183, 21);
             this.poz144Edit.TabIndex = 6;
             this.poz144Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz144Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz144Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz144Edit.VisibleHelp = true;
             this.poz144Edit.VisibleKalkulator = true;
             this.poz144Edit.Wartosc = new decimal(new int[] {
@@ -195,7 +184,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz142Edit.Size = new System.Drawing.Size(183, 21);
             this.poz142Edit.TabIndex = 4;
             this.poz142Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz142Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz142Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz142Edit.VisibleHelp = true;
             this.poz142Edit.VisibleKalkulator = true;
             this.poz142Edit.Wartosc = new decimal(new int[] {
@@ -1061,7 +1050,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz203Edit.Size = new System.Drawing.Size(173, 21);
             this.poz203Edit.TabIndex = 10;
             this.poz203Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz203Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz203Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz203Edit.VisibleHelp = true;
             this.poz203Edit.VisibleKalkulator = true;
             this.poz203Edit.Wartosc = new decimal(new int[] {
@@ -1092,7 +1081,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz201Edit.Size = new System.Drawing.Size(173, 21);
             this.poz201Edit.TabIndex = 8;
             this.poz201Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz201Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz201Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz201Edit.VisibleHelp = true;
             this.poz201Edit.VisibleKalkulator = true;
             this.poz201Edit.Wartosc = new decimal(new int[] {
@@ -1123,7 +1112,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz199Edit.Size = new System.Drawing.Size(173, 21);
             this.poz199Edit.TabIndex = 6;
             this.poz199Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz199Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz199Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz199Edit.VisibleHelp = true;
             this.poz199Edit.VisibleKalkulator = true;
             this.poz199Edit.Wartosc = new decimal(new int[] {
@@ -1143,7 +1132,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz197Edit.Size = new System.Drawing.Size(173, 21);
             this.poz197Edit.TabIndex = 5;
             this.poz197Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz197Edit.TypDokumentu = Base.DocType.PIT36;
+            this.poz197Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             this.poz197Edit.VisibleHelp = true;
             this.poz197Edit.VisibleKalkulator = true;
             this.poz197Edit.Wartosc = new decimal(new int[] {

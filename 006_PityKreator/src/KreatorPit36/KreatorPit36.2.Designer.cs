@@ -53,7 +53,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaInneMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaInneMalzEdit.TabIndex = 189;
             this.zaliczkaInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.zaliczkaInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaInneMalzEdit.VisibleHelp = true;
             this.zaliczkaInneMalzEdit.VisibleKalkulator = true;
             this.zaliczkaInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -74,7 +74,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodStrataMEdit.TabIndex = 188;
             this.pit36InneZrodStrataMEdit.TabStop = false;
             this.pit36InneZrodStrataMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36InneZrodStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.pit36InneZrodStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36InneZrodStrataMEdit.VisibleHelp = true;
             this.pit36InneZrodStrataMEdit.VisibleKalkulator = false;
             this.pit36InneZrodStrataMEdit.Wartosc = new decimal(new int[] {
@@ -111,7 +111,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodDochodMEdit.TabIndex = 185;
             this.pit36InneZrodDochodMEdit.TabStop = false;
             this.pit36InneZrodDochodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36InneZrodDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.pit36InneZrodDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36InneZrodDochodMEdit.VisibleHelp = true;
             this.pit36InneZrodDochodMEdit.VisibleKalkulator = false;
             this.pit36InneZrodDochodMEdit.Wartosc = new decimal(new int[] {
@@ -131,7 +131,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyInneMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyInneMalzEdit.TabIndex = 183;
             this.kosztyInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.kosztyInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyInneMalzEdit.VisibleHelp = true;
             this.kosztyInneMalzEdit.VisibleKalkulator = true;
             this.kosztyInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodInneMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodInneMalzEdit.TabIndex = 182;
             this.przychodInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.przychodInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodInneMalzEdit.VisibleHelp = true;
             this.przychodInneMalzEdit.VisibleKalkulator = true;
             this.przychodInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -221,7 +221,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaInnePodatnikEdit.TabIndex = 185;
             this.zaliczkaInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.zaliczkaInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaInnePodatnikEdit.VisibleHelp = true;
             this.zaliczkaInnePodatnikEdit.VisibleKalkulator = true;
             this.zaliczkaInnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -242,7 +242,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodStrataPEdit.TabIndex = 184;
             this.pit36InneZrodStrataPEdit.TabStop = false;
             this.pit36InneZrodStrataPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36InneZrodStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.pit36InneZrodStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36InneZrodStrataPEdit.VisibleHelp = true;
             this.pit36InneZrodStrataPEdit.VisibleKalkulator = false;
             this.pit36InneZrodStrataPEdit.Wartosc = new decimal(new int[] {
@@ -279,7 +279,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodDochodPEdit.TabIndex = 181;
             this.pit36InneZrodDochodPEdit.TabStop = false;
             this.pit36InneZrodDochodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36InneZrodDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.pit36InneZrodDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36InneZrodDochodPEdit.VisibleHelp = true;
             this.pit36InneZrodDochodPEdit.VisibleKalkulator = false;
             this.pit36InneZrodDochodPEdit.Wartosc = new decimal(new int[] {
@@ -299,7 +299,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyInnePodatnikEdit.TabIndex = 179;
             this.kosztyInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.kosztyInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyInnePodatnikEdit.VisibleHelp = true;
             this.kosztyInnePodatnikEdit.VisibleKalkulator = true;
             this.kosztyInnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -320,7 +320,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodInnePodatnikEdit.TabIndex = 178;
             this.przychodInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.przychodInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodInnePodatnikEdit.VisibleHelp = true;
             this.przychodInnePodatnikEdit.VisibleKalkulator = true;
             this.przychodInnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -402,7 +402,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.Size = new System.Drawing.Size(144, 21);
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.TabIndex = 189;
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlcizeniaDochodSpoleczneZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.VisibleHelp = true;
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.VisibleKalkulator = true;
             this.odlcizeniaDochodSpoleczneZagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -422,7 +422,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlcizeniaDochodSpoleczneMalzEdit.Size = new System.Drawing.Size(144, 21);
             this.odlcizeniaDochodSpoleczneMalzEdit.TabIndex = 188;
             this.odlcizeniaDochodSpoleczneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlcizeniaDochodSpoleczneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlcizeniaDochodSpoleczneMalzEdit.VisibleHelp = true;
             this.odlcizeniaDochodSpoleczneMalzEdit.VisibleKalkulator = true;
             this.odlcizeniaDochodSpoleczneMalzEdit.Wartosc = new decimal(new int[] {
@@ -477,7 +477,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlcizeniaDochodSpoleczneZagrEdit.Size = new System.Drawing.Size(144, 21);
             this.odlcizeniaDochodSpoleczneZagrEdit.TabIndex = 186;
             this.odlcizeniaDochodSpoleczneZagrEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneZagrEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlcizeniaDochodSpoleczneZagrEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlcizeniaDochodSpoleczneZagrEdit.VisibleHelp = true;
             this.odlcizeniaDochodSpoleczneZagrEdit.VisibleKalkulator = true;
             this.odlcizeniaDochodSpoleczneZagrEdit.Wartosc = new decimal(new int[] {
@@ -497,7 +497,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlcizeniaDochodSpoleczneEdit.Size = new System.Drawing.Size(144, 21);
             this.odlcizeniaDochodSpoleczneEdit.TabIndex = 185;
             this.odlcizeniaDochodSpoleczneEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlcizeniaDochodSpoleczneEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlcizeniaDochodSpoleczneEdit.VisibleHelp = true;
             this.odlcizeniaDochodSpoleczneEdit.VisibleKalkulator = true;
             this.odlcizeniaDochodSpoleczneEdit.Wartosc = new decimal(new int[] {
@@ -566,7 +566,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlZdrowotnePodatekZagrMalzEdit.Size = new System.Drawing.Size(129, 21);
             this.odlZdrowotnePodatekZagrMalzEdit.TabIndex = 194;
             this.odlZdrowotnePodatekZagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlZdrowotnePodatekZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlZdrowotnePodatekZagrMalzEdit.VisibleHelp = true;
             this.odlZdrowotnePodatekZagrMalzEdit.VisibleKalkulator = true;
             this.odlZdrowotnePodatekZagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -586,7 +586,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlZdrowotnePodatekMalzEdit.Size = new System.Drawing.Size(129, 21);
             this.odlZdrowotnePodatekMalzEdit.TabIndex = 193;
             this.odlZdrowotnePodatekMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekMalzEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlZdrowotnePodatekMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlZdrowotnePodatekMalzEdit.VisibleHelp = true;
             this.odlZdrowotnePodatekMalzEdit.VisibleKalkulator = true;
             this.odlZdrowotnePodatekMalzEdit.Wartosc = new decimal(new int[] {
@@ -643,7 +643,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlZdrowotnePodatekZagrEdit.Size = new System.Drawing.Size(129, 21);
             this.odlZdrowotnePodatekZagrEdit.TabIndex = 191;
             this.odlZdrowotnePodatekZagrEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekZagrEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlZdrowotnePodatekZagrEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlZdrowotnePodatekZagrEdit.VisibleHelp = true;
             this.odlZdrowotnePodatekZagrEdit.VisibleKalkulator = true;
             this.odlZdrowotnePodatekZagrEdit.Wartosc = new decimal(new int[] {
@@ -663,7 +663,7 @@ namespace Pity.Kreator.KreatorPit36
             this.odlZdrowotnePodatekEdit.Size = new System.Drawing.Size(129, 21);
             this.odlZdrowotnePodatekEdit.TabIndex = 190;
             this.odlZdrowotnePodatekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekEdit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.odlZdrowotnePodatekEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.odlZdrowotnePodatekEdit.VisibleHelp = true;
             this.odlZdrowotnePodatekEdit.VisibleKalkulator = true;
             this.odlZdrowotnePodatekEdit.Wartosc = new decimal(new int[] {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Pity.Kreator.Inputs;
 using DevExpress.XtraEditors;
-using Pity.Kreator.Komponenty;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraWizard;
 using Pity.Base;
@@ -20,10 +19,10 @@ namespace Pity.Kreator.KreatorPit36
 
             // Texts are passed as typed. The numbers are taken over only by the commit that
             // follows all the adds.
-            Kreator.AddAttachmentValue(DocType.PITD, "10", pitDpole10Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PITD, "17", pitDpoz17.Text);
-            Kreator.AddAttachmentValue(DocType.PITD, "18", pitDpoz18.Text);
-            Kreator.AddAttachmentValue(DocType.PITD, "19", pitDpoz19Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "17", pitDpoz17.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Text);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
@@ -37,8 +36,8 @@ namespace Pity.Kreator.KreatorPit36
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            Kreator.AddAttachmentValue(DocType.PITD, "27", pitDpoz27Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PITD, "28", pitDpoz28Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Text);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
@@ -55,20 +54,20 @@ namespace Pity.Kreator.KreatorPit36
             // At most one of 9.1 to 9.4 is set, matched to radio indexes 0 to 3. With no selection
             // (index -1), none is set.
             if (radioGroup1.SelectedIndex == 0)
-                Kreator.AddAttachmentValue(DocType.PIT2K, "9.1", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.1", true);
             else if (radioGroup1.SelectedIndex == 1)
-                Kreator.AddAttachmentValue(DocType.PIT2K, "9.2", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.2", true);
             else if (radioGroup1.SelectedIndex == 2)
-                Kreator.AddAttachmentValue(DocType.PIT2K, "9.3", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.3", true);
             else if (radioGroup1.SelectedIndex == 3)
-                Kreator.AddAttachmentValue(DocType.PIT2K, "9.4", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.4", true);
 
-            Kreator.AddAttachmentValue(DocType.PIT2K, "10", pit2Kpoz10Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT2K, "11", pit2Kpoz11Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT2K, "12", pit2Kpoz12Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT2K, "13", pit2Kpoz13Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT2K, "14", pit2Kpoz14Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT2K, "15", pit2Kpoz15Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "11", pit2Kpoz11Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "12", pit2Kpoz12Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "13", pit2Kpoz13Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "14", pit2Kpoz14Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Text);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();

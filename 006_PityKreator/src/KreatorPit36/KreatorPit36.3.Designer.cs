@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using DevExpress.XtraWizard;
 using System.Windows.Forms;
-using PitaxpWindows.Komponenty;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 
@@ -37,7 +36,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitDpoz18.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz18.TabIndex = 4;
             this.pitDpoz18.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz18.TypDokumentu = Base.DocType.PIT36;
+            this.pitDpoz18.TypDokumentu = Base.DocType.PIT_D_Document;
             this.pitDpoz18.VisibleHelp = true;
             this.pitDpoz18.VisibleKalkulator = true;
             this.pitDpoz18.Wartosc = new decimal(new int[] {
@@ -108,7 +107,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitDpole10Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpole10Edit.TabIndex = 1;
             this.pitDpole10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpole10Edit.TypDokumentu = Base.DocType.PIT36;
+            this.pitDpole10Edit.TypDokumentu = Base.DocType.PIT_D_Document;
             this.pitDpole10Edit.VisibleHelp = true;
             this.pitDpole10Edit.VisibleKalkulator = true;
             this.pitDpole10Edit.Wartosc = new decimal(new int[] {
@@ -278,7 +277,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitDpoz28Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz28Edit.TabIndex = 24;
             this.pitDpoz28Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz28Edit.TypDokumentu = Base.DocType.PIT36;
+            this.pitDpoz28Edit.TypDokumentu = Base.DocType.PIT_D_Document;
             this.pitDpoz28Edit.VisibleHelp = true;
             this.pitDpoz28Edit.VisibleKalkulator = true;
             this.pitDpoz28Edit.Wartosc = new decimal(new int[] {
@@ -298,7 +297,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitDpoz27Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz27Edit.TabIndex = 23;
             this.pitDpoz27Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz27Edit.TypDokumentu = Base.DocType.PIT36;
+            this.pitDpoz27Edit.TypDokumentu = Base.DocType.PIT_D_Document;
             this.pitDpoz27Edit.VisibleHelp = true;
             this.pitDpoz27Edit.VisibleKalkulator = true;
             this.pitDpoz27Edit.Wartosc = new decimal(new int[] {
@@ -476,7 +475,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit2Kpoz15Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz15Edit.TabIndex = 7;
             this.pit2Kpoz15Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz15Edit.TypDokumentu = Base.DocType.PIT2K;
+            this.pit2Kpoz15Edit.TypDokumentu = Base.DocType.PIT_2K_Document;
             this.pit2Kpoz15Edit.VisibleHelp = true;
             this.pit2Kpoz15Edit.VisibleKalkulator = true;
             this.pit2Kpoz15Edit.Wartosc = new decimal(new int[] {
@@ -496,7 +495,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit2Kpoz11Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz11Edit.TabIndex = 3;
             this.pit2Kpoz11Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz11Edit.TypDokumentu = Base.DocType.PIT2K;
+            this.pit2Kpoz11Edit.TypDokumentu = Base.DocType.PIT_2K_Document;
             this.pit2Kpoz11Edit.VisibleHelp = true;
             this.pit2Kpoz11Edit.VisibleKalkulator = true;
             this.pit2Kpoz11Edit.Wartosc = new decimal(new int[] {
@@ -516,7 +515,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit2Kpoz10Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz10Edit.TabIndex = 2;
             this.pit2Kpoz10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz10Edit.TypDokumentu = Base.DocType.PIT2K;
+            this.pit2Kpoz10Edit.TypDokumentu = Base.DocType.PIT_2K_Document;
             this.pit2Kpoz10Edit.VisibleHelp = true;
             this.pit2Kpoz10Edit.VisibleKalkulator = true;
             this.pit2Kpoz10Edit.Wartosc = new decimal(new int[] {

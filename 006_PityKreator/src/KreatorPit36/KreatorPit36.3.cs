@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
 using DevExpress.XtraEditors;
-using Pity.Kreator.Parser;
 using Pity.Kreator.Inputs;
 
 

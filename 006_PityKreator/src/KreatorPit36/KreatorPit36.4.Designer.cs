@@ -16,7 +16,7 @@ namespace Pity.Kreator.KreatorPit36
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KreatorPit36));
 				
 			//pit36poz107Edit		
-			this.pit36poz107Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz107Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz107Edit.VisibleHelp = true;
 			this.pit36poz107Edit.VisibleKalkulator = true;
 			this.pit36poz107Edit.Wartosc = new Decimal(new int[] {0,
@@ -34,7 +34,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz106Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz106Edit.TabIndex = 150;
 			this.pit36poz106Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz106Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz106Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz106Edit.VisibleHelp = true;
 			this.pit36poz106Edit.VisibleKalkulator = true;
 			this.pit36poz106Edit.Wartosc = new Decimal(new int[] {0,
@@ -98,7 +98,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz63Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz63Edit.TabIndex = 153;
 			this.pit36poz63Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz63Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz63Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz63Edit.VisibleHelp = true;
 			this.pit36poz63Edit.VisibleKalkulator = true;
 			this.pit36poz63Edit.Wartosc = new Decimal(new int[] {0,
@@ -117,7 +117,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz62Edit.TabIndex = 152;
 			this.pit36poz62Edit.TabStop = false;
 			this.pit36poz62Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz62Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz62Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz62Edit.VisibleHelp = true;
 			this.pit36poz62Edit.VisibleKalkulator = false;
 			this.pit36poz62Edit.Wartosc = new Decimal(new int[] {0,
@@ -151,7 +151,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz61Edit.TabIndex = 149;
 			this.pit36poz61Edit.TabStop = false;
 			this.pit36poz61Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz61Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz61Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz61Edit.VisibleHelp = true;
 			this.pit36poz61Edit.VisibleKalkulator = false;
 			this.pit36poz61Edit.Wartosc = new Decimal(new int[] {0,
@@ -169,7 +169,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz60Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz60Edit.TabIndex = 147;
 			this.pit36poz60Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz60Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz60Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz60Edit.VisibleHelp = true;
 			this.pit36poz60Edit.VisibleKalkulator = true;
 			this.pit36poz60Edit.Wartosc = new Decimal(new int[] {0,
@@ -187,7 +187,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz59Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz59Edit.TabIndex = 146;
 			this.pit36poz59Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz59Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz59Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz59Edit.VisibleHelp = true;
 			this.pit36poz59Edit.VisibleKalkulator = true;
 			this.pit36poz59Edit.Wartosc = new Decimal(new int[] {0,
@@ -268,7 +268,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz120Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz120Edit.TabIndex = 172;
 			this.pit36poz120Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz120Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz120Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz120Edit.VisibleHelp = true;
 			this.pit36poz120Edit.VisibleKalkulator = true;
 			this.pit36poz120Edit.Wartosc = new Decimal(new int[] {0,
@@ -287,7 +287,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36StrataNajemMEdit.TabIndex = 171;
 			this.pit36StrataNajemMEdit.TabStop = false;
 			this.pit36StrataNajemMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36StrataNajemMEdit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36StrataNajemMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36StrataNajemMEdit.VisibleHelp = true;
 			this.pit36StrataNajemMEdit.VisibleKalkulator = false;
 			this.pit36StrataNajemMEdit.Wartosc = new Decimal(new int[] {0,
@@ -320,7 +320,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36DochodNajemMEdit.TabIndex = 168;
 			this.pit36DochodNajemMEdit.TabStop = false;
 			this.pit36DochodNajemMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36DochodNajemMEdit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36DochodNajemMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36DochodNajemMEdit.VisibleHelp = true;
 			this.pit36DochodNajemMEdit.VisibleKalkulator = false;
 			this.pit36DochodNajemMEdit.Wartosc = new Decimal(new int[] {0,
@@ -338,7 +338,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz116Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz116Edit.TabIndex = 165;
 			this.pit36poz116Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz116Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz116Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz116Edit.VisibleHelp = true;
 			this.pit36poz116Edit.VisibleKalkulator = true;
 			this.pit36poz116Edit.Wartosc = new Decimal(new int[] {0,
@@ -357,7 +357,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz117Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz117Edit.TabIndex = 166;
 			this.pit36poz117Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz117Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz117Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz117Edit.VisibleHelp = true;
 			this.pit36poz117Edit.VisibleKalkulator = true;
 			this.pit36poz117Edit.Wartosc = new Decimal(new int[] {0,
@@ -421,7 +421,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz73.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz73.TabIndex = 168;
 			this.pit36poz73.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz73.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz73.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz73.VisibleHelp = true;
 			this.pit36poz73.VisibleKalkulator = true;
 			this.pit36poz73.Wartosc = new Decimal(new int[] {0,
@@ -440,7 +440,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36StrataNajemPEdit.TabIndex = 167;
 			this.pit36StrataNajemPEdit.TabStop = false;
 			this.pit36StrataNajemPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36StrataNajemPEdit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36StrataNajemPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36StrataNajemPEdit.VisibleHelp = true;
 			this.pit36StrataNajemPEdit.VisibleKalkulator = false;
 			this.pit36StrataNajemPEdit.Wartosc = new Decimal(new int[] {0,
@@ -473,7 +473,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36DochodNajemPEdit.TabIndex = 164;
 			this.pit36DochodNajemPEdit.TabStop = false;
 			this.pit36DochodNajemPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36DochodNajemPEdit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36DochodNajemPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36DochodNajemPEdit.VisibleHelp = true;
 			this.pit36DochodNajemPEdit.VisibleKalkulator = false;
 			this.pit36DochodNajemPEdit.Wartosc = new Decimal(new int[] {0,
@@ -491,7 +491,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz70.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz70.TabIndex = 162;
 			this.pit36poz70.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz70.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz70.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz70.VisibleHelp = true;
 			this.pit36poz70.VisibleKalkulator = true;
 			this.pit36poz70.Wartosc = new Decimal(new int[] {0,
@@ -510,7 +510,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz69Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz69Edit.TabIndex = 161;
 			this.pit36poz69Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit36poz69Edit.TypDokumentu = Pity.Base.DocType.Pit36;
+			this.pit36poz69Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			this.pit36poz69Edit.VisibleHelp = true;
 			this.pit36poz69Edit.VisibleKalkulator = true;
 			this.pit36poz69Edit.Wartosc = new Decimal(new int[] {0,

@@ -250,7 +250,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz282Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz282Edit.TabIndex = 144;
             this.pit36poz282Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz282Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz282Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz282Edit.VisibleHelp = true;
             this.pit36poz282Edit.VisibleKalkulator = false;
             this.pit36poz282Edit.Wartosc = new decimal(new int[] {
@@ -272,7 +272,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz281Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz281Edit.TabIndex = 143;
             this.pit36poz281Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz281Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz281Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz281Edit.VisibleHelp = true;
             this.pit36poz281Edit.VisibleKalkulator = false;
             this.pit36poz281Edit.Wartosc = new decimal(new int[] {
@@ -294,7 +294,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz280Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz280Edit.TabIndex = 142;
             this.pit36poz280Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz280Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz280Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz280Edit.VisibleHelp = true;
             this.pit36poz280Edit.VisibleKalkulator = false;
             this.pit36poz280Edit.Wartosc = new decimal(new int[] {
@@ -316,7 +316,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz279Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz279Edit.TabIndex = 141;
             this.pit36poz279Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz279Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz279Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz279Edit.VisibleHelp = true;
             this.pit36poz279Edit.VisibleKalkulator = false;
             this.pit36poz279Edit.Wartosc = new decimal(new int[] {
@@ -338,7 +338,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz278Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz278Edit.TabIndex = 140;
             this.pit36poz278Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz278Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz278Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz278Edit.VisibleHelp = true;
             this.pit36poz278Edit.VisibleKalkulator = false;
             this.pit36poz278Edit.Wartosc = new decimal(new int[] {
@@ -360,7 +360,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz277Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz277Edit.TabIndex = 139;
             this.pit36poz277Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz277Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz277Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz277Edit.VisibleHelp = true;
             this.pit36poz277Edit.VisibleKalkulator = false;
             this.pit36poz277Edit.Wartosc = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz276Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz276Edit.TabIndex = 138;
             this.pit36poz276Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz276Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz276Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz276Edit.VisibleHelp = true;
             this.pit36poz276Edit.VisibleKalkulator = false;
             this.pit36poz276Edit.Wartosc = new decimal(new int[] {
@@ -404,7 +404,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz275Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz275Edit.TabIndex = 137;
             this.pit36poz275Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz275Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz275Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz275Edit.VisibleHelp = true;
             this.pit36poz275Edit.VisibleKalkulator = false;
             this.pit36poz275Edit.Wartosc = new decimal(new int[] {
@@ -426,7 +426,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz274Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz274Edit.TabIndex = 136;
             this.pit36poz274Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz274Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz274Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz274Edit.VisibleHelp = true;
             this.pit36poz274Edit.VisibleKalkulator = false;
             this.pit36poz274Edit.Wartosc = new decimal(new int[] {
@@ -448,7 +448,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz273Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz273Edit.TabIndex = 135;
             this.pit36poz273Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz273Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz273Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz273Edit.VisibleHelp = true;
             this.pit36poz273Edit.VisibleKalkulator = false;
             this.pit36poz273Edit.Wartosc = new decimal(new int[] {
@@ -470,7 +470,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz272Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz272Edit.TabIndex = 134;
             this.pit36poz272Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz272Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz272Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz272Edit.VisibleHelp = true;
             this.pit36poz272Edit.VisibleKalkulator = false;
             this.pit36poz272Edit.Wartosc = new decimal(new int[] {
@@ -492,7 +492,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz271Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz271Edit.TabIndex = 133;
             this.pit36poz271Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz271Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz271Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz271Edit.VisibleHelp = true;
             this.pit36poz271Edit.VisibleKalkulator = false;
             this.pit36poz271Edit.Wartosc = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz104Edit.Size = new System.Drawing.Size(165, 21);
             this.pit36poz104Edit.TabIndex = 147;
             this.pit36poz104Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz104Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz104Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz104Edit.VisibleHelp = true;
             this.pit36poz104Edit.VisibleKalkulator = false;
             this.pit36poz104Edit.Wartosc = new decimal(new int[] {
@@ -676,7 +676,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz105Edit.Size = new System.Drawing.Size(169, 21);
             this.pit36poz105Edit.TabIndex = 146;
             this.pit36poz105Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz105Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz105Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz105Edit.VisibleHelp = true;
             this.pit36poz105Edit.VisibleKalkulator = true;
             this.pit36poz105Edit.Wartosc = new decimal(new int[] {
@@ -698,7 +698,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36dochodDzGospMEdit.TabIndex = 20;
             this.pit36dochodDzGospMEdit.TabStop = false;
             this.pit36dochodDzGospMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36dochodDzGospMEdit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36dochodDzGospMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36dochodDzGospMEdit.VisibleHelp = true;
             this.pit36dochodDzGospMEdit.VisibleKalkulator = false;
             this.pit36dochodDzGospMEdit.Wartosc = new decimal(new int[] {
@@ -720,7 +720,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz101Edit.TabIndex = 19;
             this.pit36poz101Edit.TabStop = false;
             this.pit36poz101Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz101Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz101Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz101Edit.VisibleHelp = true;
             this.pit36poz101Edit.VisibleKalkulator = false;
             this.pit36poz101Edit.Wartosc = new decimal(new int[] {
@@ -743,7 +743,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz100Edit.TabIndex = 18;
             this.pit36poz100Edit.TabStop = false;
             this.pit36poz100Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36poz100Edit.TypDokumentu = Pity.Base.DocType.COLUMN;
+            this.pit36poz100Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36poz100Edit.VisibleHelp = true;
             this.pit36poz100Edit.VisibleKalkulator = false;
             this.pit36poz100Edit.Wartosc = new decimal(new int[] {

@@ -1,16 +1,10 @@
 using DevExpress.XtraEditors;
-using kDB;
 using DevExpress.XtraWizard;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
-using Pity.Kreator.Dane;
 using Pity.Kreator.Inputs;
-using Pity.Kreator.RangeValidator;
-using Pity.Kreator.Util.EditValidation;
-using Pity.Kreator.Util.Validation;
-using Pity.Kreator.Util;
 using System.Drawing;
 using DevExpress.XtraNavBar;
 namespace Pity.Kreator.KreatorPit36

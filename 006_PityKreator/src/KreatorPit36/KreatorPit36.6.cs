@@ -234,7 +234,7 @@ namespace Pity.Kreator.KreatorPit36
 			zaliczkaWynagrMalzEdit.Size = new Size(202, 21);
 			zaliczkaWynagrMalzEdit.TabIndex = 125;
 			zaliczkaWynagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			zaliczkaWynagrMalzEdit.TypDokumentu = (Pity.Base.DocType)3;
+			zaliczkaWynagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			zaliczkaWynagrMalzEdit.VisibleHelp = true;
 			zaliczkaWynagrMalzEdit.VisibleKalkulator = true;
 			zaliczkaWynagrMalzEdit.Wartosc = 0m;
@@ -248,7 +248,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaStrataMEdit.TabIndex = 124;
 			pit36PracaStrataMEdit.TabStop = false;
 			pit36PracaStrataMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			pit36PracaStrataMEdit.TypDokumentu = (Pity.Base.DocType)3;
+			pit36PracaStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			pit36PracaStrataMEdit.VisibleHelp = true;
 			pit36PracaStrataMEdit.VisibleKalkulator = false;
 			pit36PracaStrataMEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -272,7 +272,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaDochodMEdit.TabIndex = 121;
 			pit36PracaDochodMEdit.TabStop = false;
 			pit36PracaDochodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			pit36PracaDochodMEdit.TypDokumentu = (Pity.Base.DocType)3;
+			pit36PracaDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			pit36PracaDochodMEdit.VisibleHelp = true;
 			pit36PracaDochodMEdit.VisibleKalkulator = false;
 			pit36PracaDochodMEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -285,7 +285,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyUzyskaniaPrzychMalzEdit.Size = new Size(202, 21);
 			kosztyUzyskaniaPrzychMalzEdit.TabIndex = 108;
 			kosztyUzyskaniaPrzychMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			kosztyUzyskaniaPrzychMalzEdit.TypDokumentu = (Pity.Base.DocType)3;
+			kosztyUzyskaniaPrzychMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			kosztyUzyskaniaPrzychMalzEdit.VisibleHelp = true;
 			kosztyUzyskaniaPrzychMalzEdit.VisibleKalkulator = true;
 			kosztyUzyskaniaPrzychMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -298,7 +298,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodWynagrMalzEdit.Size = new Size(202, 21);
 			przychodWynagrMalzEdit.TabIndex = 107;
 			przychodWynagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			przychodWynagrMalzEdit.TypDokumentu = (Pity.Base.DocType)3;
+			przychodWynagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			przychodWynagrMalzEdit.VisibleHelp = true;
 			przychodWynagrMalzEdit.VisibleKalkulator = true;
 			przychodWynagrMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -334,7 +334,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyPrawaAutMalzEdit.Size = new Size(202, 21);
 			kosztyPrawaAutMalzEdit.TabIndex = 111;
 			kosztyPrawaAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			kosztyPrawaAutMalzEdit.TypDokumentu = (Pity.Base.DocType)3;
+			kosztyPrawaAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			kosztyPrawaAutMalzEdit.VisibleHelp = true;
 			kosztyPrawaAutMalzEdit.VisibleKalkulator = true;
 			kosztyPrawaAutMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -347,7 +347,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodPrawaAutMalzEdit.Size = new Size(202, 21);
 			przychodPrawaAutMalzEdit.TabIndex = 110;
 			przychodPrawaAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			przychodPrawaAutMalzEdit.TypDokumentu = (Pity.Base.DocType)3;
+			przychodPrawaAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			przychodPrawaAutMalzEdit.VisibleHelp = true;
 			przychodPrawaAutMalzEdit.VisibleKalkulator = true;
 			przychodPrawaAutMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -427,7 +427,7 @@ namespace Pity.Kreator.KreatorPit36
 			zaliczkaWynagrPodatnikEdit.Size = new Size(202, 21);
 			zaliczkaWynagrPodatnikEdit.TabIndex = 118;
 			zaliczkaWynagrPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			zaliczkaWynagrPodatnikEdit.TypDokumentu = (Pity.Base.DocType)3;
+			zaliczkaWynagrPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			zaliczkaWynagrPodatnikEdit.VisibleHelp = true;
 			zaliczkaWynagrPodatnikEdit.VisibleKalkulator = true;
 			zaliczkaWynagrPodatnikEdit.Wartosc = 0m;
@@ -441,7 +441,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaStrataPEdit.TabIndex = 117;
 			pit36PracaStrataPEdit.TabStop = false;
 			pit36PracaStrataPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			pit36PracaStrataPEdit.TypDokumentu = (Pity.Base.DocType)3;
+			pit36PracaStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			pit36PracaStrataPEdit.VisibleHelp = true;
 			pit36PracaStrataPEdit.VisibleKalkulator = false;
 			pit36PracaStrataPEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -465,7 +465,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaDochodPEdit.TabIndex = 114;
 			pit36PracaDochodPEdit.TabStop = false;
 			pit36PracaDochodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			pit36PracaDochodPEdit.TypDokumentu = (Pity.Base.DocType)3;
+			pit36PracaDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			pit36PracaDochodPEdit.VisibleHelp = true;
 			pit36PracaDochodPEdit.VisibleKalkulator = false;
 			pit36PracaDochodPEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -478,7 +478,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyUzyskaniaPrzychPodatnikEdit.Size = new Size(202, 21);
 			kosztyUzyskaniaPrzychPodatnikEdit.TabIndex = 101;
 			kosztyUzyskaniaPrzychPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			kosztyUzyskaniaPrzychPodatnikEdit.TypDokumentu = (Pity.Base.DocType)3;
+			kosztyUzyskaniaPrzychPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			kosztyUzyskaniaPrzychPodatnikEdit.VisibleHelp = true;
 			kosztyUzyskaniaPrzychPodatnikEdit.VisibleKalkulator = true;
 			kosztyUzyskaniaPrzychPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -492,7 +492,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodWynagrPodatnikEdit.Size = new Size(202, 21);
 			przychodWynagrPodatnikEdit.TabIndex = 100;
 			przychodWynagrPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			przychodWynagrPodatnikEdit.TypDokumentu = (Pity.Base.DocType)3;
+			przychodWynagrPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			przychodWynagrPodatnikEdit.VisibleHelp = true;
 			przychodWynagrPodatnikEdit.VisibleKalkulator = true;
 			przychodWynagrPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -528,7 +528,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyPrawaAutPodatnikEdit.Size = new Size(202, 21);
 			kosztyPrawaAutPodatnikEdit.TabIndex = 104;
 			kosztyPrawaAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			kosztyPrawaAutPodatnikEdit.TypDokumentu = (Pity.Base.DocType)3;
+			kosztyPrawaAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			kosztyPrawaAutPodatnikEdit.VisibleHelp = true;
 			kosztyPrawaAutPodatnikEdit.VisibleKalkulator = true;
 			kosztyPrawaAutPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -542,7 +542,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodPrawaAutPodatnikEdit.Size = new Size(202, 21);
 			przychodPrawaAutPodatnikEdit.TabIndex = 103;
 			przychodPrawaAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			przychodPrawaAutPodatnikEdit.TypDokumentu = (Pity.Base.DocType)3;
+			przychodPrawaAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			przychodPrawaAutPodatnikEdit.VisibleHelp = true;
 			przychodPrawaAutPodatnikEdit.VisibleKalkulator = true;
 			przychodPrawaAutPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
@@ -636,7 +636,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit37EmerMDochodEdit.TabIndex = 119;
 			pit37EmerMDochodEdit.TabStop = false;
 			pit37EmerMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			pit37EmerMDochodEdit.TypDokumentu = (Pity.Base.DocType)3;
+			pit37EmerMDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
 			pit37EmerMDochodEdit.VisibleHelp = true;
 			pit37EmerMDochodEdit.VisibleKalkulator = false;
 			pit37EmerMDochodEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });

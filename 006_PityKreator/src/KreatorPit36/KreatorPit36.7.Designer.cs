@@ -279,7 +279,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitUZPanel1.Name = "pitUZPanel1";
             this.pitUZPanel1.Size = new System.Drawing.Size(718, 371);
             this.pitUZPanel1.TabIndex = 2;
-            this.pitUZPanel1.Typ = Pity.Base.DocType.PITUZ;
+            this.pitUZPanel1.Typ = Pity.Base.DocType.PIT_36_Document;
             this.navBarGroup100.Caption = "PIT-UZ";
             this.navBarGroup100.Expanded = true;
             this.navBarGroup100.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
@@ -372,7 +372,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz196Edit.Size = new System.Drawing.Size(202, 21);
             this.poz196Edit.TabIndex = 24;
             this.poz196Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz196Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz196Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz196Edit.VisibleHelp = true;
             this.poz196Edit.VisibleKalkulator = true;
             this.poz196Edit.Wartosc = new decimal(new int[] {
@@ -451,7 +451,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz258Edit.Size = new System.Drawing.Size(106, 21);
             this.poz258Edit.TabIndex = 167;
             this.poz258Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz258Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz258Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz258Edit.VisibleHelp = true;
             this.poz258Edit.VisibleKalkulator = false;
             this.poz258Edit.Wartosc = new decimal(new int[] {
@@ -472,7 +472,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz247Edit.Size = new System.Drawing.Size(106, 21);
             this.poz247Edit.TabIndex = 156;
             this.poz247Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz247Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz247Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz247Edit.VisibleHelp = true;
             this.poz247Edit.VisibleKalkulator = false;
             this.poz247Edit.Wartosc = new decimal(new int[] {
@@ -493,7 +493,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz257Edit.Size = new System.Drawing.Size(106, 21);
             this.poz257Edit.TabIndex = 166;
             this.poz257Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz257Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz257Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz257Edit.VisibleHelp = true;
             this.poz257Edit.VisibleKalkulator = false;
             this.poz257Edit.Wartosc = new decimal(new int[] {
@@ -514,7 +514,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz256Edit.Size = new System.Drawing.Size(106, 21);
             this.poz256Edit.TabIndex = 165;
             this.poz256Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz256Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz256Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz256Edit.VisibleHelp = true;
             this.poz256Edit.VisibleKalkulator = false;
             this.poz256Edit.Wartosc = new decimal(new int[] {
@@ -567,7 +567,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz255Edit.Size = new System.Drawing.Size(106, 21);
             this.poz255Edit.TabIndex = 164;
             this.poz255Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz255Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz255Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz255Edit.VisibleHelp = true;
             this.poz255Edit.VisibleKalkulator = false;
             this.poz255Edit.Wartosc = new decimal(new int[] {
@@ -604,7 +604,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz254Edit.Size = new System.Drawing.Size(106, 21);
             this.poz254Edit.TabIndex = 163;
             this.poz254Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz254Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz254Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz254Edit.VisibleHelp = true;
             this.poz254Edit.VisibleKalkulator = false;
             this.poz254Edit.Wartosc = new decimal(new int[] {
@@ -625,7 +625,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz248Edit.Size = new System.Drawing.Size(106, 21);
             this.poz248Edit.TabIndex = 157;
             this.poz248Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz248Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz248Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz248Edit.VisibleHelp = true;
             this.poz248Edit.VisibleKalkulator = false;
             this.poz248Edit.Wartosc = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz253Edit.Size = new System.Drawing.Size(106, 21);
             this.poz253Edit.TabIndex = 162;
             this.poz253Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz253Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz253Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz253Edit.VisibleHelp = true;
             this.poz253Edit.VisibleKalkulator = false;
             this.poz253Edit.Wartosc = new decimal(new int[] {
@@ -667,7 +667,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz252Edit.Size = new System.Drawing.Size(106, 21);
             this.poz252Edit.TabIndex = 161;
             this.poz252Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz252Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz252Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz252Edit.VisibleHelp = true;
             this.poz252Edit.VisibleKalkulator = false;
             this.poz252Edit.Wartosc = new decimal(new int[] {
@@ -688,7 +688,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz249Edit.Size = new System.Drawing.Size(106, 21);
             this.poz249Edit.TabIndex = 158;
             this.poz249Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz249Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz249Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz249Edit.VisibleHelp = true;
             this.poz249Edit.VisibleKalkulator = false;
             this.poz249Edit.Wartosc = new decimal(new int[] {
@@ -709,7 +709,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz251Edit.Size = new System.Drawing.Size(106, 21);
             this.poz251Edit.TabIndex = 160;
             this.poz251Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz251Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz251Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz251Edit.VisibleHelp = true;
             this.poz251Edit.VisibleKalkulator = false;
             this.poz251Edit.Wartosc = new decimal(new int[] {
@@ -738,7 +738,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz250Edit.Size = new System.Drawing.Size(106, 21);
             this.poz250Edit.TabIndex = 159;
             this.poz250Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz250Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz250Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz250Edit.VisibleHelp = true;
             this.poz250Edit.VisibleKalkulator = false;
             this.poz250Edit.Wartosc = new decimal(new int[] {

@@ -16,7 +16,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaEmeryturyMalzEdit.TabIndex = 117;
             this.zaliczkaEmeryturyMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaEmeryturyMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaEmeryturyMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaEmeryturyMalzEdit.VisibleHelp = true;
             this.zaliczkaEmeryturyMalzEdit.VisibleKalkulator = true;
             this.zaliczkaEmeryturyMalzEdit.Wartosc = new decimal(new int[] {
@@ -36,7 +36,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodEmeryturyMalzEdit.TabIndex = 116;
             this.przychodEmeryturyMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodEmeryturyMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychodEmeryturyMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodEmeryturyMalzEdit.VisibleHelp = true;
             this.przychodEmeryturyMalzEdit.VisibleKalkulator = true;
             this.przychodEmeryturyMalzEdit.Wartosc = new decimal(new int[] {
@@ -102,7 +102,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit37EmerPDochodEdit.TabIndex = 116;
             this.pit37EmerPDochodEdit.TabStop = false;
             this.pit37EmerPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit37EmerPDochodEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit37EmerPDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit37EmerPDochodEdit.VisibleHelp = true;
             this.pit37EmerPDochodEdit.VisibleKalkulator = false;
             this.pit37EmerPDochodEdit.Wartosc = new decimal(new int[] {
@@ -123,7 +123,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaEmeryturyPodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaEmeryturyPodatnikEdit.TabIndex = 114;
             this.zaliczkaEmeryturyPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaEmeryturyPodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaEmeryturyPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaEmeryturyPodatnikEdit.VisibleHelp = true;
             this.zaliczkaEmeryturyPodatnikEdit.VisibleKalkulator = true;
             this.zaliczkaEmeryturyPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -143,7 +143,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodEmeryturyPodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodEmeryturyPodatnikEdit.TabIndex = 113;
             this.przychodEmeryturyPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodEmeryturyPodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychodEmeryturyPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodEmeryturyPodatnikEdit.VisibleHelp = true;
             this.przychodEmeryturyPodatnikEdit.VisibleKalkulator = true;
             this.przychodEmeryturyPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -223,7 +223,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaDzialOsobiscieMalzEdit.TabIndex = 165;
             this.zaliczkaDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaDzialOsobiscieMalzEdit.VisibleHelp = true;
             this.zaliczkaDzialOsobiscieMalzEdit.VisibleKalkulator = true;
             this.zaliczkaDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {
@@ -244,7 +244,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospMStrataEdit.TabIndex = 164;
             this.pit36DzGospMStrataEdit.TabStop = false;
             this.pit36DzGospMStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36DzGospMStrataEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36DzGospMStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36DzGospMStrataEdit.VisibleHelp = true;
             this.pit36DzGospMStrataEdit.VisibleKalkulator = false;
             this.pit36DzGospMStrataEdit.Wartosc = new decimal(new int[] {
@@ -281,7 +281,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospMDochodEdit.TabIndex = 161;
             this.pit36DzGospMDochodEdit.TabStop = false;
             this.pit36DzGospMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36DzGospMDochodEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36DzGospMDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36DzGospMDochodEdit.VisibleHelp = true;
             this.pit36DzGospMDochodEdit.VisibleKalkulator = false;
             this.pit36DzGospMDochodEdit.Wartosc = new decimal(new int[] {
@@ -301,7 +301,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyDzialOsobiscieMalzEdit.TabIndex = 159;
             this.kosztyDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyDzialOsobiscieMalzEdit.VisibleHelp = true;
             this.kosztyDzialOsobiscieMalzEdit.VisibleKalkulator = true;
             this.kosztyDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {
@@ -321,7 +321,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychDzialOsobiscieMalzEdit.TabIndex = 158;
             this.przychDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychDzialOsobiscieMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychDzialOsobiscieMalzEdit.VisibleHelp = true;
             this.przychDzialOsobiscieMalzEdit.VisibleKalkulator = true;
             this.przychDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {
@@ -391,7 +391,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaDzialOsobisciePodatnikEdit.TabIndex = 161;
             this.zaliczkaDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaDzialOsobisciePodatnikEdit.VisibleHelp = true;
             this.zaliczkaDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
             this.zaliczkaDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -412,7 +412,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospPStrataEdit.TabIndex = 160;
             this.pit36DzGospPStrataEdit.TabStop = false;
             this.pit36DzGospPStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36DzGospPStrataEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36DzGospPStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36DzGospPStrataEdit.VisibleHelp = true;
             this.pit36DzGospPStrataEdit.VisibleKalkulator = false;
             this.pit36DzGospPStrataEdit.Wartosc = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospPDochodEdit.TabIndex = 157;
             this.pit36DzGospPDochodEdit.TabStop = false;
             this.pit36DzGospPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36DzGospPDochodEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36DzGospPDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36DzGospPDochodEdit.VisibleHelp = true;
             this.pit36DzGospPDochodEdit.VisibleKalkulator = false;
             this.pit36DzGospPDochodEdit.Wartosc = new decimal(new int[] {
@@ -469,7 +469,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyDzialOsobisciePodatnikEdit.TabIndex = 155;
             this.kosztyDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyDzialOsobisciePodatnikEdit.VisibleHelp = true;
             this.kosztyDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
             this.kosztyDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.przychDzialOsobisciePodatnikEdit.TabIndex = 154;
             this.przychDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychDzialOsobisciePodatnikEdit.VisibleHelp = true;
             this.przychDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
             this.przychDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -584,7 +584,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaPrawAutMalzEdit.TabIndex = 182;
             this.zaliczkaPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaPrawAutMalzEdit.VisibleHelp = true;
             this.zaliczkaPrawAutMalzEdit.VisibleKalkulator = true;
             this.zaliczkaPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -605,7 +605,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutMStrataEdit.TabIndex = 181;
             this.pit36PrawAutMStrataEdit.TabStop = false;
             this.pit36PrawAutMStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36PrawAutMStrataEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36PrawAutMStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36PrawAutMStrataEdit.VisibleHelp = true;
             this.pit36PrawAutMStrataEdit.VisibleKalkulator = false;
             this.pit36PrawAutMStrataEdit.Wartosc = new decimal(new int[] {
@@ -642,7 +642,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutMDochodEdit.TabIndex = 178;
             this.pit36PrawAutMDochodEdit.TabStop = false;
             this.pit36PrawAutMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36PrawAutMDochodEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36PrawAutMDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36PrawAutMDochodEdit.VisibleHelp = true;
             this.pit36PrawAutMDochodEdit.VisibleKalkulator = false;
             this.pit36PrawAutMDochodEdit.Wartosc = new decimal(new int[] {
@@ -662,7 +662,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAut50MalzEdit.TabIndex = 176;
             this.kosztyPrawAut50MalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyPrawAut50MalzEdit.VisibleHelp = true;
             this.kosztyPrawAut50MalzEdit.VisibleKalkulator = true;
             this.kosztyPrawAut50MalzEdit.Wartosc = new decimal(new int[] {
@@ -682,7 +682,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodPrawAut50MalzEdit.TabIndex = 175;
             this.przychodPrawAut50MalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychodPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodPrawAut50MalzEdit.VisibleHelp = true;
             this.przychodPrawAut50MalzEdit.VisibleKalkulator = true;
             this.przychodPrawAut50MalzEdit.Wartosc = new decimal(new int[] {
@@ -702,7 +702,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAutMalzEdit.TabIndex = 174;
             this.kosztyPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyPrawAutMalzEdit.VisibleHelp = true;
             this.kosztyPrawAutMalzEdit.VisibleKalkulator = true;
             this.kosztyPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -722,7 +722,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychPrawAutMalzEdit.TabIndex = 173;
             this.przychPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychPrawAutMalzEdit.VisibleHelp = true;
             this.przychPrawAutMalzEdit.VisibleKalkulator = true;
             this.przychPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -821,7 +821,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaPrawAutPodatnikEdit.TabIndex = 176;
             this.zaliczkaPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zaliczkaPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.zaliczkaPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.zaliczkaPrawAutPodatnikEdit.VisibleHelp = true;
             this.zaliczkaPrawAutPodatnikEdit.VisibleKalkulator = true;
             this.zaliczkaPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -842,7 +842,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutPStrataEdit.TabIndex = 175;
             this.pit36PrawAutPStrataEdit.TabStop = false;
             this.pit36PrawAutPStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36PrawAutPStrataEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36PrawAutPStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36PrawAutPStrataEdit.VisibleHelp = true;
             this.pit36PrawAutPStrataEdit.VisibleKalkulator = false;
             this.pit36PrawAutPStrataEdit.Wartosc = new decimal(new int[] {
@@ -879,7 +879,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutPDochodEdit.TabIndex = 172;
             this.pit36PrawAutPDochodEdit.TabStop = false;
             this.pit36PrawAutPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit36PrawAutPDochodEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.pit36PrawAutPDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.pit36PrawAutPDochodEdit.VisibleHelp = true;
             this.pit36PrawAutPDochodEdit.VisibleKalkulator = false;
             this.pit36PrawAutPDochodEdit.Wartosc = new decimal(new int[] {
@@ -899,7 +899,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAut50PodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAut50PodatnikEdit.TabIndex = 170;
             this.kosztyPrawAut50PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyPrawAut50PodatnikEdit.VisibleHelp = true;
             this.kosztyPrawAut50PodatnikEdit.VisibleKalkulator = true;
             this.kosztyPrawAut50PodatnikEdit.Wartosc = new decimal(new int[] {
@@ -920,7 +920,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodPrawAut50PodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodPrawAut50PodatnikEdit.TabIndex = 169;
             this.przychodPrawAut50PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychodPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychodPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychodPrawAut50PodatnikEdit.VisibleHelp = true;
             this.przychodPrawAut50PodatnikEdit.VisibleKalkulator = true;
             this.przychodPrawAut50PodatnikEdit.Wartosc = new decimal(new int[] {
@@ -941,7 +941,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAutPodatnikEdit.TabIndex = 168;
             this.kosztyPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.kosztyPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.kosztyPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.kosztyPrawAutPodatnikEdit.VisibleHelp = true;
             this.kosztyPrawAutPodatnikEdit.VisibleKalkulator = true;
             this.kosztyPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -962,7 +962,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
             this.przychPrawAutPodatnikEdit.TabIndex = 167;
             this.przychPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.przychPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.pit;
+            this.przychPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.przychPrawAutPodatnikEdit.VisibleHelp = true;
             this.przychPrawAutPodatnikEdit.VisibleKalkulator = true;
             this.przychPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {

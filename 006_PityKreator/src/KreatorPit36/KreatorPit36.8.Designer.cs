@@ -16,7 +16,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz246Edit.Size = new System.Drawing.Size(106, 21);
             this.poz246Edit.TabIndex = 144;
             this.poz246Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz246Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz246Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz246Edit.VisibleHelp = true;
             this.poz246Edit.VisibleKalkulator = false;
             this.poz246Edit.Wartosc = new decimal(new int[] {
@@ -37,7 +37,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz235Edit.Size = new System.Drawing.Size(106, 21);
             this.poz235Edit.TabIndex = 133;
             this.poz235Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz235Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz235Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz235Edit.VisibleHelp = true;
             this.poz235Edit.VisibleKalkulator = false;
             this.poz235Edit.Wartosc = new decimal(new int[] {
@@ -58,7 +58,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz245Edit.Size = new System.Drawing.Size(106, 21);
             this.poz245Edit.TabIndex = 143;
             this.poz245Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz245Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz245Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz245Edit.VisibleHelp = true;
             this.poz245Edit.VisibleKalkulator = false;
             this.poz245Edit.Wartosc = new decimal(new int[] {
@@ -79,7 +79,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz244Edit.Size = new System.Drawing.Size(106, 21);
             this.poz244Edit.TabIndex = 142;
             this.poz244Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz244Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz244Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz244Edit.VisibleHelp = true;
             this.poz244Edit.VisibleKalkulator = false;
             this.poz244Edit.Wartosc = new decimal(new int[] {
@@ -132,7 +132,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz243Edit.Size = new System.Drawing.Size(106, 21);
             this.poz243Edit.TabIndex = 141;
             this.poz243Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz243Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz243Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz243Edit.VisibleHelp = true;
             this.poz243Edit.VisibleKalkulator = false;
             this.poz243Edit.Wartosc = new decimal(new int[] {
@@ -169,7 +169,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz242Edit.Size = new System.Drawing.Size(106, 21);
             this.poz242Edit.TabIndex = 140;
             this.poz242Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz242Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz242Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz242Edit.VisibleHelp = true;
             this.poz242Edit.VisibleKalkulator = false;
             this.poz242Edit.Wartosc = new decimal(new int[] {
@@ -190,7 +190,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz236Edit.Size = new System.Drawing.Size(106, 21);
             this.poz236Edit.TabIndex = 134;
             this.poz236Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz236Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz236Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz236Edit.VisibleHelp = true;
             this.poz236Edit.VisibleKalkulator = false;
             this.poz236Edit.Wartosc = new decimal(new int[] {
@@ -211,7 +211,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz241Edit.Size = new System.Drawing.Size(106, 21);
             this.poz241Edit.TabIndex = 139;
             this.poz241Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz241Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz241Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz241Edit.VisibleHelp = true;
             this.poz241Edit.VisibleKalkulator = false;
             this.poz241Edit.Wartosc = new decimal(new int[] {
@@ -232,7 +232,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz240Edit.Size = new System.Drawing.Size(106, 21);
             this.poz240Edit.TabIndex = 138;
             this.poz240Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz240Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz240Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz240Edit.VisibleHelp = true;
             this.poz240Edit.VisibleKalkulator = false;
             this.poz240Edit.Wartosc = new decimal(new int[] {
@@ -253,7 +253,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz237Edit.Size = new System.Drawing.Size(106, 21);
             this.poz237Edit.TabIndex = 135;
             this.poz237Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz237Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz237Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz237Edit.VisibleHelp = true;
             this.poz237Edit.VisibleKalkulator = false;
             this.poz237Edit.Wartosc = new decimal(new int[] {
@@ -274,7 +274,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz239Edit.Size = new System.Drawing.Size(106, 21);
             this.poz239Edit.TabIndex = 137;
             this.poz239Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz239Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz239Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz239Edit.VisibleHelp = true;
             this.poz239Edit.VisibleKalkulator = false;
             this.poz239Edit.Wartosc = new decimal(new int[] {
@@ -303,7 +303,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz238Edit.Size = new System.Drawing.Size(106, 21);
             this.poz238Edit.TabIndex = 136;
             this.poz238Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz238Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz238Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz238Edit.VisibleHelp = true;
             this.poz238Edit.VisibleKalkulator = false;
             this.poz238Edit.Wartosc = new decimal(new int[] {
@@ -785,7 +785,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz171Edit.Size = new System.Drawing.Size(183, 21);
             this.poz171Edit.TabIndex = 12;
             this.poz171Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz171Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz171Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz171Edit.VisibleHelp = true;
             this.poz171Edit.VisibleKalkulator = true;
             this.poz171Edit.Wartosc = new decimal(new int[] {
@@ -813,7 +813,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz169Edit.Size = new System.Drawing.Size(183, 21);
             this.poz169Edit.TabIndex = 10;
             this.poz169Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz169Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz169Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz169Edit.VisibleHelp = true;
             this.poz169Edit.VisibleKalkulator = true;
             this.poz169Edit.Wartosc = new decimal(new int[] {
@@ -841,7 +841,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz165Edit.Size = new System.Drawing.Size(183, 21);
             this.poz165Edit.TabIndex = 8;
             this.poz165Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz165Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz165Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz165Edit.VisibleHelp = true;
             this.poz165Edit.VisibleKalkulator = true;
             this.poz165Edit.Wartosc = new decimal(new int[] {
@@ -878,7 +878,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz163Edit.Size = new System.Drawing.Size(183, 21);
             this.poz163Edit.TabIndex = 5;
             this.poz163Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz163Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz163Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz163Edit.VisibleHelp = true;
             this.poz163Edit.VisibleKalkulator = true;
             this.poz163Edit.Wartosc = new decimal(new int[] {
@@ -908,7 +908,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz161Edit.Size = new System.Drawing.Size(183, 21);
             this.poz161Edit.TabIndex = 3;
             this.poz161Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz161Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz161Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz161Edit.VisibleHelp = true;
             this.poz161Edit.VisibleKalkulator = true;
             this.poz161Edit.Wartosc = new decimal(new int[] {
@@ -947,7 +947,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz172Edit.Size = new System.Drawing.Size(183, 21);
             this.poz172Edit.TabIndex = 9;
             this.poz172Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz172Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz172Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz172Edit.VisibleHelp = true;
             this.poz172Edit.VisibleKalkulator = true;
             this.poz172Edit.Wartosc = new decimal(new int[] {
@@ -967,7 +967,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz170Edit.Size = new System.Drawing.Size(183, 21);
             this.poz170Edit.TabIndex = 8;
             this.poz170Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz170Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz170Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz170Edit.VisibleHelp = true;
             this.poz170Edit.VisibleKalkulator = true;
             this.poz170Edit.Wartosc = new decimal(new int[] {
@@ -987,7 +987,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz166Edit.Size = new System.Drawing.Size(183, 21);
             this.poz166Edit.TabIndex = 7;
             this.poz166Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz166Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz166Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz166Edit.VisibleHelp = true;
             this.poz166Edit.VisibleKalkulator = true;
             this.poz166Edit.Wartosc = new decimal(new int[] {
@@ -1007,7 +1007,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz164Edit.Size = new System.Drawing.Size(183, 21);
             this.poz164Edit.TabIndex = 6;
             this.poz164Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz164Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz164Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz164Edit.VisibleHelp = true;
             this.poz164Edit.VisibleKalkulator = true;
             this.poz164Edit.Wartosc = new decimal(new int[] {
@@ -1027,7 +1027,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz162Edit.Size = new System.Drawing.Size(183, 21);
             this.poz162Edit.TabIndex = 4;
             this.poz162Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz162Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz162Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz162Edit.VisibleHelp = true;
             this.poz162Edit.VisibleKalkulator = true;
             this.poz162Edit.Wartosc = new decimal(new int[] {
@@ -1088,7 +1088,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz159Edit.Size = new System.Drawing.Size(183, 21);
             this.poz159Edit.TabIndex = 5;
             this.poz159Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz159Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz159Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz159Edit.VisibleHelp = true;
             this.poz159Edit.VisibleKalkulator = true;
             this.poz159Edit.Wartosc = new decimal(new int[] {
@@ -1119,7 +1119,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz154Edit.Size = new System.Drawing.Size(183, 21);
             this.poz154Edit.TabIndex = 3;
             this.poz154Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz154Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz154Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz154Edit.VisibleHelp = true;
             this.poz154Edit.VisibleKalkulator = true;
             this.poz154Edit.Wartosc = new decimal(new int[] {
@@ -1155,7 +1155,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz160Edit.Size = new System.Drawing.Size(183, 21);
             this.poz160Edit.TabIndex = 6;
             this.poz160Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz160Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz160Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz160Edit.VisibleHelp = true;
             this.poz160Edit.VisibleKalkulator = true;
             this.poz160Edit.Wartosc = new decimal(new int[] {
@@ -1175,7 +1175,7 @@ namespace Pity.Kreator.KreatorPit36
             this.poz155Edit.Size = new System.Drawing.Size(183, 21);
             this.poz155Edit.TabIndex = 4;
             this.poz155Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz155Edit.TypDokumentu = Pity.Base.DocType._360;
+            this.poz155Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz155Edit.VisibleHelp = true;
             this.poz155Edit.VisibleKalkulator = true;
             this.poz155Edit.Wartosc = new decimal(new int[] {

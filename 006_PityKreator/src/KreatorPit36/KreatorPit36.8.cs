@@ -145,7 +145,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz270Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz270Edit.TabIndex = 131;
             pit36poz270Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz270Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz270Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz270Edit.VisibleHelp = true;
             pit36poz270Edit.VisibleKalkulator = false;
             pit36poz270Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -162,7 +162,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz269Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz269Edit.TabIndex = 130;
             pit36poz269Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz269Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz269Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz269Edit.VisibleHelp = true;
             pit36poz269Edit.VisibleKalkulator = false;
             pit36poz269Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -179,7 +179,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz268Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz268Edit.TabIndex = 129;
             pit36poz268Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz268Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz268Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz268Edit.VisibleHelp = true;
             pit36poz268Edit.VisibleKalkulator = false;
             pit36poz268Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -196,7 +196,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz267Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz267Edit.TabIndex = 128;
             pit36poz267Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz267Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz267Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz267Edit.VisibleHelp = true;
             pit36poz267Edit.VisibleKalkulator = false;
             pit36poz267Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -213,7 +213,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz266Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz266Edit.TabIndex = 127;
             pit36poz266Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz266Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz266Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz266Edit.VisibleHelp = true;
             pit36poz266Edit.VisibleKalkulator = false;
             pit36poz266Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -230,7 +230,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz265Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz265Edit.TabIndex = 126;
             pit36poz265Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz265Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz265Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz265Edit.VisibleHelp = true;
             pit36poz265Edit.VisibleKalkulator = false;
             pit36poz265Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -247,7 +247,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz264Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz264Edit.TabIndex = 125;
             pit36poz264Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz264Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz264Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz264Edit.VisibleHelp = true;
             pit36poz264Edit.VisibleKalkulator = false;
             pit36poz264Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -264,7 +264,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz263Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz263Edit.TabIndex = 124;
             pit36poz263Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz263Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz263Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz263Edit.VisibleHelp = true;
             pit36poz263Edit.VisibleKalkulator = false;
             pit36poz263Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -281,7 +281,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz262Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz262Edit.TabIndex = 123;
             pit36poz262Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz262Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz262Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz262Edit.VisibleHelp = true;
             pit36poz262Edit.VisibleKalkulator = false;
             pit36poz262Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -298,7 +298,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz261Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz261Edit.TabIndex = 122;
             pit36poz261Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz261Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz261Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz261Edit.VisibleHelp = true;
             pit36poz261Edit.VisibleKalkulator = false;
             pit36poz261Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -315,7 +315,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz260Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz260Edit.TabIndex = 121;
             pit36poz260Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz260Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz260Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz260Edit.VisibleHelp = true;
             pit36poz260Edit.VisibleKalkulator = false;
             pit36poz260Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -332,7 +332,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz259Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz259Edit.TabIndex = 120;
             pit36poz259Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz259Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz259Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz259Edit.VisibleHelp = true;
             pit36poz259Edit.VisibleKalkulator = false;
             pit36poz259Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -492,7 +492,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz57Edit.Size = new System.Drawing.Size(161, 21);
             pit36poz57Edit.TabIndex = 134;
             pit36poz57Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz57Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz57Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz57Edit.VisibleHelp = true;
             pit36poz57Edit.VisibleKalkulator = false;
             pit36poz57Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -508,7 +508,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz58Edit.Size = new System.Drawing.Size(167, 21);
             pit36poz58Edit.TabIndex = 133;
             pit36poz58Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz58Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz58Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz58Edit.VisibleHelp = true;
             pit36poz58Edit.VisibleKalkulator = true;
             pit36poz58Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});
@@ -525,7 +525,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz55Edit.TabIndex = 10;
             pit36poz55Edit.TabStop = false;
             pit36poz55Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz55Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz55Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz55Edit.VisibleHelp = true;
             pit36poz55Edit.VisibleKalkulator = false;
             pit36poz55Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});
@@ -542,7 +542,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz54Edit.TabIndex = 9;
             pit36poz54Edit.TabStop = false;
             pit36poz54Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz54Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz54Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz54Edit.VisibleHelp = true;
             pit36poz54Edit.VisibleKalkulator = false;
             pit36poz54Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});
@@ -560,7 +560,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz53Edit.TabIndex = 8;
             pit36poz53Edit.TabStop = false;
             pit36poz53Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz53Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz53Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz53Edit.VisibleHelp = true;
             pit36poz53Edit.VisibleKalkulator = false;
             pit36poz53Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});
@@ -924,7 +924,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz110Edit.Size = new System.Drawing.Size(202, 21);
             pit36poz110Edit.TabIndex = 157;
             pit36poz110Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz110Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz110Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz110Edit.VisibleHelp = true;
             pit36poz110Edit.VisibleKalkulator = true;
             pit36poz110Edit.Wartosc = new decimal(new[] {0, 0, 0, 0});
@@ -941,7 +941,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz109Edit.TabIndex = 156;
             pit36poz109Edit.TabStop = false;
             pit36poz109Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz109Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz109Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz109Edit.VisibleHelp = true;
             pit36poz109Edit.VisibleKalkulator = false;
             pit36poz109Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});
@@ -974,7 +974,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz108Edit.TabIndex = 153;
             pit36poz108Edit.TabStop = false;
             pit36poz108Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            pit36poz108Edit.TypDokumentu = Base.DocType.PIT36;
+            pit36poz108Edit.TypDokumentu = Base.DocType.PIT_36_Document;
             pit36poz108Edit.VisibleHelp = true;
             pit36poz108Edit.VisibleKalkulator = false;
             pit36poz108Edit.Wartosc = new decimal(new int[] {0, 0, 0, 131072});

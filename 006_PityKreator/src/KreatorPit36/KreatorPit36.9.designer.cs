@@ -25,7 +25,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.poz204Edit.Size = new global::System.Drawing.Size(173, 21);
             this.poz204Edit.TabIndex = 10;
             this.poz204Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz204Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz204Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz204Edit.VisibleHelp = true;
             this.poz204Edit.VisibleKalkulator = true;
             this.poz204Edit.Wartosc = new decimal(new int[] {
@@ -45,7 +45,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.poz202Edit.Size = new global::System.Drawing.Size(173, 21);
             this.poz202Edit.TabIndex = 9;
             this.poz202Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz202Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz202Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz202Edit.VisibleHelp = true;
             this.poz202Edit.VisibleKalkulator = true;
             this.poz202Edit.Wartosc = new decimal(new int[] {
@@ -65,7 +65,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.poz200Edit.Size = new global::System.Drawing.Size(173, 21);
             this.poz200Edit.TabIndex = 7;
             this.poz200Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz200Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz200Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz200Edit.VisibleHelp = true;
             this.poz200Edit.VisibleKalkulator = true;
             this.poz200Edit.Wartosc = new decimal(new int[] {
@@ -85,7 +85,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.poz198Edit.Size = new global::System.Drawing.Size(173, 21);
             this.poz198Edit.TabIndex = 6;
             this.poz198Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.poz198Edit.TypDokumentu = Pity.Base.DocType.PIT36;
+            this.poz198Edit.TypDokumentu = Pity.Base.DocType.PIT_36_Document;
             this.poz198Edit.VisibleHelp = true;
             this.poz198Edit.VisibleKalkulator = true;
             this.poz198Edit.Wartosc = new decimal(new int[] {

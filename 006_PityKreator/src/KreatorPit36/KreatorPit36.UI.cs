@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pity.Base;
-using Pity.Base.DAL;
 using System.Drawing;
 
 namespace Pity.Kreator.KreatorPit36
@@ -193,7 +192,7 @@ namespace Pity.Kreator.KreatorPit36
             this.ulgaDzieciMalzonekEdit.Size = new System.Drawing.Size(146, 21);
             this.ulgaDzieciMalzonekEdit.TabIndex = 233;
             this.ulgaDzieciMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.ulgaDzieciMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT37;
+            this.ulgaDzieciMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.ulgaDzieciMalzonekEdit.VisibleHelp = false;
             this.ulgaDzieciMalzonekEdit.VisibleKalkulator = false;
             this.ulgaDzieciMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -409,7 +408,7 @@ namespace Pity.Kreator.KreatorPit36
             this.ulgaDzieciPodatnikEdit.Size = new System.Drawing.Size(147, 21);
             this.ulgaDzieciPodatnikEdit.TabIndex = 228;
             this.ulgaDzieciPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.ulgaDzieciPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT37;
+            this.ulgaDzieciPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.ulgaDzieciPodatnikEdit.VisibleHelp = false;
             this.ulgaDzieciPodatnikEdit.VisibleKalkulator = false;
             this.ulgaDzieciPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -836,7 +835,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pitDpoz19Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz19Edit.TabIndex = 6;
             this.pitDpoz19Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PIT38;
+            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz19Edit.VisibleHelp = true;
             this.pitDpoz19Edit.VisibleKalkulator = true;
             this.pitDpoz19Edit.Wartosc = new decimal(new int[] {

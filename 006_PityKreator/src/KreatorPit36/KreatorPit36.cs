@@ -86,28 +86,28 @@ namespace Pity.Kreator.KreatorPit36
         private void VisibleDaneZalaczniki()
         {
             // Each attachment page is shown only when the return already has that attachment type.
-            bool visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_O);
+            bool visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_O_Document);
             this.pitOPytaniaPage.Visible = visible;
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_O_Odliczenia_od_dochodu);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_D_Document);
             this.pitDOdlDochodPage.Visible = visible;
             this.pitDOdlPodatekPage.Visible = visible;
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_O_obdarowani);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_2K_Document);
             this.pit2kPage.Visible = visible;
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_ZG);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_ZG_Document);
             this.pitZgPage.Visible = visible;
             // The foreign-income panel receives the documents and country lists only when its page
             // is shown.
             if (visible == true) this.pitZgPanel1.SetDocs(this.KreatorClass.Docs, this.KreatorClass.KrajePitZg, this.KreatorClass.KrajeZgMalzonek);
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_M);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_M_Document);
             this.pitMPage.Visible = visible;
             if (visible == true)
             {
-                int podatnik = this.KreatorClass.Attachment[DocType.PIT_M].IloscPodatnik;
-                int malzonek = this.KreatorClass.Attachment[DocType.PIT_M].IloscMalzonek;
+                int podatnik = this.KreatorClass.Attachment[DocType.PIT_M_Document].IloscPodatnik;
+                int malzonek = this.KreatorClass.Attachment[DocType.PIT_M_Document].IloscMalzonek;
                 // A tab is hidden only when its count is zero. Nothing here makes it visible
                 // again, so the tab keeps the designer's setting otherwise.
                 if (podatnik == 0) this.pitMPodatnikTab.PageVisible = false;
@@ -127,11 +127,11 @@ namespace Pity.Kreator.KreatorPit36
                 }
             }
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_B);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_B_Document);
             if (visible == true)
             {
-                int podatnik = this.KreatorClass.Attachment[DocType.PIT_B].IloscPodatnik;
-                int malzonek = this.KreatorClass.Attachment[DocType.PIT_B].IloscMalzonek;
+                int podatnik = this.KreatorClass.Attachment[DocType.PIT_B_Document].IloscPodatnik;
+                int malzonek = this.KreatorClass.Attachment[DocType.PIT_B_Document].IloscMalzonek;
                 // An existing PIT_B forces the matching business-activity box on and locks it.
                 // VisibleComponents runs after this and sets Checked and Enabled again from
                 // OpcjeDodatkowe, so the later call decides the final state.
@@ -427,44 +427,44 @@ namespace Pity.Kreator.KreatorPit36
             // moves forward.
             if (e.Direction == Direction.Backward) return;
 
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "11", this.darowizny1PodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "13", this.darowiznyRelPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "15", this.darowiznyKrewPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "17", this.darowiznyOdrebnePodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "19", this.wydatkiRehabPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "21", this.zwrotSwiadczenPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "11", this.darowizny1PodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "13", this.darowiznyRelPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "15", this.darowiznyKrewPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "17", this.darowiznyOdrebnePodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "19", this.wydatkiRehabPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "21", this.zwrotSwiadczenPodatnikEdit.Wartosc);
             // These checkbox states are stored as booleans, not amounts.
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "23.1", this.korzystanieZulgiRokUbieglyPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "23.2", this.korzystanieZulgiLataPoprzedzPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "25", this.wydatkiInternetPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "27", this.wydatkiNoweTechPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "29", this.wplatyIKZEPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", this.rodzajUlgPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "32", this.inneUlgiPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.1", this.korzystanieZulgiRokUbieglyPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.2", this.korzystanieZulgiLataPoprzedzPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "25", this.wydatkiInternetPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "27", this.wydatkiNoweTechPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "29", this.wplatyIKZEPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", this.rodzajUlgPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "32", this.inneUlgiPodatnikEdit.Wartosc);
 
             if (this.malzonek == true)
             {
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "12", this.darowizny1malzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "14", this.darowiznyRelMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "16", this.darowiznyKrewMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "18", this.darowiznyOdrebneMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "20", this.wydatkiRehabMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "22", this.zwrotSwiadczenMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "24.1", this.korzystanieZulgiRokUbieglyMalzonek.Checked);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "24.2", this.korzystanieZulgiLataPoprzedzMalzonek.Checked);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "26", this.wydatkiInternetMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "28", this.wydatkiNoweTechMalzonekEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "30", this.wplatyIKZEMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "12", this.darowizny1malzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "14", this.darowiznyRelMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "16", this.darowiznyKrewMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "18", this.darowiznyOdrebneMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "20", this.wydatkiRehabMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "22", this.zwrotSwiadczenMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "24.1", this.korzystanieZulgiRokUbieglyMalzonek.Checked);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "24.2", this.korzystanieZulgiLataPoprzedzMalzonek.Checked);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "26", this.wydatkiInternetMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "28", this.wydatkiNoweTechMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "30", this.wplatyIKZEMalzonekEdit.Wartosc);
 
                 // Field 31 is a single shared description. When both spouses fill it, the texts
                 // are joined with "; ". When the taxpayer's is empty, only the spouse's text is
                 // used. This overwrites the value written above for field 31.
                 if (string.IsNullOrEmpty(this.rodzajUlgPodatnikEdit.Text))
-                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", this.rodzajUlgMalzonekEdit.Text); 
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", this.rodzajUlgMalzonekEdit.Text); 
                 else
-                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", this.rodzajUlgPodatnikEdit.Text + "; " + this.rodzajUlgMalzonekEdit.Text);
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", this.rodzajUlgPodatnikEdit.Text + "; " + this.rodzajUlgMalzonekEdit.Text);
                 
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "33", this.inneUlgiMalzonekEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "33", this.inneUlgiMalzonekEdit.Wartosc);
             }
                       
             this.Kreator.CommitZestawDaneLiczbowe();
@@ -474,7 +474,7 @@ namespace Pity.Kreator.KreatorPit36
         {
             PitODzieci dziecko = new PitODzieci();
 
-            List<Pity.Base.Documents.Document> listdok = this.Kreator.Docs.GetDocuments(Pity.Base.DocType.PIT_O);
+            List<Pity.Base.Documents.Document> listdok = this.Kreator.Docs.GetDocuments(Pity.Base.DocType.PIT_O_Document);
             // Without any PIT_O document the button does nothing and shows no message.
             if (listdok.Count > 0)
             {
@@ -512,27 +512,27 @@ namespace Pity.Kreator.KreatorPit36
             // Same rule as the income-deduction page: writes happen only on forward navigation.
             if (e.Direction == Direction.Backward) return;
             // Values on this page are passed as editor Text rather than Wartosc.
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "36", this.ulgaWyszkolenieUczniowPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "38", this.ulgaUbezpSpolecznieGostPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "40", this.liczbaDzieciEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "41", this.ulgaDzieciPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "43", this.ulgaArt27gPodatnik.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "46", this.inneUlgiPodatekPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", this.inneUlgiPodatekOpisPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", this.ulgaWyszkolenieUczniowPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", this.ulgaUbezpSpolecznieGostPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", this.liczbaDzieciEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", this.ulgaDzieciPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", this.ulgaArt27gPodatnik.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", this.inneUlgiPodatekPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", this.inneUlgiPodatekOpisPodatnikEdit.Text);
 
             if (this.malzonek == true)
             {
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "37", this.ulgaWyszkolenieUczniowMalzonekEdit.Text);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "39", this.ulgaUbezpSpolecznieGostMalzonekEdit.Text);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "42", this.ulgaDzieciMalzonekEdit.Text);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "44", this.ulgaArt27gMalzonek.Text);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, "47", this.inneUlgiPodatekMalzonekEdit.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "37", this.ulgaWyszkolenieUczniowMalzonekEdit.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "39", this.ulgaUbezpSpolecznieGostMalzonekEdit.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", this.ulgaDzieciMalzonekEdit.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "44", this.ulgaArt27gMalzonek.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "47", this.inneUlgiPodatekMalzonekEdit.Text);
                 // Field 45 is merged the same way as field 31: spouse text alone if the taxpayer's
                 // description is empty, otherwise "taxpayer; spouse".
                 if (string.IsNullOrEmpty(this.inneUlgiPodatekOpisPodatnikEdit.Text))
-                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", this.inneUlgiPodatekOpisMalzonekEdit.Text); 
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", this.inneUlgiPodatekOpisMalzonekEdit.Text); 
                 else
-                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", this.inneUlgiPodatekOpisPodatnikEdit.Text + "; " + this.inneUlgiPodatekOpisMalzonekEdit.Text);
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", this.inneUlgiPodatekOpisPodatnikEdit.Text + "; " + this.inneUlgiPodatekOpisMalzonekEdit.Text);
             }
 
             this.Kreator.CommitZestawDaneLiczbowe();
@@ -578,23 +578,23 @@ namespace Pity.Kreator.KreatorPit36
             int zalIterator = 0;
             for (int i = 0; i < this.obdarowaniPanel1.ListItem.Count; i++)
             {
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.1", iter), this.obdarowaniPanel1.ListItem[i].PelnaNazwa);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.2", iter), this.obdarowaniPanel1.ListItem[i].Kraj);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.4", iter), this.obdarowaniPanel1.ListItem[i].Miejscowosc);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.5", iter), this.obdarowaniPanel1.ListItem[i].Ulica);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.6", iter), this.obdarowaniPanel1.ListItem[i].NrDomu);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.7", iter), this.obdarowaniPanel1.ListItem[i].NrLokalu);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.8", iter), this.obdarowaniPanel1.ListItem[i].KodPocztowy);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.9", iter), this.obdarowaniPanel1.ListItem[i].Poczta);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.10", iter), this.obdarowaniPanel1.ListItem[i].KwotaPodatnik);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalIterator, string.Format("D{0}.11", iter), this.obdarowaniPanel1.ListItem[i].KwotaMalzonek);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.1", iter), this.obdarowaniPanel1.ListItem[i].PelnaNazwa);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.2", iter), this.obdarowaniPanel1.ListItem[i].Kraj);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.4", iter), this.obdarowaniPanel1.ListItem[i].Miejscowosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.5", iter), this.obdarowaniPanel1.ListItem[i].Ulica);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.6", iter), this.obdarowaniPanel1.ListItem[i].NrDomu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.7", iter), this.obdarowaniPanel1.ListItem[i].NrLokalu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.8", iter), this.obdarowaniPanel1.ListItem[i].KodPocztowy);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.9", iter), this.obdarowaniPanel1.ListItem[i].Poczta);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.10", iter), this.obdarowaniPanel1.ListItem[i].KwotaPodatnik);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.11", iter), this.obdarowaniPanel1.ListItem[i].KwotaMalzonek);
                 // Each attachment holds two recipients: D1 and D2. After the second, a new PIT_O
                 // attachment is added and later rows go to the next index. With 5 recipients:
                 // items 0–1 go to attachment 0, 2–3 to attachment 1, and item 4 to attachment 2 as
                 // D1. An even count leaves one extra empty attachment added after the last pair.
                 if (++iter > 2)
                 {
-                    this.Kreator.AddZalacznik(DocType.PIT_O, false);
+                    this.Kreator.AddZalacznik(DocType.PIT_O_Document, false);
                     iter = 1;
                     ++zalIterator;
                 }

@@ -237,7 +237,7 @@ namespace Pity.Kreator.KreatorPit36
             this.inneUlgiMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.inneUlgiMalzonekEdit.TabIndex = 220;
             this.inneUlgiMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.inneUlgiMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.inneUlgiMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.inneUlgiMalzonekEdit.VisibleHelp = true;
             this.inneUlgiMalzonekEdit.VisibleKalkulator = true;
             this.inneUlgiMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -251,7 +251,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wplatyIKZEMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wplatyIKZEMalzonekEdit.TabIndex = 0xdb;
             this.wplatyIKZEMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wplatyIKZEMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wplatyIKZEMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wplatyIKZEMalzonekEdit.VisibleHelp = true;
             this.wplatyIKZEMalzonekEdit.VisibleKalkulator = true;
             this.wplatyIKZEMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -265,7 +265,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiNoweTechMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiNoweTechMalzonekEdit.TabIndex = 0xda;
             this.wydatkiNoweTechMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiNoweTechMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiNoweTechMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiNoweTechMalzonekEdit.VisibleHelp = true;
             this.wydatkiNoweTechMalzonekEdit.VisibleKalkulator = true;
             this.wydatkiNoweTechMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -279,7 +279,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiInternetMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiInternetMalzonekEdit.TabIndex = 0xd7;
             this.wydatkiInternetMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiInternetMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiInternetMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiInternetMalzonekEdit.VisibleHelp = true;
             this.wydatkiInternetMalzonekEdit.VisibleKalkulator = true;
             this.wydatkiInternetMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -293,7 +293,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zwrotSwiadczenMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.zwrotSwiadczenMalzonekEdit.TabIndex = 0xd6;
             this.zwrotSwiadczenMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zwrotSwiadczenMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.zwrotSwiadczenMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.zwrotSwiadczenMalzonekEdit.VisibleHelp = true;
             this.zwrotSwiadczenMalzonekEdit.VisibleKalkulator = true;
             this.zwrotSwiadczenMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -307,7 +307,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiRehabMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiRehabMalzonekEdit.TabIndex = 0xd5;
             this.wydatkiRehabMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć wydatki na cele rehabilitacyjne";
-            this.wydatkiRehabMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiRehabMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiRehabMalzonekEdit.VisibleHelp = true;
             this.wydatkiRehabMalzonekEdit.VisibleKalkulator = true;
             this.wydatkiRehabMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -321,7 +321,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyOdrebneMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyOdrebneMalzonekEdit.TabIndex = 0xd4;
             this.darowiznyOdrebneMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.darowiznyOdrebneMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyOdrebneMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyOdrebneMalzonekEdit.VisibleHelp = true;
             this.darowiznyOdrebneMalzonekEdit.VisibleKalkulator = true;
             this.darowiznyOdrebneMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -335,7 +335,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyKrewMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyKrewMalzonekEdit.TabIndex = 0xd3;
             this.darowiznyKrewMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyKrewMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyKrewMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyKrewMalzonekEdit.VisibleHelp = true;
             this.darowiznyKrewMalzonekEdit.VisibleKalkulator = true;
             this.darowiznyKrewMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -350,7 +350,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyRelMalzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyRelMalzonekEdit.TabIndex = 210;
             this.darowiznyRelMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyRelMalzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyRelMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyRelMalzonekEdit.VisibleHelp = true;
             this.darowiznyRelMalzonekEdit.VisibleKalkulator = true;
             this.darowiznyRelMalzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -364,7 +364,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowizny1malzonekEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowizny1malzonekEdit.TabIndex = 0xd1;
             this.darowizny1malzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowizny1malzonekEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowizny1malzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowizny1malzonekEdit.VisibleHelp = true;
             this.darowizny1malzonekEdit.VisibleKalkulator = true;
             this.darowizny1malzonekEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -509,7 +509,7 @@ namespace Pity.Kreator.KreatorPit36
             this.inneUlgiPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.inneUlgiPodatnikEdit.TabIndex = 0xce;
             this.inneUlgiPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.inneUlgiPodatnikEdit.VisibleHelp = true;
             this.inneUlgiPodatnikEdit.VisibleKalkulator = true;
             this.inneUlgiPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -523,7 +523,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wplatyIKZEPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wplatyIKZEPodatnikEdit.TabIndex = 0xcd;
             this.wplatyIKZEPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wplatyIKZEPodatnikEdit.VisibleHelp = true;
             this.wplatyIKZEPodatnikEdit.VisibleKalkulator = true;
             this.wplatyIKZEPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -537,7 +537,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiNoweTechPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiNoweTechPodatnikEdit.TabIndex = 0xcc;
             this.wydatkiNoweTechPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiNoweTechPodatnikEdit.VisibleHelp = true;
             this.wydatkiNoweTechPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiNoweTechPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -551,7 +551,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiInternetPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiInternetPodatnikEdit.TabIndex = 0xc9;
             this.wydatkiInternetPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiInternetPodatnikEdit.VisibleHelp = true;
             this.wydatkiInternetPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiInternetPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -565,7 +565,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zwrotSwiadczenPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.zwrotSwiadczenPodatnikEdit.TabIndex = 0xc8;
             this.zwrotSwiadczenPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.zwrotSwiadczenPodatnikEdit.VisibleHelp = true;
             this.zwrotSwiadczenPodatnikEdit.VisibleKalkulator = true;
             this.zwrotSwiadczenPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -579,7 +579,7 @@ namespace Pity.Kreator.KreatorPit36
             this.wydatkiRehabPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.wydatkiRehabPodatnikEdit.TabIndex = 0xc7;
             this.wydatkiRehabPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć wydatki na cele rehabilitacyjne";
-            this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.wydatkiRehabPodatnikEdit.VisibleHelp = true;
             this.wydatkiRehabPodatnikEdit.VisibleKalkulator = true;
             this.wydatkiRehabPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -593,7 +593,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyOdrebnePodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyOdrebnePodatnikEdit.TabIndex = 0xc6;
             this.darowiznyOdrebnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyOdrebnePodatnikEdit.VisibleHelp = true;
             this.darowiznyOdrebnePodatnikEdit.VisibleKalkulator = true;
             this.darowiznyOdrebnePodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -607,7 +607,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyKrewPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyKrewPodatnikEdit.TabIndex = 0xc5;
             this.darowiznyKrewPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyKrewPodatnikEdit.VisibleHelp = true;
             this.darowiznyKrewPodatnikEdit.VisibleKalkulator = true;
             this.darowiznyKrewPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -622,7 +622,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowiznyRelPodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowiznyRelPodatnikEdit.TabIndex = 0xc4;
             this.darowiznyRelPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowiznyRelPodatnikEdit.VisibleHelp = true;
             this.darowiznyRelPodatnikEdit.VisibleKalkulator = true;
             this.darowiznyRelPodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });
@@ -636,7 +636,7 @@ namespace Pity.Kreator.KreatorPit36
             this.darowizny1PodatnikEdit.Size = new System.Drawing.Size(130, 0x15);
             this.darowizny1PodatnikEdit.TabIndex = 0xc3;
             this.darowizny1PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-            this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.KolumnaNumerowWiersza;
+            this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
             this.darowizny1PodatnikEdit.VisibleHelp = true;
             this.darowizny1PodatnikEdit.VisibleKalkulator = true;
             this.darowizny1PodatnikEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 0x20000 });

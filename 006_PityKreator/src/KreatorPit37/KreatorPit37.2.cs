@@ -2,8 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using Pity.Base;
 using Pity.Base.Controls;
-using Pity.Data.Dekl;
-using Pity.Data.Dekl.Properties;
 using Pity.Kreator.Inputs;
 using DevExpress.XtraWizard;
 

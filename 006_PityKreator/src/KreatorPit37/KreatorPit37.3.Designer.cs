@@ -7,11 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraWizard;
 using Pity.Base;
 using PitDB;
-using WinPit37.Kreator.Naglowek;
-using WinPit11.Kreator.PodmiotWsp;
-using WinPit37.Kreator.ZbywanieNieruchomosci;
-using WinPit37.Kreator.ZbywanieUdzialow;
-using WinPit37.Kreator;
 
 namespace Pity.Kreator.KreatorPit37
 {
@@ -40,7 +35,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.zaliczkaDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaDzialOsobisciePodatnikEdit.TabIndex = 124;
 			this.zaliczkaDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.zaliczkaDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.zaliczkaDzialOsobisciePodatnikEdit.VisibleHelp = true;
 			this.zaliczkaDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
 			this.zaliczkaDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -61,7 +56,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37DzGospPStrataEdit.TabIndex = 123;
 			this.pit37DzGospPStrataEdit.TabStop = false;
 			this.pit37DzGospPStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37DzGospPStrataEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37DzGospPStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37DzGospPStrataEdit.VisibleHelp = true;
 			this.pit37DzGospPStrataEdit.VisibleKalkulator = false;
 			this.pit37DzGospPStrataEdit.Wartosc = new decimal(new int[] {
@@ -98,7 +93,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37DzGospPDochodEdit.TabIndex = 120;
 			this.pit37DzGospPDochodEdit.TabStop = false;
 			this.pit37DzGospPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37DzGospPDochodEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37DzGospPDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37DzGospPDochodEdit.VisibleHelp = true;
 			this.pit37DzGospPDochodEdit.VisibleKalkulator = false;
 			this.pit37DzGospPDochodEdit.Wartosc = new decimal(new int[] {
@@ -118,7 +113,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyDzialOsobisciePodatnikEdit.TabIndex = 118;
 			this.kosztyDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyDzialOsobisciePodatnikEdit.VisibleHelp = true;
 			this.kosztyDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
 			this.kosztyDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -139,7 +134,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychDzialOsobisciePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychDzialOsobisciePodatnikEdit.TabIndex = 117;
 			this.przychDzialOsobisciePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychDzialOsobisciePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychDzialOsobisciePodatnikEdit.VisibleHelp = true;
 			this.przychDzialOsobisciePodatnikEdit.VisibleKalkulator = true;
 			this.przychDzialOsobisciePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -233,7 +228,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.zaliczkaPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaPrawAutMalzEdit.TabIndex = 139;
 			this.zaliczkaPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.zaliczkaPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.zaliczkaPrawAutMalzEdit.VisibleHelp = true;
 			this.zaliczkaPrawAutMalzEdit.VisibleKalkulator = true;
 			this.zaliczkaPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -254,7 +249,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37PrawAutMStrataEdit.TabIndex = 138;
 			this.pit37PrawAutMStrataEdit.TabStop = false;
 			this.pit37PrawAutMStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PrawAutMStrataEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37PrawAutMStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37PrawAutMStrataEdit.VisibleHelp = true;
 			this.pit37PrawAutMStrataEdit.VisibleKalkulator = false;
 			this.pit37PrawAutMStrataEdit.Wartosc = new decimal(new int[] {
@@ -291,7 +286,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37PrawAutMDochodEdit.TabIndex = 135;
 			this.pit37PrawAutMDochodEdit.TabStop = false;
 			this.pit37PrawAutMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PrawAutMDochodEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37PrawAutMDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37PrawAutMDochodEdit.VisibleHelp = true;
 			this.pit37PrawAutMDochodEdit.VisibleKalkulator = false;
 			this.pit37PrawAutMDochodEdit.Wartosc = new decimal(new int[] {
@@ -311,7 +306,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawAut50MalzEdit.TabIndex = 133;
 			this.kosztyPrawAut50MalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyPrawAut50MalzEdit.VisibleHelp = true;
 			this.kosztyPrawAut50MalzEdit.VisibleKalkulator = true;
 			this.kosztyPrawAut50MalzEdit.Wartosc = new decimal(new int[] {
@@ -331,7 +326,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychodPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodPrawAut50MalzEdit.TabIndex = 132;
 			this.przychodPrawAut50MalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychodPrawAut50MalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychodPrawAut50MalzEdit.VisibleHelp = true;
 			this.przychodPrawAut50MalzEdit.VisibleKalkulator = true;
 			this.przychodPrawAut50MalzEdit.Wartosc = new decimal(new int[] {
@@ -351,7 +346,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawAutMalzEdit.TabIndex = 131;
 			this.kosztyPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyPrawAutMalzEdit.VisibleHelp = true;
 			this.kosztyPrawAutMalzEdit.VisibleKalkulator = true;
 			this.kosztyPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -371,7 +366,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychPrawAutMalzEdit.TabIndex = 130;
 			this.przychPrawAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychPrawAutMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychPrawAutMalzEdit.VisibleHelp = true;
 			this.przychPrawAutMalzEdit.VisibleKalkulator = true;
 			this.przychPrawAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -470,7 +465,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.zaliczkaPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaPrawAutPodatnikEdit.TabIndex = 133;
 			this.zaliczkaPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.zaliczkaPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.zaliczkaPrawAutPodatnikEdit.VisibleHelp = true;
 			this.zaliczkaPrawAutPodatnikEdit.VisibleKalkulator = true;
 			this.zaliczkaPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -491,7 +486,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37PrawAutPStrataEdit.TabIndex = 132;
 			this.pit37PrawAutPStrataEdit.TabStop = false;
 			this.pit37PrawAutPStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PrawAutPStrataEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37PrawAutPStrataEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37PrawAutPStrataEdit.VisibleHelp = true;
 			this.pit37PrawAutPStrataEdit.VisibleKalkulator = false;
 			this.pit37PrawAutPStrataEdit.Wartosc = new decimal(new int[] {
@@ -528,7 +523,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37PrawAutPDochodEdit.TabIndex = 129;
 			this.pit37PrawAutPDochodEdit.TabStop = false;
 			this.pit37PrawAutPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PrawAutPDochodEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37PrawAutPDochodEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37PrawAutPDochodEdit.VisibleHelp = true;
 			this.pit37PrawAutPDochodEdit.VisibleKalkulator = false;
 			this.pit37PrawAutPDochodEdit.Wartosc = new decimal(new int[] {
@@ -548,7 +543,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyPrawAut50PodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawAut50PodatnikEdit.TabIndex = 127;
 			this.kosztyPrawAut50PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyPrawAut50PodatnikEdit.VisibleHelp = true;
 			this.kosztyPrawAut50PodatnikEdit.VisibleKalkulator = true;
 			this.kosztyPrawAut50PodatnikEdit.Wartosc = new decimal(new int[] {
@@ -569,7 +564,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychodPrawAut50PodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodPrawAut50PodatnikEdit.TabIndex = 126;
 			this.przychodPrawAut50PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychodPrawAut50PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychodPrawAut50PodatnikEdit.VisibleHelp = true;
 			this.przychodPrawAut50PodatnikEdit.VisibleKalkulator = true;
 			this.przychodPrawAut50PodatnikEdit.Wartosc = new decimal(new int[] {
@@ -590,7 +585,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawAutPodatnikEdit.TabIndex = 125;
 			this.kosztyPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyPrawAutPodatnikEdit.VisibleHelp = true;
 			this.kosztyPrawAutPodatnikEdit.VisibleKalkulator = true;
 			this.kosztyPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -611,7 +606,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychPrawAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychPrawAutPodatnikEdit.TabIndex = 124;
 			this.przychPrawAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychPrawAutPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychPrawAutPodatnikEdit.VisibleHelp = true;
 			this.przychPrawAutPodatnikEdit.VisibleKalkulator = true;
 			this.przychPrawAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -725,7 +720,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.zaliczkaInneMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaInneMalzEdit.TabIndex = 146;
 			this.zaliczkaInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaInneMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.zaliczkaInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.zaliczkaInneMalzEdit.VisibleHelp = true;
 			this.zaliczkaInneMalzEdit.VisibleKalkulator = true;
 			this.zaliczkaInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -746,7 +741,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37InneZrodStrataMEdit.TabIndex = 145;
 			this.pit37InneZrodStrataMEdit.TabStop = false;
 			this.pit37InneZrodStrataMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37InneZrodStrataMEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37InneZrodStrataMEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37InneZrodStrataMEdit.VisibleHelp = true;
 			this.pit37InneZrodStrataMEdit.VisibleKalkulator = false;
 			this.pit37InneZrodStrataMEdit.Wartosc = new decimal(new int[] {
@@ -783,7 +778,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37InneZrodDochodMEdit.TabIndex = 142;
 			this.pit37InneZrodDochodMEdit.TabStop = false;
 			this.pit37InneZrodDochodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37InneZrodDochodMEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37InneZrodDochodMEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37InneZrodDochodMEdit.VisibleHelp = true;
 			this.pit37InneZrodDochodMEdit.VisibleKalkulator = false;
 			this.pit37InneZrodDochodMEdit.Wartosc = new decimal(new int[] {
@@ -803,7 +798,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyInneMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyInneMalzEdit.TabIndex = 140;
 			this.kosztyInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyInneMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyInneMalzEdit.VisibleHelp = true;
 			this.kosztyInneMalzEdit.VisibleKalkulator = true;
 			this.kosztyInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -823,7 +818,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychodInneMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodInneMalzEdit.TabIndex = 139;
 			this.przychodInneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodInneMalzEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychodInneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychodInneMalzEdit.VisibleHelp = true;
 			this.przychodInneMalzEdit.VisibleKalkulator = true;
 			this.przychodInneMalzEdit.Wartosc = new decimal(new int[] {
@@ -893,7 +888,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.zaliczkaInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaInnePodatnikEdit.TabIndex = 142;
 			this.zaliczkaInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.zaliczkaInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.zaliczkaInnePodatnikEdit.VisibleHelp = true;
 			this.zaliczkaInnePodatnikEdit.VisibleKalkulator = true;
 			this.zaliczkaInnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -914,7 +909,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37InneZrodStrataPEdit.TabIndex = 141;
 			this.pit37InneZrodStrataPEdit.TabStop = false;
 			this.pit37InneZrodStrataPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37InneZrodStrataPEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37InneZrodStrataPEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37InneZrodStrataPEdit.VisibleHelp = true;
 			this.pit37InneZrodStrataPEdit.VisibleKalkulator = false;
 			this.pit37InneZrodStrataPEdit.Wartosc = new decimal(new int[] {
@@ -951,7 +946,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37InneZrodDochodPEdit.TabIndex = 138;
 			this.pit37InneZrodDochodPEdit.TabStop = false;
 			this.pit37InneZrodDochodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37InneZrodDochodPEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.pit37InneZrodDochodPEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.pit37InneZrodDochodPEdit.VisibleHelp = true;
 			this.pit37InneZrodDochodPEdit.VisibleKalkulator = false;
 			this.pit37InneZrodDochodPEdit.Wartosc = new decimal(new int[] {
@@ -971,7 +966,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.kosztyInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyInnePodatnikEdit.TabIndex = 136;
 			this.kosztyInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.kosztyInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.kosztyInnePodatnikEdit.VisibleHelp = true;
 			this.kosztyInnePodatnikEdit.VisibleKalkulator = true;
 			this.kosztyInnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -992,7 +987,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.przychodInnePodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodInnePodatnikEdit.TabIndex = 135;
 			this.przychodInnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.Pit37;
+			this.przychodInnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.przychodInnePodatnikEdit.VisibleHelp = true;
 			this.przychodInnePodatnikEdit.VisibleKalkulator = true;
 			this.przychodInnePodatnikEdit.Wartosc = new decimal(new int[] {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Pity.KreatorBase.Controls;
 using System;
 
 namespace Pity.Kreator.KreatorPit37
@@ -40,7 +39,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.Size = new System.Drawing.Size(147, 21);
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.TabIndex = 146;
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.odlcizeniaDochodSpoleczneZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT;
+			this.odlcizeniaDochodSpoleczneZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.VisibleHelp = true;
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.VisibleKalkulator = true;
 			this.odlcizeniaDochodSpoleczneZagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -60,7 +59,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlcizeniaDochodSpoleczneMalzEdit.Size = new System.Drawing.Size(147, 21);
 			this.odlcizeniaDochodSpoleczneMalzEdit.TabIndex = 145;
 			this.odlcizeniaDochodSpoleczneMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlcizeniaDochodSpoleczneMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlcizeniaDochodSpoleczneMalzEdit.VisibleHelp = true;
 			this.odlcizeniaDochodSpoleczneMalzEdit.VisibleKalkulator = true;
 			this.odlcizeniaDochodSpoleczneMalzEdit.Wartosc = new decimal(new int[] {
@@ -115,7 +114,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlcizeniaDochodSpoleczneZagrEdit.Size = new System.Drawing.Size(147, 21);
 			this.odlcizeniaDochodSpoleczneZagrEdit.TabIndex = 143;
 			this.odlcizeniaDochodSpoleczneZagrEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneZagrEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlcizeniaDochodSpoleczneZagrEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlcizeniaDochodSpoleczneZagrEdit.VisibleHelp = true;
 			this.odlcizeniaDochodSpoleczneZagrEdit.VisibleKalkulator = true;
 			this.odlcizeniaDochodSpoleczneZagrEdit.Wartosc = new decimal(new int[] {
@@ -135,7 +134,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlcizeniaDochodSpoleczneEdit.Size = new System.Drawing.Size(147, 21);
 			this.odlcizeniaDochodSpoleczneEdit.TabIndex = 142;
 			this.odlcizeniaDochodSpoleczneEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlcizeniaDochodSpoleczneEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlcizeniaDochodSpoleczneEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlcizeniaDochodSpoleczneEdit.VisibleHelp = true;
 			this.odlcizeniaDochodSpoleczneEdit.VisibleKalkulator = true;
 			this.odlcizeniaDochodSpoleczneEdit.Wartosc = new decimal(new int[] {
@@ -204,7 +203,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlZdrowotnePodatekZagrMalzEdit.Size = new System.Drawing.Size(138, 21);
 			this.odlZdrowotnePodatekZagrMalzEdit.TabIndex = 151;
 			this.odlZdrowotnePodatekZagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlZdrowotnePodatekZagrMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlZdrowotnePodatekZagrMalzEdit.VisibleHelp = true;
 			this.odlZdrowotnePodatekZagrMalzEdit.VisibleKalkulator = true;
 			this.odlZdrowotnePodatekZagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -224,7 +223,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlZdrowotnePodatekMalzEdit.Size = new System.Drawing.Size(137, 21);
 			this.odlZdrowotnePodatekMalzEdit.TabIndex = 150;
 			this.odlZdrowotnePodatekMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekMalzEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlZdrowotnePodatekMalzEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlZdrowotnePodatekMalzEdit.VisibleHelp = true;
 			this.odlZdrowotnePodatekMalzEdit.VisibleKalkulator = true;
 			this.odlZdrowotnePodatekMalzEdit.Wartosc = new decimal(new int[] {
@@ -281,7 +280,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlZdrowotnePodatekZagrEdit.Size = new System.Drawing.Size(137, 21);
 			this.odlZdrowotnePodatekZagrEdit.TabIndex = 148;
 			this.odlZdrowotnePodatekZagrEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekZagrEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlZdrowotnePodatekZagrEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlZdrowotnePodatekZagrEdit.VisibleHelp = true;
 			this.odlZdrowotnePodatekZagrEdit.VisibleKalkulator = true;
 			this.odlZdrowotnePodatekZagrEdit.Wartosc = new decimal(new int[] {
@@ -301,7 +300,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.odlZdrowotnePodatekEdit.Size = new System.Drawing.Size(137, 21);
 			this.odlZdrowotnePodatekEdit.TabIndex = 147;
 			this.odlZdrowotnePodatekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.odlZdrowotnePodatekEdit.TypDokumentu = Pity.Base.DocType.PIT;
+            this.odlZdrowotnePodatekEdit.TypDokumentu = Pity.Base.DocType.PIT_37_Document;
 			this.odlZdrowotnePodatekEdit.VisibleHelp = true;
 			this.odlZdrowotnePodatekEdit.VisibleKalkulator = true;
 			this.odlZdrowotnePodatekEdit.Wartosc = new decimal(new int[] {

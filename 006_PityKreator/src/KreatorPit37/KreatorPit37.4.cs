@@ -26,7 +26,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.zaliczkaWynagrMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaWynagrMalzEdit.TabIndex = 121;
 			this.zaliczkaWynagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaWynagrMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.zaliczkaWynagrMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.zaliczkaWynagrMalzEdit.VisibleHelp = true;
 			this.zaliczkaWynagrMalzEdit.VisibleKalkulator = true;
 			this.zaliczkaWynagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -47,7 +47,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37PracaStrataMEdit.TabIndex = 120;
 			this.pit37PracaStrataMEdit.TabStop = false;
 			this.pit37PracaStrataMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PracaStrataMEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37PracaStrataMEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37PracaStrataMEdit.VisibleHelp = true;
 			this.pit37PracaStrataMEdit.VisibleKalkulator = false;
 			this.pit37PracaStrataMEdit.Wartosc = new decimal(new int[] {
@@ -84,7 +84,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37PracaDochodMEdit.TabIndex = 117;
 			this.pit37PracaDochodMEdit.TabStop = false;
 			this.pit37PracaDochodMEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PracaDochodMEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37PracaDochodMEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37PracaDochodMEdit.VisibleHelp = true;
 			this.pit37PracaDochodMEdit.VisibleKalkulator = false;
 			this.pit37PracaDochodMEdit.Wartosc = new decimal(new int[] {
@@ -104,7 +104,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.kosztyUzyskaniaPrzychMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyUzyskaniaPrzychMalzEdit.TabIndex = 107;
 			this.kosztyUzyskaniaPrzychMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyUzyskaniaPrzychMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.kosztyUzyskaniaPrzychMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.kosztyUzyskaniaPrzychMalzEdit.VisibleHelp = true;
 			this.kosztyUzyskaniaPrzychMalzEdit.VisibleKalkulator = true;
 			this.kosztyUzyskaniaPrzychMalzEdit.Wartosc = new decimal(new int[] {
@@ -125,7 +125,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodWynagrMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodWynagrMalzEdit.TabIndex = 106;
 			this.przychodWynagrMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodWynagrMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodWynagrMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodWynagrMalzEdit.VisibleHelp = true;
 			this.przychodWynagrMalzEdit.VisibleKalkulator = true;
 			this.przychodWynagrMalzEdit.Wartosc = new decimal(new int[] {
@@ -171,7 +171,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.kosztyPrawaAutMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawaAutMalzEdit.TabIndex = 110;
 			this.kosztyPrawaAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawaAutMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.kosztyPrawaAutMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.kosztyPrawaAutMalzEdit.VisibleHelp = true;
 			this.kosztyPrawaAutMalzEdit.VisibleKalkulator = true;
 			this.kosztyPrawaAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -192,7 +192,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodPrawaAutMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodPrawaAutMalzEdit.TabIndex = 109;
 			this.przychodPrawaAutMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodPrawaAutMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodPrawaAutMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodPrawaAutMalzEdit.VisibleHelp = true;
 			this.przychodPrawaAutMalzEdit.VisibleKalkulator = true;
 			this.przychodPrawaAutMalzEdit.Wartosc = new decimal(new int[] {
@@ -304,7 +304,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.zaliczkaWynagrPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaWynagrPodatnikEdit.TabIndex = 114;
 			this.zaliczkaWynagrPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaWynagrPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.zaliczkaWynagrPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.zaliczkaWynagrPodatnikEdit.VisibleHelp = true;
 			this.zaliczkaWynagrPodatnikEdit.VisibleKalkulator = true;
 			this.zaliczkaWynagrPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -325,7 +325,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37PracaStrataPEdit.TabIndex = 113;
 			this.pit37PracaStrataPEdit.TabStop = false;
 			this.pit37PracaStrataPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PracaStrataPEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37PracaStrataPEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37PracaStrataPEdit.VisibleHelp = true;
 			this.pit37PracaStrataPEdit.VisibleKalkulator = false;
 			this.pit37PracaStrataPEdit.Wartosc = new decimal(new int[] {
@@ -362,7 +362,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37PracaDochodPEdit.TabIndex = 110;
 			this.pit37PracaDochodPEdit.TabStop = false;
 			this.pit37PracaDochodPEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37PracaDochodPEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37PracaDochodPEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37PracaDochodPEdit.VisibleHelp = true;
 			this.pit37PracaDochodPEdit.VisibleKalkulator = false;
 			this.pit37PracaDochodPEdit.Wartosc = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.kosztyUzyskaniaPrzychPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyUzyskaniaPrzychPodatnikEdit.TabIndex = 101;
 			this.kosztyUzyskaniaPrzychPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyUzyskaniaPrzychPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.kosztyUzyskaniaPrzychPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.kosztyUzyskaniaPrzychPodatnikEdit.VisibleHelp = true;
 			this.kosztyUzyskaniaPrzychPodatnikEdit.VisibleKalkulator = true;
 			this.kosztyUzyskaniaPrzychPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -403,7 +403,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodWynagrPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodWynagrPodatnikEdit.TabIndex = 100;
 			this.przychodWynagrPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodWynagrPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodWynagrPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodWynagrPodatnikEdit.VisibleHelp = true;
 			this.przychodWynagrPodatnikEdit.VisibleKalkulator = true;
 			this.przychodWynagrPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.kosztyPrawaAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyPrawaAutPodatnikEdit.TabIndex = 104;
 			this.kosztyPrawaAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyPrawaAutPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.kosztyPrawaAutPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.kosztyPrawaAutPodatnikEdit.VisibleHelp = true;
 			this.kosztyPrawaAutPodatnikEdit.VisibleKalkulator = true;
 			this.kosztyPrawaAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -470,7 +470,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodPrawaAutPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodPrawaAutPodatnikEdit.TabIndex = 103;
 			this.przychodPrawaAutPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodPrawaAutPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodPrawaAutPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodPrawaAutPodatnikEdit.VisibleHelp = true;
 			this.przychodPrawaAutPodatnikEdit.VisibleKalkulator = true;
 			this.przychodPrawaAutPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -598,7 +598,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.zaliczkaEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaEmeryturyMalzEdit.TabIndex = 119;
 			this.zaliczkaEmeryturyMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaEmeryturyMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.zaliczkaEmeryturyMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.zaliczkaEmeryturyMalzEdit.VisibleHelp = true;
 			this.zaliczkaEmeryturyMalzEdit.VisibleKalkulator = true;
 			this.zaliczkaEmeryturyMalzEdit.Wartosc = new decimal(new int[] {
@@ -627,7 +627,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37EmerMDochodEdit.TabIndex = 117;
 			this.pit37EmerMDochodEdit.TabStop = false;
 			this.pit37EmerMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37EmerMDochodEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37EmerMDochodEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37EmerMDochodEdit.VisibleHelp = true;
 			this.pit37EmerMDochodEdit.VisibleKalkulator = false;
 			this.pit37EmerMDochodEdit.Wartosc = new decimal(new int[] {
@@ -647,7 +647,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodEmeryturyMalzEdit.TabIndex = 115;
 			this.przychodEmeryturyMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodEmeryturyMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodEmeryturyMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodEmeryturyMalzEdit.VisibleHelp = true;
 			this.przychodEmeryturyMalzEdit.VisibleKalkulator = true;
 			this.przychodEmeryturyMalzEdit.Wartosc = new decimal(new int[] {
@@ -705,7 +705,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.zaliczkaEmeryturyPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaEmeryturyPodatnikEdit.TabIndex = 116;
 			this.zaliczkaEmeryturyPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaEmeryturyPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.zaliczkaEmeryturyPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.zaliczkaEmeryturyPodatnikEdit.VisibleHelp = true;
 			this.zaliczkaEmeryturyPodatnikEdit.VisibleKalkulator = true;
 			this.zaliczkaEmeryturyPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -734,7 +734,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37EmerPDochodEdit.TabIndex = 114;
 			this.pit37EmerPDochodEdit.TabStop = false;
 			this.pit37EmerPDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37EmerPDochodEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37EmerPDochodEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37EmerPDochodEdit.VisibleHelp = true;
 			this.pit37EmerPDochodEdit.VisibleKalkulator = false;
 			this.pit37EmerPDochodEdit.Wartosc = new decimal(new int[] {
@@ -754,7 +754,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychodEmeryturyPodatnikEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychodEmeryturyPodatnikEdit.TabIndex = 112;
 			this.przychodEmeryturyPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychodEmeryturyPodatnikEdit.TypDokumentu = DocType.CIT8D;
+			this.przychodEmeryturyPodatnikEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychodEmeryturyPodatnikEdit.VisibleHelp = true;
 			this.przychodEmeryturyPodatnikEdit.VisibleKalkulator = true;
 			this.przychodEmeryturyPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -835,7 +835,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.zaliczkaDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.zaliczkaDzialOsobiscieMalzEdit.TabIndex = 128;
 			this.zaliczkaDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.zaliczkaDzialOsobiscieMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.zaliczkaDzialOsobiscieMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.zaliczkaDzialOsobiscieMalzEdit.VisibleHelp = true;
 			this.zaliczkaDzialOsobiscieMalzEdit.VisibleKalkulator = true;
 			this.zaliczkaDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {
@@ -856,7 +856,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37DzGospMStrataEdit.TabIndex = 127;
 			this.pit37DzGospMStrataEdit.TabStop = false;
 			this.pit37DzGospMStrataEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37DzGospMStrataEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37DzGospMStrataEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37DzGospMStrataEdit.VisibleHelp = true;
 			this.pit37DzGospMStrataEdit.VisibleKalkulator = false;
 			this.pit37DzGospMStrataEdit.Wartosc = new decimal(new int[] {
@@ -893,7 +893,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.pit37DzGospMDochodEdit.TabIndex = 124;
 			this.pit37DzGospMDochodEdit.TabStop = false;
 			this.pit37DzGospMDochodEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.pit37DzGospMDochodEdit.TypDokumentu = DocType.CIT8D;
+			this.pit37DzGospMDochodEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.pit37DzGospMDochodEdit.VisibleHelp = true;
 			this.pit37DzGospMDochodEdit.VisibleKalkulator = false;
 			this.pit37DzGospMDochodEdit.Wartosc = new decimal(new int[] {
@@ -913,7 +913,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.kosztyDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.kosztyDzialOsobiscieMalzEdit.TabIndex = 122;
 			this.kosztyDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.kosztyDzialOsobiscieMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.kosztyDzialOsobiscieMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.kosztyDzialOsobiscieMalzEdit.VisibleHelp = true;
 			this.kosztyDzialOsobiscieMalzEdit.VisibleKalkulator = true;
 			this.kosztyDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {
@@ -933,7 +933,7 @@ namespace Pity.Kreator.KreatorPit37 {
 			this.przychDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
 			this.przychDzialOsobiscieMalzEdit.TabIndex = 121;
 			this.przychDzialOsobiscieMalzEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-			this.przychDzialOsobiscieMalzEdit.TypDokumentu = DocType.CIT8D;
+			this.przychDzialOsobiscieMalzEdit.TypDokumentu = DocType.PIT_37_Document;
 			this.przychDzialOsobiscieMalzEdit.VisibleHelp = true;
 			this.przychDzialOsobiscieMalzEdit.VisibleKalkulator = true;
 			this.przychDzialOsobiscieMalzEdit.Wartosc = new decimal(new int[] {

@@ -47,7 +47,7 @@ namespace Pity.Kreator.KreatorPit37
         this.inneUlgiMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.inneUlgiMalzonekEdit.TabIndex = 177;
         this.inneUlgiMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.inneUlgiMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.inneUlgiMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.inneUlgiMalzonekEdit.VisibleHelp = true;
         this.inneUlgiMalzonekEdit.VisibleKalkulator = true;
         this.inneUlgiMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -68,7 +68,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wplatyIKZEMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.wplatyIKZEMalzonekEdit.TabIndex = 176;
         this.wplatyIKZEMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wplatyIKZEMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wplatyIKZEMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wplatyIKZEMalzonekEdit.VisibleHelp = true;
         this.wplatyIKZEMalzonekEdit.VisibleKalkulator = true;
         this.wplatyIKZEMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -89,7 +89,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiNoweTechMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiNoweTechMalzonekEdit.TabIndex = 175;
         this.wydatkiNoweTechMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wydatkiNoweTechMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiNoweTechMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiNoweTechMalzonekEdit.VisibleHelp = true;
         this.wydatkiNoweTechMalzonekEdit.VisibleKalkulator = true;
         this.wydatkiNoweTechMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -110,7 +110,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiInternetMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiInternetMalzonekEdit.TabIndex = 172;
         this.wydatkiInternetMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wydatkiInternetMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiInternetMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiInternetMalzonekEdit.VisibleHelp = true;
         this.wydatkiInternetMalzonekEdit.VisibleKalkulator = true;
         this.wydatkiInternetMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -131,7 +131,7 @@ namespace Pity.Kreator.KreatorPit37
         this.zwrotSwiadczenMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.zwrotSwiadczenMalzonekEdit.TabIndex = 171;
         this.zwrotSwiadczenMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.zwrotSwiadczenMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.zwrotSwiadczenMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.zwrotSwiadczenMalzonekEdit.VisibleHelp = true;
         this.zwrotSwiadczenMalzonekEdit.VisibleKalkulator = true;
         this.zwrotSwiadczenMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -152,7 +152,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiRehabMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiRehabMalzonekEdit.TabIndex = 170;
         this.wydatkiRehabMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć wydatki na cele rehabilitacyjne";
-        this.wydatkiRehabMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiRehabMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiRehabMalzonekEdit.VisibleHelp = true;
         this.wydatkiRehabMalzonekEdit.VisibleKalkulator = true;
         this.wydatkiRehabMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -173,7 +173,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyOdrebneMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyOdrebneMalzonekEdit.TabIndex = 169;
         this.darowiznyOdrebneMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.darowiznyOdrebneMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyOdrebneMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyOdrebneMalzonekEdit.VisibleHelp = true;
         this.darowiznyOdrebneMalzonekEdit.VisibleKalkulator = true;
         this.darowiznyOdrebneMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -194,7 +194,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyKrewMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyKrewMalzonekEdit.TabIndex = 168;
         this.darowiznyKrewMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowiznyKrewMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyKrewMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyKrewMalzonekEdit.VisibleHelp = true;
         this.darowiznyKrewMalzonekEdit.VisibleKalkulator = true;
         this.darowiznyKrewMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -216,7 +216,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyRelMalzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyRelMalzonekEdit.TabIndex = 167;
         this.darowiznyRelMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowiznyRelMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyRelMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyRelMalzonekEdit.VisibleHelp = true;
         this.darowiznyRelMalzonekEdit.VisibleKalkulator = true;
         this.darowiznyRelMalzonekEdit.Wartosc = new decimal(new int[] {
@@ -237,7 +237,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowizny1malzonekEdit.Size = new System.Drawing.Size(130, 21);
         this.darowizny1malzonekEdit.TabIndex = 166;
         this.darowizny1malzonekEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowizny1malzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowizny1malzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowizny1malzonekEdit.VisibleHelp = true;
         this.darowizny1malzonekEdit.VisibleKalkulator = true;
         this.darowizny1malzonekEdit.Wartosc = new decimal(new int[] {
@@ -437,7 +437,7 @@ namespace Pity.Kreator.KreatorPit37
         this.inneUlgiPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.inneUlgiPodatnikEdit.TabIndex = 163;
         this.inneUlgiPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.inneUlgiPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.inneUlgiPodatnikEdit.VisibleHelp = true;
         this.inneUlgiPodatnikEdit.VisibleKalkulator = true;
         this.inneUlgiPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -458,7 +458,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wplatyIKZEPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.wplatyIKZEPodatnikEdit.TabIndex = 162;
         this.wplatyIKZEPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wplatyIKZEPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wplatyIKZEPodatnikEdit.VisibleHelp = true;
         this.wplatyIKZEPodatnikEdit.VisibleKalkulator = true;
         this.wplatyIKZEPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -479,7 +479,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiNoweTechPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiNoweTechPodatnikEdit.TabIndex = 161;
         this.wydatkiNoweTechPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiNoweTechPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiNoweTechPodatnikEdit.VisibleHelp = true;
         this.wydatkiNoweTechPodatnikEdit.VisibleKalkulator = true;
         this.wydatkiNoweTechPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -500,7 +500,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiInternetPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiInternetPodatnikEdit.TabIndex = 158;
         this.wydatkiInternetPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiInternetPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiInternetPodatnikEdit.VisibleHelp = true;
         this.wydatkiInternetPodatnikEdit.VisibleKalkulator = true;
         this.wydatkiInternetPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -521,7 +521,7 @@ namespace Pity.Kreator.KreatorPit37
         this.zwrotSwiadczenPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.zwrotSwiadczenPodatnikEdit.TabIndex = 157;
         this.zwrotSwiadczenPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.zwrotSwiadczenPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.zwrotSwiadczenPodatnikEdit.VisibleHelp = true;
         this.zwrotSwiadczenPodatnikEdit.VisibleKalkulator = true;
         this.zwrotSwiadczenPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -542,7 +542,7 @@ namespace Pity.Kreator.KreatorPit37
         this.wydatkiRehabPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.wydatkiRehabPodatnikEdit.TabIndex = 156;
         this.wydatkiRehabPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć wydatki na cele rehabilitacyjne";
-        this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.wydatkiRehabPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.wydatkiRehabPodatnikEdit.VisibleHelp = true;
         this.wydatkiRehabPodatnikEdit.VisibleKalkulator = true;
         this.wydatkiRehabPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -563,7 +563,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyOdrebnePodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyOdrebnePodatnikEdit.TabIndex = 155;
         this.darowiznyOdrebnePodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyOdrebnePodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyOdrebnePodatnikEdit.VisibleHelp = true;
         this.darowiznyOdrebnePodatnikEdit.VisibleKalkulator = true;
         this.darowiznyOdrebnePodatnikEdit.Wartosc = new decimal(new int[] {
@@ -584,7 +584,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyKrewPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyKrewPodatnikEdit.TabIndex = 154;
         this.darowiznyKrewPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyKrewPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyKrewPodatnikEdit.VisibleHelp = true;
         this.darowiznyKrewPodatnikEdit.VisibleKalkulator = true;
         this.darowiznyKrewPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -606,7 +606,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowiznyRelPodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.darowiznyRelPodatnikEdit.TabIndex = 153;
         this.darowiznyRelPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowiznyRelPodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowiznyRelPodatnikEdit.VisibleHelp = true;
         this.darowiznyRelPodatnikEdit.VisibleKalkulator = true;
         this.darowiznyRelPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -627,7 +627,7 @@ namespace Pity.Kreator.KreatorPit37
         this.darowizny1PodatnikEdit.Size = new System.Drawing.Size(130, 21);
         this.darowizny1PodatnikEdit.TabIndex = 152;
         this.darowizny1PodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora aby wyliczyć ulgę";
-        this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.darowizny1PodatnikEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.darowizny1PodatnikEdit.VisibleHelp = true;
         this.darowizny1PodatnikEdit.VisibleKalkulator = true;
         this.darowizny1PodatnikEdit.Wartosc = new decimal(new int[] {
@@ -853,7 +853,7 @@ namespace Pity.Kreator.KreatorPit37
         this.ulgaDzieciMalzonekEdit.Size = new System.Drawing.Size(146, 21);
         this.ulgaDzieciMalzonekEdit.TabIndex = 190;
         this.ulgaDzieciMalzonekEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-        this.ulgaDzieciMalzonekEdit.TypDokumentu = Pity.Base.DocType.Deklaracja;
+        this.ulgaDzieciMalzonekEdit.TypDokumentu = Pity.Base.DocType.PIT_O_Document;
         this.ulgaDzieciMalzonekEdit.VisibleHelp = false;
         this.ulgaDzieciMalzonekEdit.VisibleKalkulator = false;
         this.ulgaDzieciMalzonekEdit.Wartosc = new decimal(new int[] {

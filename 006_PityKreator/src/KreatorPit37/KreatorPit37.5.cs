@@ -5,10 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pity.Base;
-using Pity.Base.Xml;
-using Pity.Kreator.Functions;
-using Pity.Base.HerbatkaUPO;
-using Pity.Base.WebService;
 using DevExpress.XtraNavBar;
 
 namespace Pity.Kreator.KreatorPit37
@@ -168,7 +164,7 @@ namespace Pity.Kreator.KreatorPit37
             this.ulgaDzieciPodatnikEdit.Size = new System.Drawing.Size(147, 21);
             this.ulgaDzieciPodatnikEdit.TabIndex = 184;
             this.ulgaDzieciPodatnikEdit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.ulgaDzieciPodatnikEdit.TypDokumentu = DocType.PIT_37;
+            this.ulgaDzieciPodatnikEdit.TypDokumentu = DocType.PIT_O_Document;
             this.ulgaDzieciPodatnikEdit.VisibleHelp = false;
             this.ulgaDzieciPodatnikEdit.VisibleKalkulator = false;
             this.ulgaDzieciPodatnikEdit.Wartosc = new decimal(new int[] {
@@ -583,7 +579,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pitDpoz19Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz19Edit.TabIndex = 195;
             this.pitDpoz19Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PIT_D;
+            this.pitDpoz19Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz19Edit.VisibleHelp = true;
             this.pitDpoz19Edit.VisibleKalkulator = true;
             this.pitDpoz19Edit.Wartosc = new decimal(new int[] {
@@ -633,7 +629,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pitDpoz18.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz18.TabIndex = 193;
             this.pitDpoz18.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz18.TypDokumentu = Pity.Base.DocType.PIT_D;
+            this.pitDpoz18.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz18.VisibleHelp = true;
             this.pitDpoz18.VisibleKalkulator = true;
             this.pitDpoz18.Wartosc = new decimal(new int[] {
@@ -704,7 +700,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pitDpole10Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpole10Edit.TabIndex = 190;
             this.pitDpole10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpole10Edit.TypDokumentu = Pity.Base.DocType.PIT_D;
+            this.pitDpole10Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpole10Edit.VisibleHelp = true;
             this.pitDpole10Edit.VisibleKalkulator = true;
             this.pitDpole10Edit.Wartosc = new decimal(new int[] {
@@ -876,7 +872,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pitDpoz28Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz28Edit.TabIndex = 197;
             this.pitDpoz28Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz28Edit.TypDokumentu = Pity.Base.DocType.PIT_D;
+            this.pitDpoz28Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz28Edit.VisibleHelp = true;
             this.pitDpoz28Edit.VisibleKalkulator = true;
             this.pitDpoz28Edit.Wartosc = new decimal(new int[] {
@@ -896,7 +892,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pitDpoz27Edit.Size = new System.Drawing.Size(202, 21);
             this.pitDpoz27Edit.TabIndex = 196;
             this.pitDpoz27Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pitDpoz27Edit.TypDokumentu = Pity.Base.DocType.PIT_D;
+            this.pitDpoz27Edit.TypDokumentu = Pity.Base.DocType.PIT_D_Document;
             this.pitDpoz27Edit.VisibleHelp = true;
             this.pitDpoz27Edit.VisibleKalkulator = true;
             this.pitDpoz27Edit.Wartosc = new decimal(new int[] {

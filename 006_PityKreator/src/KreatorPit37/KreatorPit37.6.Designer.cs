@@ -94,7 +94,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pit2Kpoz15Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz15Edit.TabIndex = 205;
             this.pit2Kpoz15Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz15Edit.TypDokumentu = Pity.Base.DocType.PIT37;
+            this.pit2Kpoz15Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz15Edit.VisibleHelp = true;
             this.pit2Kpoz15Edit.VisibleKalkulator = true;
             this.pit2Kpoz15Edit.Wartosc = new decimal(new int[] {
@@ -114,7 +114,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pit2Kpoz11Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz11Edit.TabIndex = 201;
             this.pit2Kpoz11Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz11Edit.TypDokumentu = Pity.Base.DocType.PIT37;
+            this.pit2Kpoz11Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz11Edit.VisibleHelp = true;
             this.pit2Kpoz11Edit.VisibleKalkulator = true;
             this.pit2Kpoz11Edit.Wartosc = new decimal(new int[] {
@@ -134,7 +134,7 @@ namespace Pity.Kreator.KreatorPit37
             this.pit2Kpoz10Edit.Size = new System.Drawing.Size(202, 21);
             this.pit2Kpoz10Edit.TabIndex = 200;
             this.pit2Kpoz10Edit.ToolTipText = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
-            this.pit2Kpoz10Edit.TypDokumentu = Pity.Base.DocType.PIT37;
+            this.pit2Kpoz10Edit.TypDokumentu = Pity.Base.DocType.PIT_2K_Document;
             this.pit2Kpoz10Edit.VisibleHelp = true;
             this.pit2Kpoz10Edit.VisibleKalkulator = true;
             this.pit2Kpoz10Edit.Wartosc = new decimal(new int[] {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraWizard;
-using PitEditor;
-using Pity.Base.Wydruk;
 
 namespace Pity.Kreator.KreatorPit37{
 	public partial class KreatorPit37 : KreatorComponent{

@@ -366,7 +366,7 @@ namespace Pity.Kreator.KreatorPit37 {
             this.pitUZPanel1.Name = "pitUZPanel1";
             this.pitUZPanel1.Size = new System.Drawing.Size(718, 371);
             this.pitUZPanel1.TabIndex = 1;
-            this.pitUZPanel1.Typ = Pity.Base.DocType.PIT_UZ_29;
+            this.pitUZPanel1.Typ = Pity.Base.DocType.PIT_37_Document;
             this.navBarItem401.Caption = "dane identyfikacyjne";
             this.navBarItem401.Name = "navBarItem401";
             this.navBarItem401.Tag = "podatnikDaneIdentPage";

@@ -67,16 +67,16 @@ namespace Pity.Kreator.KreatorPit37
         private void VisibleDaneZalaczniki()
         {
             // Pit-O
-            bool visible = KreatorClass.Attachment.ContainsKey(DocType.PitO);
+            bool visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_O_Document);
             pitOPytaniaPage.Visible = visible;
 
             // Pit-D
-            visible = KreatorClass.Attachment.ContainsKey(DocType.PitD);
+            visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_D_Document);
             pitDOdlDochodPage.Visible = visible;
             pitDOdlPodatekPage.Visible = visible;
 
             // Pit-2(K)
-            visible = KreatorClass.Attachment.ContainsKey(DocType.Pit2K);
+            visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_2K_Document);
             pit2kPage.Visible = visible;
         }
 
@@ -334,44 +334,44 @@ namespace Pity.Kreator.KreatorPit37
             // the user moves forward.
             if (e.Direction == Direction.Backward) return;
 
-            Kreator.AddAttachmentValue(DocType.PitO, "11", darowizny1PodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "13", darowiznyRelPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "15", darowiznyKrewPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "17", darowiznyOdrebnePodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "19", wydatkiRehabPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "21", zwrotSwiadczenPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "23.1", korzystanieZulgiRokUbieglyPodatnik.Checked);
-            Kreator.AddAttachmentValue(DocType.PitO, "23.2", korzystanieZulgiLataPoprzedzPodatnik.Checked);
-            Kreator.AddAttachmentValue(DocType.PitO, "25", wydatkiInternetPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "27", wydatkiNoweTechPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "29", wplatyIKZEPodatnikEdit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitO, "31", rodzajUlgPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "32", inneUlgiPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "11", darowizny1PodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "13", darowiznyRelPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "15", darowiznyKrewPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "17", darowiznyOdrebnePodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "19", wydatkiRehabPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "21", zwrotSwiadczenPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.1", korzystanieZulgiRokUbieglyPodatnik.Checked);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "23.2", korzystanieZulgiLataPoprzedzPodatnik.Checked);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "25", wydatkiInternetPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "27", wydatkiNoweTechPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "29", wplatyIKZEPodatnikEdit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", rodzajUlgPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "32", inneUlgiPodatnikEdit.Wartosc);
 
             if (malzonek)
             {
-                Kreator.AddAttachmentValue(DocType.PitO, "12", darowizny1malzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "14", darowiznyRelMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "16", darowiznyKrewMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "18", darowiznyOdrebneMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "20", wydatkiRehabMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "22", zwrotSwiadczenMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "24.1", korzystanieZulgiRokUbieglyMalzonek.Checked);
-                Kreator.AddAttachmentValue(DocType.PitO, "24.2", korzystanieZulgiLataPoprzedzMalzonek.Checked);
-                Kreator.AddAttachmentValue(DocType.PitO, "26", wydatkiInternetMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "28", wydatkiNoweTechMalzonekEdit.Wartosc);
-                Kreator.AddAttachmentValue(DocType.PitO, "30", wplatyIKZEMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "12", darowizny1malzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "14", darowiznyRelMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "16", darowiznyKrewMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "18", darowiznyOdrebneMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "20", wydatkiRehabMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "22", zwrotSwiadczenMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "24.1", korzystanieZulgiRokUbieglyMalzonek.Checked);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "24.2", korzystanieZulgiLataPoprzedzMalzonek.Checked);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "26", wydatkiInternetMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "28", wydatkiNoweTechMalzonekEdit.Wartosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "30", wplatyIKZEMalzonekEdit.Wartosc);
 
                 // Field 31 holds one description for both persons. The spouse text is appended
                 // after "; " (for example "A" and "B" give "A; B"). An empty taxpayer text yields
                 // the spouse text alone, with no leading separator. This second write replaces the
                 // taxpayer-only value set above.
                 if (string.IsNullOrEmpty(rodzajUlgPodatnikEdit.Text))
-                    Kreator.AddAttachmentValue(DocType.PitO, "31", rodzajUlgMalzonekEdit.Text);
+                    Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", rodzajUlgMalzonekEdit.Text);
                 else
-                    Kreator.AddAttachmentValue(DocType.PitO, "31", rodzajUlgPodatnikEdit.Text + "; " + rodzajUlgMalzonekEdit.Text);
+                    Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", rodzajUlgPodatnikEdit.Text + "; " + rodzajUlgMalzonekEdit.Text);
 
-                Kreator.AddAttachmentValue(DocType.PitO, "33", inneUlgiMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "33", inneUlgiMalzonekEdit.Text);
             }
 
             // Numeric values are committed first, then the whole set.
@@ -386,7 +386,7 @@ namespace Pity.Kreator.KreatorPit37
         private void ulgaDzieciPodatnikBtn_Click(object sender, EventArgs e)
         {
             PitODzieci pitodzieciDialog = new PitODzieci();
-            List<Document> docPitO = Kreator.Docs.GetDocuments(DocType.PitO);
+            List<Document> docPitO = Kreator.Docs.GetDocuments(DocType.PIT_O_Document);
 
             if (docPitO.Count > 0)
             {
@@ -426,28 +426,28 @@ namespace Pity.Kreator.KreatorPit37
         {
             if (e.Direction == Direction.Backward) return;
 
-            Kreator.AddAttachmentValue(DocType.PitO, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "40", liczbaDzieciEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "41", ulgaDzieciPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "43", ulgaArt27gPodatnik.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "46", inneUlgiPodatekPodatnikEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PitO, "45", inneUlgiPodatekOpisPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", liczbaDzieciEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", ulgaArt27gPodatnik.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", inneUlgiPodatekPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", inneUlgiPodatekOpisPodatnikEdit.Text);
 
             if (malzonek)
             {
-                Kreator.AddAttachmentValue(DocType.PitO, "37", ulgaWyszkolenieUczniowMalzonekEdit.Text);
-                Kreator.AddAttachmentValue(DocType.PitO, "39", ulgaUbezpSpolecznieGostMalzonekEdit.Text);
-                Kreator.AddAttachmentValue(DocType.PitO, "42", ulgaDzieciMalzonekEdit.Text);
-                Kreator.AddAttachmentValue(DocType.PitO, "44", ulgaArt27gMalzonek.Text);
-                Kreator.AddAttachmentValue(DocType.PitO, "47", inneUlgiPodatekMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "37", ulgaWyszkolenieUczniowMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "39", ulgaUbezpSpolecznieGostMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", ulgaDzieciMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "44", ulgaArt27gMalzonek.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "47", inneUlgiPodatekMalzonekEdit.Text);
 
                 // Field 45 is shared the same way as field 31 on the previous page: the spouse
                 // description is joined with "; ", or used alone when the taxpayer's is empty.
                 if (string.IsNullOrEmpty(inneUlgiPodatekOpisPodatnikEdit.Text))
-                    Kreator.AddAttachmentValue(DocType.PitO, "45", inneUlgiPodatekOpisMalzonekEdit.Text);
+                    Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", inneUlgiPodatekOpisMalzonekEdit.Text);
                 else
-                    Kreator.AddAttachmentValue(DocType.PitO, "45", inneUlgiPodatekOpisPodatnikEdit.Text + "; " + inneUlgiPodatekOpisMalzonekEdit.Text);
+                    Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", inneUlgiPodatekOpisPodatnikEdit.Text + "; " + inneUlgiPodatekOpisMalzonekEdit.Text);
             }
 
             Kreator.CommitZestaw();
@@ -487,22 +487,22 @@ namespace Pity.Kreator.KreatorPit37
             int z = 0;
             for (int i = 0; i < obdarowaniPanel1.ListItem.Count; i++)
             {
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.1", j), obdarowaniPanel1.ListItem[i].PelnaNazwa);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.2", j), obdarowaniPanel1.ListItem[i].Kraj);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.4", j), obdarowaniPanel1.ListItem[i].Miejscowosc);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.5", j), obdarowaniPanel1.ListItem[i].Ulica);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.6", j), obdarowaniPanel1.ListItem[i].NrDomu);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.7", j), obdarowaniPanel1.ListItem[i].NrLokalu);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.8", j), obdarowaniPanel1.ListItem[i].KodPocztowy);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.9", j), obdarowaniPanel1.ListItem[i].Poczta);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.10", j), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
-                Kreator.AddAttachmentValue(DocType.PitO, z, string.Format("D{0}.11", j), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.1", j), obdarowaniPanel1.ListItem[i].PelnaNazwa);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.2", j), obdarowaniPanel1.ListItem[i].Kraj);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.4", j), obdarowaniPanel1.ListItem[i].Miejscowosc);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.5", j), obdarowaniPanel1.ListItem[i].Ulica);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.6", j), obdarowaniPanel1.ListItem[i].NrDomu);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.7", j), obdarowaniPanel1.ListItem[i].NrLokalu);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.8", j), obdarowaniPanel1.ListItem[i].KodPocztowy);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.9", j), obdarowaniPanel1.ListItem[i].Poczta);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.10", j), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, z, string.Format("D{0}.11", j), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
 
                 // Pre-increment: j passes 2 right after the second row is written, so the new
                 // attachment exists before the next row targets index z.
                 if (++j > 2)
                 {
-                    Kreator.AddZalacznik(DocType.PitO, false);
+                    Kreator.AddZalacznik(DocType.PIT_O_Document, false);
                     j = 1;
                     z++;
                 }
@@ -514,10 +514,10 @@ namespace Pity.Kreator.KreatorPit37
         {
             if (e.Direction == Direction.Backward) return;
 
-            Kreator.AddAttachmentValue(DocType.PitD, "10", pitDpole10Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitD, "17", pitDpoz17.Text);
-            Kreator.AddAttachmentValue(DocType.PitD, "18", pitDpoz18.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitD, "19", pitDpoz19Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "17", pitDpoz17.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);
 
             // The page blocks moving forward while the documents report errors. The message is
             // built from all current errors.
@@ -532,8 +532,8 @@ namespace Pity.Kreator.KreatorPit37
         {
             if (e.Direction == Direction.Backward) return;
 
-            Kreator.AddAttachmentValue(DocType.PitD, "27", pitDpoz27Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.PitD, "28", pitDpoz28Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
             // Pokaż komunikaty ostrzegawcze
             e.Valid = !Kreator.IsErrors();
@@ -547,20 +547,20 @@ namespace Pity.Kreator.KreatorPit37
             // Radio indexes 0–3 map to fields 9.1–9.4. Any other index, such as -1 when nothing is
             // selected, sets none of them.
             if (radioGroup1.SelectedIndex == 0)
-                Kreator.AddAttachmentValue(DocType.Pit2K, "9.1", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.1", true);
             else if (radioGroup1.SelectedIndex == 1)
-                Kreator.AddAttachmentValue(DocType.Pit2K, "9.2", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.2", true);
             else if (radioGroup1.SelectedIndex == 2)
-                Kreator.AddAttachmentValue(DocType.Pit2K, "9.3", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.3", true);
             else if (radioGroup1.SelectedIndex == 3)
-                Kreator.AddAttachmentValue(DocType.Pit2K, "9.4", true);
+                Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.4", true);
 
-            Kreator.AddAttachmentValue(DocType.Pit2K, "10", pit2Kpoz10Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit2K, "11", pit2Kpoz11Edit.Wartosc);
-            Kreator.AddAttachmentValue(DocType.Pit2K, "12", pit2Kpoz12Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit2K, "13", pit2Kpoz13Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit2K, "14", pit2Kpoz14Edit.Text);
-            Kreator.AddAttachmentValue(DocType.Pit2K, "15", pit2Kpoz15Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "11", pit2Kpoz11Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "12", pit2Kpoz12Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "13", pit2Kpoz13Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "14", pit2Kpoz14Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Wartosc);
 
             Kreator.CommitZestawDaneLiczbowe();
             

@@ -62,7 +62,7 @@ namespace eDeklaracje.Form
             }
             dek.ResultCode = r.status.ToString();
             // Single quotes are stripped from the description before it is stored.
-            dek.ResultDesc = r.statusOpis.Replace("'", "");
+            if (r.statusOpis != null) dek.ResultDesc = r.statusOpis.Replace("'", "");
         }
 
         public Deklaracje WyslijNiepodpisany(byte[] dok)
@@ -104,7 +104,7 @@ namespace eDeklaracje.Form
                 dek.CzyPobranoUpo = false;
             }
             dek.ResultCode = r.status.ToString();
-            dek.ResultDesc = r.statusOpis.Replace("'", "");
+            if (r.statusOpis != null) dek.ResultDesc = r.statusOpis.Replace("'", "");
         }
 
         eDeklaracje.BramkaTestowa.GateService test_gate;

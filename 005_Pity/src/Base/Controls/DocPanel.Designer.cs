@@ -118,9 +118,6 @@ namespace Pity.Base.Controls
         {
             this.m_docItem = doc;
 
-            foreach (Control control in m_panelView.Controls)
-                control.Dispose();
-
             int doc_height = 0;
             int panel_width;
             int page_Count = this.m_docItem.Pages.Count; // get page count
@@ -136,7 +133,7 @@ namespace Pity.Base.Controls
 
             for (int i = 0; i < page_Count; i++)
             {
-                Documents.Page docPage = this.m_docItem.Pages[i];
+                Pity.Base.Page docPage = this.m_docItem.Pages[i];
 
                 PagePanel imgPanelTiny = docPage.GetPagePanelPreview();
 
@@ -171,7 +168,7 @@ namespace Pity.Base.Controls
             m_panelView.Controls.Clear();
             for (int i = 0; i < page_Count; i++)
             {
-                Documents.Page docPage = this.m_docItem.Pages[i];
+                Pity.Base.Page docPage = this.m_docItem.Pages[i];
 
                 PagePanel imgPanel = docPage.GetPagePanel();
                 if (imgPanel == null)
@@ -212,6 +209,11 @@ namespace Pity.Base.Controls
             m_panelView.Select();
         }
 
+        public void HidePreview()
+        {
+            m_panelPreview.Visible = false;
+        }
+
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -233,14 +235,13 @@ namespace Pity.Base.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.m_panelView = new Pity.Base.Controls.DocumentPanel();
-            this.m_panelPreview = new Pity.Base.Controls.DocumentPanel();
+            this.m_panelView = new Pity.Base.DocumentPanel();
+            this.m_panelPreview = new Pity.Base.DocumentPanel();
             this.m_panelView.SuspendLayout();
             this.SuspendLayout();
             // 
             // m_panelView
             // 
-            this.m_panelView.Controls.Add(this.m_panelPreview);
             this.m_panelView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.m_panelView.Document = null;
             this.m_panelView.Location = new System.Drawing.Point(0, 0);
@@ -251,6 +252,7 @@ namespace Pity.Base.Controls
             // 
             // m_panelPreview
             // 
+            this.m_panelPreview.Dock = System.Windows.Forms.DockStyle.Right;
             this.m_panelPreview.Document = null;
             this.m_panelPreview.Location = new System.Drawing.Point(485, 440);
             this.m_panelPreview.Name = "m_panelPreview";
@@ -263,6 +265,7 @@ namespace Pity.Base.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.m_panelView);
+            this.Controls.Add(this.m_panelPreview);
             this.Name = "DocPanel";
             this.Size = new System.Drawing.Size(494, 444);
             this.m_panelView.ResumeLayout(false);

@@ -163,6 +163,9 @@ namespace Pity.Base.Dialogs
                 if (p.CzyMaster.Value)
                 {
                     SetStartPit((DocType)p.Rodzaj.Value);
+                    // Focusing the card may have reset the method to Indywidualnie (forms without
+                    // joint filing do so), so it is set again; a change rebuilds the panel.
+                    Sposob = (SposobRozliczenia)zestaw.SposobRozliczenia.Value;
                     // The panel must already be built here, because existing spinners are bumped
                     // rather than created. An attachment with no spinner of matching name and Tag
                     // is not counted.

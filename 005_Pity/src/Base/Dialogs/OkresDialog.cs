@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Pity.Base.Datasets;
-using ElteDor;
 using Pity.Base.Controls;
 
 namespace Pity.Base.Dialogs

@@ -5,12 +5,10 @@ using System.Data;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using ElteDor;
 using Pity.Base.Controls;
 using Pity.Base.Documents;
 using Pity.Base.Datasets;
 using System.Collections.Generic;
-using Pity.Base.Documents.Fields;
 
 namespace Pity.Base.Dialogs
 {
@@ -39,7 +37,7 @@ namespace Pity.Base.Dialogs
         /// </summary>
         public void ReadOppList()
         {
-            byte[] oppTable = null;
+            byte[] oppTable = Properties.Resources.opp_list;
             MemoryStream ms = new MemoryStream(oppTable);
             try
             {
@@ -108,6 +106,7 @@ namespace Pity.Base.Dialogs
                     string pictureName = Path.GetFileNameWithoutExtension(row.opp_image);
                     opp.Image = GetLogo(pictureName);
                     // Right-aligns the logo at x = 473. A 120 px wide logo is drawn at x = 353.
+                    if (opp.Image != null)
                     opp.PictureLocation = new Point((473 - opp.Image.Width), 14);
                 }
                 opp.Name = row.opp_name.Trim();
@@ -147,6 +146,7 @@ namespace Pity.Base.Dialogs
                     // Removes the last four characters, which is a three-letter extension and its
                     // dot: "logo.png" becomes "logo".
                     opp.Image = GetLogo(row.opp_image.Remove(row.opp_image.Length - 4).ToString());
+                    if (opp.Image != null)
                     opp.PictureLocation = new Point((473 - opp.Image.Width), 14);
                 }
                 opp.Name = row.opp_name.Trim();
@@ -183,8 +183,10 @@ namespace Pity.Base.Dialogs
 
             int x = Convert.ToInt32(_updateFieldName) + 2;
 
+            // The detailed purpose field follows the KRS and the 1% amount.
             if (l_details.Count > 0)
             {
+                m_document.GetField(x.ToString()).SetValue(l_details[0]);
             }
 
             m_document.Validate(null);
@@ -249,6 +251,8 @@ namespace Pity.Base.Dialogs
             {
               listKrs.Add(row.opp_krs);
             }
+            if (listKrs.Count == 0)
+                return string.Empty;
             Random randomLosowanie = new Random();
             random = randomLosowanie.Next(listKrs.Count);
 
@@ -257,7 +261,9 @@ namespace Pity.Base.Dialogs
 
         private void btnLosuj_Click(object sender, EventArgs e)
         {
-            ClearTextBox(Losuj());
+            string krs = Losuj();
+            if (krs.Length > 0)
+                ClearTextBox(krs);
         }
 
         private void ClearTextBox()

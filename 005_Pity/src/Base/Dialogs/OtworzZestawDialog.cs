@@ -202,9 +202,9 @@ namespace Pity.Base.Dialogs
                         if (dek != null)
                         {
                             // Only the first character of ResultCode is used, so "301" and "399"
-                            // both show image 0, "4xx" shows image 1, and anything else shows
-                            // image 2.
-                            switch (dek.ResultCode[0])
+                            // both show image 0, "4xx" shows image 1, and anything else (also no
+                            // code yet) shows image 2.
+                            switch (string.IsNullOrEmpty(dek.ResultCode) ? ' ' : dek.ResultCode[0])
                             {
                                 case '3':
                                     e.Value = upoImages.Images[0];

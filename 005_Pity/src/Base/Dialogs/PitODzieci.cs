@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Pity.Base.Documents;
 using Pity.Base.Controls;
-using Pity.Base.Documents.Fields;
 using PitDB;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -227,7 +226,7 @@ namespace Pity.Base.Dialogs
                 liczba_dzieci = Convert.ToInt32(liczbaDzieci.Value);
 
                 // Pushes the new count and income to every child, old and new. Malzonek is
-                // reassigned here from Podatnik, replacing the value set above.
+                // set again from the filing method, as above.
                 UpdateDzieciTabs();
 
                 Cursor = Cursors.Default;
@@ -270,7 +269,8 @@ namespace Pity.Base.Dialogs
                 // Children get the income only here, so a later Dochod change reaches them only on
                 // the next count change.
                 dzieci.Dochod = dochod;
-                dzieci.Malzonek = !m_document.MasterDocument.Podatnik;
+                dzieci.Malzonek = m_document.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1
+                    || m_document.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2;
                 dzieci.SposobRozl = m_document.MasterDocument.SposobRozliczenia;
             }
         }
@@ -333,9 +333,9 @@ namespace Pity.Base.Dialogs
                             {
                                 InfoDzieciPitO dz = (InfoDzieciPitO)c;
                                 ulgaPodatnikCalosc += dz.UlgaPodatnik;
-                                // The spouse total stays 0 when Podatnik is set, and its label
-                                // then keeps its previous text.
-                                if (!Document.MasterDocument.Podatnik)
+                                // The spouse total counts only for joint filing, and otherwise
+                                // its label keeps its previous text.
+                                if (dz.Malzonek)
                                     ulgaMalzonekCalosc += dz.UlgaMalzonek;
                             }
                         }
@@ -343,7 +343,7 @@ namespace Pity.Base.Dialogs
             }
 
             ulgaPodatnikLabel.Text = ulgaPodatnikCalosc.ToString() + " zł";
-            if (!Document.MasterDocument.Podatnik)
+            if (Document.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1 || Document.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2)
                 ulgaMalzonekLabel.Text = ulgaMalzonekCalosc.ToString() + " zł";
         }
 

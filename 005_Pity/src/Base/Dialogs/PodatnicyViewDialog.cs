@@ -252,8 +252,8 @@ namespace Pity.Base.Dialogs
                             progressWindow.UpdateProgress();
 
                             Podatnicy p = new Podatnicy();
-                            p.Surname = dr["Name"].ToString().Trim();
-                            p.Name = dr["Surname"].ToString().Trim();
+                            p.Name = dr["Name"].ToString().Trim();
+                            p.Surname = dr["Surname"].ToString().Trim();
                             string pesel_nip = dr["Pesel"].ToString().Trim();
                             if (!string.IsNullOrEmpty(pesel_nip))
                             {

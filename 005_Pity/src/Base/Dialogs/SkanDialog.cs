@@ -60,7 +60,7 @@ namespace Pity.Base.Dialogs
                return;
 
             skanSplashManager.ShowWaitForm();
-            success = ocr.AddScanFile(openPitDialog.FileName, ref danePit);
+            success = ocr.AddScanFile(openPitDialog.FileName, out danePit);
             
             // Runs even when the file was not recognised, copying whatever the engine currently
             // exposes. A null result is ignored.

@@ -51,7 +51,7 @@ namespace Pity.Base.Documents
         {
             m_bPodatnik = bPodatnik;
             m_documents = docItems;
-            m_pathToSoftware = Application.StartupPath;
+            m_pathToSoftware = DocFunction.GetPathToSoftware();
             // DocumentNew is virtual and runs before the derived constructor body, so an override
             // sees only this base constructor's assignments. Here guid_document is still empty
             // while it runs; the other constructor assigns the GUID first.
@@ -66,7 +66,7 @@ namespace Pity.Base.Documents
             m_opcjaRozliczenia = parameters.OpcjaRozliczenia;
             Korekta = parameters.IsKorekta;
             m_documents = docItems;
-            m_pathToSoftware = Application.StartupPath;
+            m_pathToSoftware = DocFunction.GetPathToSoftware();
             guid_document = Guid.NewGuid().ToString();
 
             // The settlement choices, Korekta and the collection are assigned before DocumentNew,
@@ -116,7 +116,7 @@ namespace Pity.Base.Documents
 
         public string PdfName
         {
-            get { return m_pdfName; }
+            get { return m_pdfName.Replace('\\', System.IO.Path.DirectorySeparatorChar); }
         }
 
         public bool Podatnik
@@ -472,7 +472,7 @@ namespace Pity.Base.Documents
                 }
 
             }
-            else if (page.GetType() == typeof(PagePeselField) && type == IdentyfikatorType.Nip)
+            else if (page.GetType() == typeof(PagePeselField) && type == IdentyfikatorType.Pesel)
             {
                 r = page.Value.ToString();
                 return r;
@@ -1486,7 +1486,7 @@ namespace Pity.Base.Documents
         }
 
         // Leave only the field selected if not exactly one of checkboxes is selected
-        protected void CheckBoxesOnlyOne(PageField pf, string[] names)
+        protected void CheckBoxesOnlyOne(PageField pf, params string[] names)
         {
             if (pf != null)
             {
@@ -1522,7 +1522,7 @@ namespace Pity.Base.Documents
         }
 
         // one or nothing
-        protected void CheckBoxesOneOrNothing(PageField pf, string[] names)
+        protected void CheckBoxesOneOrNothing(PageField pf, params string[] names)
         {
             if (pf != null)
             {
@@ -1570,7 +1570,7 @@ namespace Pity.Base.Documents
         }
 
         // Return true if field names are empty
-        protected bool IsAllEmpty(string[] names)
+        protected bool IsAllEmpty(params string[] names)
         {
             // Names with no field are skipped, and an empty list gives true.
             bool r = true;
@@ -1605,7 +1605,7 @@ namespace Pity.Base.Documents
         }
 
         // Return true if field names has values, bool values isn't empty
-        public bool IsAllEntered(string[] names)
+        public bool IsAllEntered(params string[] names)
         {
             // Names with no field are skipped. The result is true only if at least one field
             // exists and every existing one is filled. An empty list gives false.
@@ -1643,7 +1643,7 @@ namespace Pity.Base.Documents
         #endregion
         #region Errors
         // Save error message to Documents master array and update Messages in TopInfoEx
-        public void UpdateErrorMessage(WarningType type, string field, string msg)
+        public void UpdateErrorMessage(WarningType type, string field, string msg = "")
         {
             PageField f = null;
             // For these type and field pairs the message is attached to the field numbered one
@@ -1683,12 +1683,86 @@ namespace Pity.Base.Documents
 
         #region Dataset
 
+        /// <summary>
+        /// Writes the field values to Documents.DocWriter: a "Pola" element with one "Pole" per
+        /// field (name, value type, value in invariant culture). A calculated field keeps only the
+        /// document's own entry; the attachments add theirs again when the set is recalculated.
+        /// Overrides write their calculator block before this.
+        /// </summary>
         protected virtual void WriteDataset()
         {
+            System.Xml.XmlWriter wr = m_documents.DocWriter;
+            wr.WriteStartElement("Pola");
+            for (int i = 0; i < GetFieldsCount(); i++)
+            {
+                PageField f = GetField(i);
+                object v = f.Value;
+                if (f.Type == Field.FieldType.Calculation)
+                {
+                    decimal own = 0m;
+                    foreach (Pity.Base.Classes.CalcClass c in f.Elements)
+                        if (c.Main) own += c.Wartosc;
+                    v = own;
+                }
+                if (v == null || string.IsNullOrEmpty(f.Name))
+                    continue;
+                wr.WriteStartElement("Pole");
+                wr.WriteAttributeString("Nazwa", f.Name);
+                wr.WriteAttributeString("Typ", v.GetType().FullName);
+                wr.WriteString(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
+                wr.WriteEndElement();
+            }
+            wr.WriteEndElement();
         }
 
+        /// <summary>
+        /// Reads back what WriteDataset wrote, from the next "Pola" element of Documents.DocReader.
+        /// </summary>
         public virtual void ReadDataset()
         {
+            System.Xml.XmlReader r = m_documents.DocReader;
+            if (!r.ReadToFollowing("Pola") || r.IsEmptyElement)
+                return;
+            System.Xml.XmlReader pola = r.ReadSubtree();
+            pola.Read();
+            pola.Read();
+            while (!pola.EOF)
+            {
+                if (pola.NodeType != System.Xml.XmlNodeType.Element || pola.Name != "Pole")
+                {
+                    pola.Read();
+                    continue;
+                }
+                PageField f = GetField(pola.GetAttribute("Nazwa"));
+                Type t = Type.GetType(pola.GetAttribute("Typ"));
+                string s = pola.ReadElementContentAsString();
+                if (f == null || t == null)
+                    continue;
+                object v = Convert.ChangeType(s, t, System.Globalization.CultureInfo.InvariantCulture);
+                if (f.Type == Field.FieldType.Calculation)
+                    f.SetCalcValue(Convert.ToDecimal(v), GuidDocument, f.Name);
+                else
+                    f.SetValue(v);
+            }
+            pola.Close();
+        }
+
+        /// <summary>
+        /// Writes the document's data (calculator block, field values) to wr.
+        /// </summary>
+        public void WriteData(System.Xml.XmlWriter wr)
+        {
+            m_documents.DocWriter = wr;
+            WriteDataset();
+        }
+
+        /// <summary>
+        /// Reads the document's data written by WriteData from r.
+        /// </summary>
+        public void ReadData(System.Xml.XmlReader r)
+        {
+            m_documents.DocReader = r;
+            ReadDataset();
         }
 
         #endregion
@@ -1803,6 +1877,19 @@ namespace Pity.Base.Documents
                     break;
                 case DocType.UPO_Document:
                     d = new UPO_Document(docItems, bPodatnik);
+                    break;
+                // Main forms are created with the default settlement (individual, filing).
+                case DocType.PIT_11_Document:
+                case DocType.PIT_11All_Document:
+                case DocType.PIT_28_Document:
+                case DocType.PIT_36_Document:
+                case DocType.PIT_36L_Document:
+                case DocType.PIT_37_Document:
+                case DocType.PIT_38_Document:
+                case DocType.PIT_39_Document:
+                case DocType.PIT_40_Document:
+                case DocType.ZAP_3_Document:
+                    d = DocumentNew(type, docItems, bPodatnik, new DocumentParameters(SposobRozliczenia.Indywidualnie, OpcjaRozliczenia.Null, false));
                     break;
             }
             // Types without a case here give null.
@@ -1953,6 +2040,11 @@ namespace Pity.Base.Documents
 
             }
             return true;
+        }
+
+        public void Validate()
+        {
+            Validate(null);
         }
 
         public virtual void Validate(PageField pf)
@@ -2317,7 +2409,7 @@ namespace Pity.Base.Documents
 
         public string GetSrcPdfPath()
         {
-            return string.Format(@"{0}//{1}", m_pathToSoftware, m_pdfName);
+            return System.IO.Path.Combine(m_pathToSoftware, PdfName);
         }
         #endregion
         #region  PIT
@@ -2335,10 +2427,10 @@ namespace Pity.Base.Documents
 
         public void SetOppDane(string krs, string celSzcz, bool zgoda, string infoDod)
         {
-            GetField("opp.krs").SetValue(krs);
-            GetField("opp.cel_szczeg").SetValue(celSzcz);
-            GetField("opp.zgoda").SetValue(zgoda);
-            GetField("opp.info").SetValue(infoDod);
+            GetTagField("opp.krs").SetValue(krs);
+            GetTagField("opp.cel_szczeg").SetValue(celSzcz);
+            GetTagField("opp.zgoda").SetValue(zgoda);
+            GetTagField("opp.info").SetValue(infoDod);
         }
 
         public string GetNadplata()

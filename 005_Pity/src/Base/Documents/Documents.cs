@@ -1,16 +1,8 @@
 using System;
-using Pity.Base.Scanner_OCR;
-using Pity.Base.Configuration;
 using Pity.Base.Controls;
-using Pity.Base.Db;
-using Pity.Base.Documents.Fields;
-using Pity.Base.Pdf;
-using Pity.Base.Utils;
-using Pity.Base.IO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Pity.Base.FitnessForParent;
 using PitDB;
 
 namespace Pity.Base.Documents
@@ -152,11 +144,13 @@ namespace Pity.Base.Documents
         public XmlReader DocReader
         {
             get { return m_docReader; }
+            set { m_docReader = value; }
         }
 
         public XmlWriter DocWriter
         {
             get { return m_docWriter; }
+            set { m_docWriter = value; }
         }
         /// <summary>
         /// Method return all documents of specific document type
@@ -444,6 +438,7 @@ namespace Pity.Base.Documents
                 }
                 else
                     doc = GetFirstDocument(name);
+                MainDocument = doc;
             }
             else
             {
@@ -479,8 +474,7 @@ namespace Pity.Base.Documents
                 else
                     doc = GetFirstDocument(name);
                 // MainDocument is set on both paths, so it ends up pointing at either the new
-                // master or the one already stored. The overload without parameters never sets
-                // MainDocument.
+                // master or the one already stored.
                 MainDocument = doc;
             }
             else
@@ -573,9 +567,9 @@ namespace Pity.Base.Documents
         /// <param name="row"></param>
         public void InsertPodatnikDataMalzonek(Podatnicy row)
         {
-            // The spouse row may be null, which leaves forceNip false unless the first document is
-            // PIT_36L. Unlike the taxpayer version, this asks about NIP even when PESEL is empty,
-            // and it does not check whether the set was already sent.
+            // The spouse row may be null: then nothing is inserted. Unlike the taxpayer version,
+            // this asks about NIP even when PESEL is empty, and it does not check whether the set
+            // was already sent.
             bool forceNip = false;
             // The first document must exist, even when row is null.
             if (m_docItems[0].DocType == DocType.PIT_36L_Document)
@@ -590,7 +584,7 @@ namespace Pity.Base.Documents
                 }
             }
             podatnik2 = row;
-            for (int i = 0; i < m_docItems.Count; i++)
+            for (int i = 0; i < m_docItems.Count && row != null; i++)
                 m_docItems[i].InsertPodatnikDataMalzonek(row, forceNip);
         }
     }

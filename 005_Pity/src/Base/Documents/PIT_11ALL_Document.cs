@@ -18,6 +18,8 @@ namespace Pity.Base.Documents
     {
         private ToolTip m_toolTip = new ToolTip();
         private string FieldName = string.Empty;
+        // Set while data is being inserted, so the 7.1/7.2 changes it makes open no dialog.
+        private bool m_wstawianie = false;
         private string nazwa = string.Empty;
         private string regon = string.Empty;
         /// <summary>
@@ -327,10 +329,12 @@ namespace Pity.Base.Documents
         }
 
         /// <summary>
-        /// This opens the dialog on every change of 7.2, including when it is cleared.
+        /// The dialog opens only when 7.2 becomes checked, not when it is cleared (also by
+        /// Validate), set by an insert or read from a saved set.
         /// </summary>
         void f7_2_ValueChanged(PageFieldEventArgs arg)
         {
+            if (m_wstawianie || m_documents.Load || !(bool)GetField("7.2").Value) return;
             Pit11Dialogs.InsertOsobaFizycznaDialog ds =
                 new Pit11Dialogs.InsertOsobaFizycznaDialog();
             if (ds.ShowDialog() == DialogResult.OK)
@@ -345,7 +349,7 @@ namespace Pity.Base.Documents
         /// </summary>
         void f7_1_ValueChanged(PageFieldEventArgs arg)
         {
-            if ((bool)GetField("7.1").Value)
+            if (!m_wstawianie && !m_documents.Load && (bool)GetField("7.1").Value)
             {
                 Pit11Dialogs.InsertOsobaNiefizycznaDialog ds =
                     new Pit11Dialogs.InsertOsobaNiefizycznaDialog();
@@ -573,7 +577,9 @@ namespace Pity.Base.Documents
             if (ds.ShowDialog() == DialogResult.OK)
             {
                 // Passing true also sets 7.1 and clears 7.2 to match the inserted data.
+                m_wstawianie = true;
                 InsertOsNiefizData(ds.Nazwa, ds.Regon, true);
+                m_wstawianie = false;
             }
         }
 
@@ -584,7 +590,9 @@ namespace Pity.Base.Documents
 
             if (ds.ShowDialog() == DialogResult.OK)
             {
+                m_wstawianie = true;
                 InsertOsFizycznaData(ds.Imie, ds.Nazwisko, ds.DataUr, true);
+                m_wstawianie = false;
             }
         }
 

@@ -1,7 +1,4 @@
 using Pity.Base;
-using Pity.Base.Properties;
-using Pity.Base.AdditionalDocuments;
-using PityUtils;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -11,7 +8,9 @@ namespace Pity.Base.Documents
 {
     public class PIT_11_Document : Document
     {
-        public Pity.Base.Controls.DocsViewerControl DocViewer { get; set; }
+        // A viewer of its own (the scan dialog's); otherwise the set's viewer.
+        private Pity.Base.Controls.DocsViewerControl m_docViewer;
+        public Pity.Base.Controls.DocsViewerControl DocViewer { get { return m_docViewer ?? m_documents.DocsViewer; } set { m_docViewer = value; } }
         private ToolTip m_toolTip = new ToolTip();
         private string FieldName = string.Empty;
 

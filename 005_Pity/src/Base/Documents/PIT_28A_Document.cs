@@ -1,7 +1,4 @@
 using Pity.Base;
-using Pity.Base.Properties;
-using Pity.Base.AdditionalDocuments;
-using PityUtils;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -18,7 +18,7 @@ namespace Pity.Base.Documents
 
         private string FieldName = string.Empty;
 
-        public PIT_28_Document(Documents docs, bool bPodatnik, Document.DocumentParameters parameters)
+        public PIT_28_Document(Documents docs, bool bPodatnik, DocumentParameters parameters)
             : base(docs, bPodatnik, parameters)
         {
             m_pdfName = @"Pdf\pit-28.pdf";
@@ -254,7 +254,7 @@ namespace Pity.Base.Documents
 
                 for (int i = 0; i <= 67 - 54; i++)
                 {
-                    decimal val = ToDecimal(GetField((i + 54).ToString()));
+                    decimal val = ToDecimal(GetField((i + 54).ToString()).Value);
                     
                     // Only a positive share absorbs the difference, so an empty income row is
                     // never pushed negative. If every share is zero, nothing changes.

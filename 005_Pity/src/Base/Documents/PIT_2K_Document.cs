@@ -1,5 +1,4 @@
 using System;
-using PitCommon;
 
 namespace Pity.Base.Documents
 {

@@ -771,7 +771,7 @@ namespace Pity.Base.Documents
 
             SetReadOnlyFieldAttribute(ss);
 
-            PreventChangeKorektaOrder();
+            PreventChangeKorektaOrder("6.1", "6.2");
 
             // Fields that get a calculator button; the calculator stores its data in
             // m_datasetkalkulator.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using Pity.PitDB;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
@@ -521,7 +520,7 @@ namespace Pity.Base.Documents
             }
             // When 164 is within the combined remaining base, 165 simply copies 164. When it
             // exceeds the base, 165 is cut to the base and the surplus shows up in 166.
-            if (doc["165"] > doc["157"] + doc["158"] - doc["159"] - doc["160"] - doc["161"] - doc["162"] - doc["163"])
+            if (doc["164"] > doc["157"] + doc["158"] - doc["159"] - doc["160"] - doc["161"] - doc["162"] - doc["163"])
             {
                 UpdateErrorMessage(WarningType.Info, "165", "Ograniczono kwotę.");
                 doc["165"] = doc["157"] + doc["158"] - doc["159"] - doc["160"] - doc["161"] - doc["162"] - doc["163"];
@@ -575,7 +574,7 @@ namespace Pity.Base.Documents
             {
                 if (doc["190"] > doc["189"])
                 {
-                    doc["183"] = 0;
+                    doc["191"] = 0;
                     doc["190"] = doc["189"];
                     UpdateErrorMessage(WarningType.Info, "190", "Ograniczono kwotę.");
                     UpdateErrorMessage(WarningType.Info, "191", "Ograniczono kwotę.");
@@ -1300,7 +1299,7 @@ namespace Pity.Base.Documents
             string[] ss = null;
             oa = OppSettings.GetOppTargetDetailAttributeOpp();
             ss = OppSettings.OppData.Target.CelSzczegolowy;
-            f = p.AddOppField((id++).ToString(), new RectangleF(x1, x, 830, 26), oa, ss, "");
+            f = p.AddOppField((id++).ToString(), new RectangleF(x1, x, 830, 26), oa, ss, "", "");
             f.Tag = "opp.cel_szczeg";
             // The detailed purpose starts with the first configured value, if any.
             if (OppSettings.OppData.Target.CelSzczegolowy.Length > 0)

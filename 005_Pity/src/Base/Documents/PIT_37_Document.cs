@@ -15,6 +15,8 @@ namespace Pity.Base.Documents
    {
      ToolTip m_toolTip = new ToolTip();
      string FieldName = string.Empty;
+     // The calculator data of this form is the document's DataSetKalkulator.
+     DataSetKalkulator ds { get { return aj; } set { aj = value; } }
 
      public PIT_37_Document(Documents docs, bool bPodatnik, DocumentParameters parameters)
        : base(docs,bPodatnik,parameters)

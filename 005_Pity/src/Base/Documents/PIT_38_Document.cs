@@ -357,10 +357,9 @@ namespace Pity.Base.Documents
                 }
             }
             string s1 = GetField("57").Value.ToString();
-            // An empty KRS is accepted; any other value must be exactly 10 characters, and the
-            // error is attached to field 58, not 57.
+            // An empty KRS is accepted; any other value must be exactly 10 characters.
             if (s1.Length != 10 && !string.IsNullOrEmpty(s1))
-                UpdateErrorMessage(WarningType.Error, "58", "Numer KRS jest nieprawidłowy");
+                UpdateErrorMessage(WarningType.Error, "57", "Numer KRS jest nieprawidłowy");
             SetFieldChildCount(DocType.PIT_ZG_Document, "62");
             base.Validate(pf);
         }

@@ -423,9 +423,9 @@ namespace Pity.Base.Documents
             // Field 52 is the 1% donation amount and is derived from the tax in field 29.
             doc["52"] = SetOPPValue(doc["29"]);
 
-            // Once field 58 holds any text, the KRS stays enabled for the rest of the session.
-            // This branch never switches it back off.
-            if (!enable_krs && !string.IsNullOrEmpty(GetField("58").Value.ToString()))
+            // Once the KRS field 51 holds any text, the KRS stays enabled for the rest of the
+            // session. This branch never switches it back off.
+            if (!enable_krs && !string.IsNullOrEmpty(GetField("51").Value.ToString()))
                     enable_krs = true;
 
             

@@ -256,18 +256,18 @@ namespace Pity.Base.Documents
                     pf.SetValue(o);
                 }
 
-                if ((pf.Name == "24.1") || (pf.Name == "24.2") ||
-                    (pf.Name == "24.3") || (pf.Name == "24.4") ||
-                    (pf.Name == "24.5"))
+                if ((pf.Name == "28.1") || (pf.Name == "28.2") ||
+                    (pf.Name == "28.3") || (pf.Name == "28.4") ||
+                    (pf.Name == "28.5"))
                 {
                     object o = pf.Value;
                     if ((bool)o == true)
                     {
-                        GetField("24.1").SetValue(false);
-                        GetField("24.2").SetValue(false);
-                        GetField("24.3").SetValue(false);
-                        GetField("24.4").SetValue(false);
-                        GetField("24.5").SetValue(false);
+                        GetField("28.1").SetValue(false);
+                        GetField("28.2").SetValue(false);
+                        GetField("28.3").SetValue(false);
+                        GetField("28.4").SetValue(false);
+                        GetField("28.5").SetValue(false);
                     }
                     pf.SetValue(o);
                 }

@@ -312,8 +312,8 @@ namespace Pity.Base.Documents
             fY += height;
             field = p0.AddCurrencyField(string.Format("{0}", kName++), new RectangleF(lx, fY, wz, 26f));
             fY += height;
+            // Field 22 ends the page; page 2 starts at 23.
             field = p0.AddCurrencyField(string.Format("{0}", kName++), new RectangleF(lx2, fY, wz2, 26f));
-            field = p0.AddCurrencyField(string.Format("{0}", kName++), new RectangleF(rx2, fY, wz2, 26f));
             p0.ImageName = "Png\\pit-D_1.png";
             m_pages.Add(p0);
 

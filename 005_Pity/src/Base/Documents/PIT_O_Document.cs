@@ -961,9 +961,9 @@ namespace Pity.Base.Documents
             podatnik2.Add("44");
             podatnik2.Add("47");
 
-            // Spouse donation buttons and the child calculator on field 42 are added only when the
-            // master document is the spouse's.
-            if (!m_documents.GetMasterDocument().Podatnik) //jesli to dla malzonka
+            // Spouse donation buttons and the child calculator on field 42 are added only to a
+            // spouse's document.
+            if (!m_bPodatnik) //jesli to dla malzonka
             {
                 List<String> malzonek1 = new List<String>();
                 malzonek1.Add("12");
@@ -1031,8 +1031,8 @@ namespace Pity.Base.Documents
                         CommonDialogs.MessageBoxInfo("Kwota podatku jest równa 0.\nBrak możliwości obliczenia ulgi na dzieci");
                         return;
                     }
-                    d.Dochod = Convert.ToDecimal(masterDoc.GetField("88").Value)
-                                + Convert.ToDecimal(masterDoc.GetField("135").Value);
+                    d.Dochod = Convert.ToDecimal(masterDoc.GetField("157").Value)
+                                + Convert.ToDecimal(masterDoc.GetField("158").Value);
                     break;
             }
             // The dialog is filled from Document, Doks and Dochod before it is shown. An OK

@@ -48,12 +48,12 @@ namespace Pity.Base.Printing
                     // Open the file
                     PdfDocument inputDocument = PdfReader.Open(doc.GetSrcPdfPath(), PdfDocumentOpenMode.Modify);
 
-                    // Assumes the template has at least as many pages as the document; template
-                    // page j carries document page j.
+                    // Each document page is drawn on the template page it names (PageNumber, from 0),
+                    // as the viewer and the printout show it.
                     for (int j = 0; j < doc.Pages.Count; j++)
                     {
                         var page = doc.Pages[j];
-                        var m_currentPage = inputDocument.Pages[j];
+                        var m_currentPage = inputDocument.Pages[page.PageNumber];
                         XGraphics gfx = XGraphics.FromPdfPage(m_currentPage);
 
 
@@ -70,10 +70,9 @@ namespace Pity.Base.Printing
 
                         XRect rect2 = new XRect(0, 0, (double)m_currentPage.Width.Value, (double)m_currentPage.Height.Value);
                         XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-                        XFont font = new XFont("Arial", 10, XFontStyle.Regular, options);
+                        XFont font = new XFont("Arial", 10, XFontStyleEx.Regular, options);
                         XBrush Brushes = XBrushes.Black;
                         XStringFormat sf = XStringFormats.BottomCenter;
-                        sf.FormatFlags = XStringFormatFlags.MeasureTrailingSpaces;
                         sf.Alignment = XStringAlignment.Center;
                         sf.LineAlignment = XLineAlignment.Far;
                         // Prints the manufacturer text centred along the bottom edge of every

@@ -35,8 +35,8 @@ namespace Pity.Base.Printing
         public PrintingClass(Documents.Documents docs)
         {
             this.docs = docs;
-            // Without an index, doc_index equals the item count, so PrintFormularz would index
-            // past the end; this constructor serves PrintZestaw.
+            // Without an index, doc_index equals the item count, so PrintFormularz finds no
+            // document and prints nothing; this constructor serves PrintZestaw.
             doc_index = docs.DocItems.Count;
         }
 
@@ -56,7 +56,7 @@ namespace Pity.Base.Printing
 
         public void PrintFormularz()
         {
-            Document doc = docs.DocItems[doc_index];
+            Document doc = doc_index < docs.DocItems.Count ? docs.DocItems[doc_index] : null;
 
             if (doc != null)
             {
@@ -154,6 +154,7 @@ namespace Pity.Base.Printing
                 try
                 {
                     appPrinting.PrinterSetting.DefaultPrinterDuplex = (int)printDialog.PrinterSettings.Duplex;
+                    appPrinting.Save();
                      
                     // Printing starts at the chosen first page. PrintPage keeps the index and
                     // stops at ToPage, counted from 1.
@@ -253,8 +254,11 @@ namespace Pity.Base.Printing
 
             m_currentPageIndex++;
             // ToPage is 1-based while the index is 0-based, so the last index printed is ToPage -
-            // 1.
-            ev.HasMorePages = (m_currentPageIndex < ev.PageSettings.PrinterSettings.ToPage);
+            // 1. In odd/even mode the next page printed is the next one of that parity.
+            int next = m_currentPageIndex;
+            if ((tylkoParzyste && next % 2 == 0) || (tylkoNieparzyste && next % 2 != 0))
+                next++;
+            ev.HasMorePages = (next < ev.PageSettings.PrinterSettings.ToPage);
         }
 
         /// <summary>
@@ -281,7 +285,8 @@ namespace Pity.Base.Printing
 
         /// <summary>
         /// Runs before each page. In odd/even mode it skips one index to reach the wanted parity,
-        /// but never past the second-to-last page.
+        /// but never past the second-to-last page; PrintPage stops before a last page of the
+        /// other parity.
         /// </summary>
         private void printDocument_QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
         {

@@ -1,11 +1,6 @@
-using Pity.Base.DataBase;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
-using Pity.Base.EnumTypes;
-using Pity.Base.IOSync;
-using Pity.Base.MainAppClass;
 using Pity.Kreator;
-using Pity.Base.MainAppData;
 using PitDB;
 using System;
 using System.Data.Entity;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using Pity.Base.Classes;
 using Pity.Base.Controls;
 using Pity.Base.Dialogs;
-using Pity.Base.Interfaces;
 using Pity.Kreator;
 
 #endregion

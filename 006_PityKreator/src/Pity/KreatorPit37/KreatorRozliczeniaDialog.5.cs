@@ -11,18 +11,10 @@ namespace Pity.KreatorPit37
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraWizard;
 
-    using PitDB.Bazy;
     using Base.Dialogs;
     using Base.Controls;
-    using Base.Users;
-    using Base.Commons;
-    using Base.Managers;
-    using Base.Documents.Print;
-    using Components;
-    using Components.Footer;
     using Base.Documents;
     using PitDB;
-    using PitXmlModels;
 
     public partial class KreatorRozliczeniaDialog : DialogBaseClear
     {

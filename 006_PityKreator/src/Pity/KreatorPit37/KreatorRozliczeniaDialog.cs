@@ -139,25 +139,25 @@ namespace Pity.KreatorPit37
             {
                 if (item == "PIT36L")
                 {
-                    this.kreatorClass.TypDokumentu = DocType.Pit36L;
+                    this.kreatorClass.TypDokumentu = DocType.PIT_36L_Document;
                     return item;
                 }
 
                 if (item == "PIT38")
                 {
-                    this.kreatorClass.TypDokumentu = DocType.PIT38;
+                    this.kreatorClass.TypDokumentu = DocType.PIT_38_Document;
                     return item;
                 }
 
                 if (item == "PIT39")
                 {
-                    this.kreatorClass.TypDokumentu = DocType.PIT39;
+                    this.kreatorClass.TypDokumentu = DocType.PIT_39_Document;
                     return item;
                 }
 
                 if (item == "PIT36")
                 {
-                    this.kreatorClass.TypDokumentu = DocType.Pit36;
+                    this.kreatorClass.TypDokumentu = DocType.PIT_36_Document;
                     return item;
                 }
 
@@ -165,7 +165,7 @@ namespace Pity.KreatorPit37
                 // another form.
                 if (item == "PIT37")
                 {
-                    this.kreatorClass.TypDokumentu = DocType.PIT37;
+                    this.kreatorClass.TypDokumentu = DocType.PIT_37_Document;
                     ret_item = item;
                 }
             }
@@ -194,7 +194,7 @@ namespace Pity.KreatorPit37
                 this.samodzielneOdpZaliczek.Checked = enable;
                 this.doliczenieDochMaloletnich.Checked = enable;
                 this.odprowadzenieSamZryczPodatek.Checked = enable;
-                kreatorClass.TypDokumentu = DocType.PIT28;
+                kreatorClass.TypDokumentu = DocType.PIT_28_Document;
             }
 
             sposobRozliczeniaGroup.Enabled = enable;
@@ -212,13 +212,13 @@ namespace Pity.KreatorPit37
         private void sposobRozliczaniaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             if (sposobRozliczeniaGroup.SelectedIndex == 1)
-                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.Wspolnie;
+                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.ZMalzonkiem1;
             else if (sposobRozliczeniaGroup.SelectedIndex == 2)
-                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.InnyRozlicz;
+                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.ZMalzonkiem2;
             else if (sposobRozliczeniaGroup.SelectedIndex == 3)
-                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.NieRozlicz;
+                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.Samotnie;
             else
-                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.Osobno;
+                this.kreatorClass.SposobRozliczenia = SposobRozliczenia.Indywidualnie;
         }
 
         /// <summary>
@@ -463,7 +463,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void pit37WynagrPracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("37", this.prychodWynagrPodatnikEdit.Text.Replace("zł", "").Trim());
@@ -490,7 +490,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void emeryturyPodatnikPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("44", this.przychodEmeryturyPodatnikEdit.Text.Replace("zł", "").Trim());
@@ -510,7 +510,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void dzialalnosciOsobisciePodatnikPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("47", this.przychDzialOsobisciePodatnikEdit.Text.Replace("zł", "").Trim());
@@ -531,7 +531,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void prawaAutorPodatnikPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("52", this.przychPrawAutPodatnikEdit.Text.Replace("zł", "").Trim());
@@ -555,7 +555,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void inneZrodlaPodatnikPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("59", this.przychodInnePodatnikEdit.Text.Replace("zł", "").Trim());
@@ -576,7 +576,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void odliczeniaDochodPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("99", this.odlcizeniaDochodSpoleczneEdit.Text.Replace("zł", "").Trim());
@@ -594,7 +594,7 @@ namespace Pity.KreatorPit37
         /// </summary>
         private void odliczeniaPodatekPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            if (this.kreatorClass.TypDokumentu != DocType.PIT37)
+            if (this.kreatorClass.TypDokumentu != DocType.PIT_37_Document)
                 return;
 
             kreatorClass.AddDanePodatkowe("116", this.odlZdrowotnePodatekEdit.Text.Replace("zł", "").Trim());

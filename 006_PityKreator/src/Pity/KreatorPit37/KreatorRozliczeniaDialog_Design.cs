@@ -320,7 +320,7 @@ namespace Pity.KreatorPit37
             {
                 // The document type is set only when the box is ticked. Unticking leaves the last
                 // value in place.
-                this.kreatorClass.TypDokumentu = DocType.PIT37P1;
+                this.kreatorClass.TypDokumentu = DocType.PIT_39_Document;
                 this.przychodyZagrOdplZbycieNieruchCheck.Enabled = true;
             }
             else
