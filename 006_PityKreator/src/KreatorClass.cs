@@ -193,6 +193,29 @@ namespace Pity.Kreator
             }
         }
 
+        /// <summary>
+        /// The step wizard of the set's main form (PIT-28, PIT-36 or PIT-37), handed this set and
+        /// initialised; null for a form without a wizard. Call after Compute.
+        /// </summary>
+        public KreatorComponent CreateKreator()
+        {
+            KreatorComponent kreatorComponent = null;
+            if (TypDokumentu == DocType.PIT_28_Document)
+                kreatorComponent = new KreatorPit28.KreatorPit28();
+            else if (TypDokumentu == DocType.PIT_36_Document)
+                kreatorComponent = new KreatorPit36.KreatorPit36(m_documents.IsRozliczenieRazem);
+            else if (TypDokumentu == DocType.PIT_37_Document)
+                kreatorComponent = new KreatorPit37.KreatorPit37(m_documents.IsRozliczenieRazem);
+            else
+                return null;
+
+            KreatorGlobals.Docs = m_documents;
+            kreatorComponent.KreatorClass = this;
+            kreatorComponent.Kreator = new KretorStepClass { TypDokumentu = TypDokumentu, SposobRozliczenia = SposobRozliczenia, OpcjeRozliczenia = Opcja, Docs = m_documents };
+            kreatorComponent.InitKreator();
+            return kreatorComponent;
+        }
+
         public void AddRemoveOpcjaDodatkowa(string opcja, bool add)
         {
             if (add)

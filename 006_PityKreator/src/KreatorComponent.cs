@@ -210,6 +210,22 @@ namespace Pity.Kreator
         virtual public void InitKreator()
         {           
         }
+
+        /// <summary>
+        /// Shows the wizard in a modal window of its own. OK: finished, or the visual editor was
+        /// asked for; the set is in Kreator.Docs either way.
+        /// </summary>
+        public DialogResult ShowDialog(IWin32Window owner)
+        {
+            using (XtraForm form = new XtraForm())
+            {
+                form.Text = "Kreator zeznania";
+                form.ClientSize = this.Size;
+                this.Dock = DockStyle.Fill;
+                form.Controls.Add(this);
+                return form.ShowDialog(owner);
+            }
+        }
         /// <summary>
         /// Wylicza wartosc dochodu i straty
         /// </summary>

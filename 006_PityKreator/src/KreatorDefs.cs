@@ -14,6 +14,26 @@ namespace Pity.Kreator
     public class KreatorGlobals
     {
         public static Documents Docs { get; set; }
+
+        /// <summary>
+        /// Runs the start dialog and builds the set it describes (KreatorClass.Docs, shown by
+        /// Docs.DocsViewer). Null when the dialog is cancelled. kreator is the step wizard of the
+        /// main form, or null when the visual editor was chosen or no wizard fits the form.
+        /// </summary>
+        public static KreatorClass NowyZestaw(IWin32Window owner, out KreatorComponent kreator)
+        {
+            kreator = null;
+            using (KreatorDialog dialog = new KreatorDialog())
+            {
+                DialogResult result = dialog.ShowDialog(owner);
+                if (result != DialogResult.OK && result != DialogResult.No)
+                    return null;
+                dialog.Kreator.Compute();
+                if (result == DialogResult.OK)
+                    kreator = dialog.Kreator.CreateKreator();
+                return dialog.Kreator;
+            }
+        }
     }
     public class KretorStepClass
     {

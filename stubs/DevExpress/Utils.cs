@@ -202,7 +202,7 @@ namespace DevExpress.Utils
         public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public int AutoPopDelay { get; set; } = 5000;
         public bool Rounded { get; set; }
-        public DefaultBoolean ShowBeak { get; set; }
+        public bool ShowBeak { get; set; }
         public ToolTipStyle ToolTipStyle { get; set; }
         public ToolTipType ToolTipType { get; set; }
 

@@ -202,6 +202,7 @@ namespace DevExpress.XtraEditors
         public new CheckedListBoxItemCollection Items { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
+        // Kept only: a WinForms checked list without selection cannot be checked by a click.
         public new SelectionMode SelectionMode { get; set; }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;
@@ -511,7 +512,8 @@ namespace DevExpress.XtraEditors
             object old = editValue;
             if (SameValue(old, value))
             {
-                if (fromCode) ShowValue();
+                // While the user types, the same value set again leaves the typed text alone.
+                if (fromCode && !Focused) ShowValue();
                 return;
             }
             int current = ++version;

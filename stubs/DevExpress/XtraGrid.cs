@@ -212,7 +212,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; private set; }
         public object Value { get; set; }
         public bool IsGetData { get; private set; }
-        public bool IsSetData { get { return !IsGetData; } }
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);

@@ -1020,11 +1020,12 @@ namespace Schema.PIT28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/01/05/3058/")]
     public partial class Zalacznik_PIT28_BPozycjeSzczegolowe {
-        public decimal P_6 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_6 { get; set; }
 
-        public decimal P_7 { get; set; }
+        public string P_7 { get; set; }
 
-        public decimal P_8 { get; set; }
+        public string P_8 { get; set; }
 
         public decimal P_9 { get; set; }
 
@@ -1080,9 +1081,9 @@ namespace Schema.PIT28 {
 
         public decimal P_35 { get; set; }
 
-        public decimal P_36 { get; set; }
+        public string P_36 { get; set; }
 
-        public decimal P_37 { get; set; }
+        public string P_37 { get; set; }
 
         public decimal P_38 { get; set; }
 

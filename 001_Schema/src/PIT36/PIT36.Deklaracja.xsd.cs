@@ -278,17 +278,17 @@ namespace Schema.PIT36 {
     public partial class Zalacznik_PIT_BPozycjeSzczegolowe {
         public string P_3 { get; set; }
 
-        public decimal P_7 { get; set; }
+        public string P_7 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_7Specified { get; set; }
 
-        public decimal P_8 { get; set; }
+        public string P_8 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_8Specified { get; set; }
 
-        public decimal P_9 { get; set; }
+        public string P_9 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_9Specified { get; set; }
@@ -308,17 +308,17 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_12Specified { get; set; }
 
-        public decimal P_13 { get; set; }
+        public string P_13 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_13Specified { get; set; }
 
-        public decimal P_14 { get; set; }
+        public string P_14 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_14Specified { get; set; }
 
-        public decimal P_15 { get; set; }
+        public string P_15 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_15Specified { get; set; }
@@ -338,7 +338,7 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_18Specified { get; set; }
 
-        public decimal P_19 { get; set; }
+        public string P_19 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_19Specified { get; set; }
@@ -348,17 +348,17 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_20Specified { get; set; }
 
-        public decimal P_21 { get; set; }
+        public string P_21 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_21Specified { get; set; }
 
-        public decimal P_22 { get; set; }
+        public string P_22 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_22Specified { get; set; }
 
-        public decimal P_23 { get; set; }
+        public string P_23 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_23Specified { get; set; }
@@ -393,7 +393,7 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_29Specified { get; set; }
 
-        public decimal P_30 { get; set; }
+        public string P_30 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_30Specified { get; set; }
@@ -403,17 +403,17 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_31Specified { get; set; }
 
-        public decimal P_32 { get; set; }
+        public string P_32 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_32Specified { get; set; }
 
-        public decimal P_33 { get; set; }
+        public string P_33 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_33Specified { get; set; }
 
-        public decimal P_34 { get; set; }
+        public string P_34 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_34Specified { get; set; }
@@ -448,7 +448,7 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_40Specified { get; set; }
 
-        public decimal P_41 { get; set; }
+        public string P_41 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_41Specified { get; set; }
@@ -458,17 +458,17 @@ namespace Schema.PIT36 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_42Specified { get; set; }
 
-        public decimal P_43 { get; set; }
+        public string P_43 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_43Specified { get; set; }
 
-        public decimal P_44 { get; set; }
+        public string P_44 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_44Specified { get; set; }
 
-        public decimal P_45 { get; set; }
+        public string P_45 { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool P_45Specified { get; set; }
@@ -679,8 +679,6 @@ namespace Schema.PIT36 {
         public decimal P_20 { get; set; }
 
         public decimal P_21 { get; set; }
-
-        public decimal P_22 { get; set; }
 
         public decimal P_23 { get; set; }
 
@@ -1132,31 +1130,32 @@ namespace Schema.PIT36 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/01/05/3059/")]
     public partial class Zalacznik_SSERPozycjeSzczegolowe {
-        public decimal P_1 { get; set; }
+        public string P_1 { get; set; }
 
-        public decimal P_2 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_4 { get; set; }
 
-        public decimal P_3 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_5 { get; set; }
 
-        public decimal P_4 { get; set; }
-
-        public decimal P_5 { get; set; }
-
-        public decimal P_6 { get; set; }
+        public string P_6 { get; set; }
 
         public sbyte P_7 { get; set; }
 
         public sbyte P_8 { get; set; }
 
-        public decimal P_9 { get; set; }
+        public string P_9 { get; set; }
 
-        public decimal P_10 { get; set; }
+        public string P_10 { get; set; }
 
-        public decimal P_11 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_11 { get; set; }
 
-        public decimal P_12 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_12 { get; set; }
 
-        public decimal P_13 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime P_13 { get; set; }
 
         public sbyte P_14 { get; set; }
 
@@ -1256,29 +1255,31 @@ namespace Schema.PIT36 {
 
         public decimal P_62 { get; set; }
 
-        public decimal P_63 { get; set; }
+        public string P_63 { get; set; }
 
         public decimal P_64 { get; set; }
 
-        public decimal P_65 { get; set; }
+        public string P_65 { get; set; }
 
-        public decimal P_66 { get; set; }
+        public string P_66 { get; set; }
 
-        public decimal P_67 { get; set; }
+        public string P_67 { get; set; }
 
-        public decimal P_68 { get; set; }
+        public string P_68 { get; set; }
 
         public decimal P_69 { get; set; }
 
-        public decimal P_70 { get; set; }
+        public string P_70 { get; set; }
 
-        public decimal P_71 { get; set; }
+        public string P_71 { get; set; }
 
-        public decimal P_72 { get; set; }
+        public string P_72 { get; set; }
 
-        public decimal P_73 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_73 { get; set; }
 
-        public decimal P_74 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_74 { get; set; }
     }
 
     /// <summary>

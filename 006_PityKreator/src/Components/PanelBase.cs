@@ -1,12 +1,10 @@
-using DevExpress.XtraEditors;
-
 namespace Pity.Kreator.Components
 {
     /// <summary>
     /// Base of the wizard panels that gather one kind of attachment (PIT-28A, PIT-28B, PIT/B,
     /// PIT/M, PIT/ZG, donees) into tabs of items.
     /// </summary>
-    public class PanelBase : XtraUserControl
+    public class PanelBase : PanelBaseClear
     {
     }
 }

@@ -1,4 +1,4 @@
-using Pity.Base; using Pity.Kalkulatory;
+using Pity.Base;
 
 namespace Pity.Kreator.KreatorPit28
 {

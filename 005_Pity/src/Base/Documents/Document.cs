@@ -2503,8 +2503,20 @@ namespace Pity.Base.Documents
             }
         }
 
+        /// <summary>
+        /// A "Wybierz OPP..." button under the KRS field opens the organisation list (OppDialog),
+        /// which writes the chosen KRS into this field.
+        /// </summary>
         protected void AddWybierz(PageField f)
         {
+            System.Windows.Forms.Button btn = new System.Windows.Forms.Button();
+            btn.Name = f.Name;
+            btn.Height = 20;
+            btn.Width = 150;
+            btn.Text = "Wybierz OPP...";
+            btn.TextAlign = ContentAlignment.MiddleCenter;
+            btn.Click += new EventHandler(this.buttonWybierz_Click);
+            f.AddButton(btn);
         }
         #endregion
     }

@@ -4,7 +4,7 @@ namespace Pity.KreatorPit37
     using Base.Controls;
     using Base.Dialogs;
     using Base.Documents;
-    using Base.OppSettings;
+    using static Base.OppSettings;
     using Kreator;
     using System;
     using System.Collections.Generic;

@@ -1,0 +1,151 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Pity.Base;
+using Pity.Base.Controls;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Xunit;
+
+namespace Pity.Tests
+{
+    /// <summary>
+    /// 005 core: a return set made in AddDocumentDialog, filled on screen in DocsViewerControl,
+    /// recalculated by the forms' Validate, and the field help.
+    /// </summary>
+    public class Pity005CoreTests
+    {
+        public Pity005CoreTests()
+        {
+            OppSettings.Load();
+        }
+
+        /// <summary>A PIT-37 set with one PIT-O, made as the main window makes it.</summary>
+        private static Documents NewSet()
+        {
+            AddDocumentDialog dlg = new AddDocumentDialog();
+            dlg.InitNewZestaw();
+            ((NumericUpDown)dlg.Controls.Find("PIT_O_Document", true).Single()).Value = 1;
+            dlg.Compute();
+            return dlg.DoksList;
+        }
+
+        private static void Enter(PageField field, object value)
+        {
+            field.SetValue(value);
+            field.Document.Validate(field);
+        }
+
+        [Fact]
+        public void AddDocumentDialog_Compute_Pit37WithPitO()
+        {
+            Documents docs = NewSet();
+
+            Assert.IsType<PIT_37_Document>(docs.MainDocument);
+            Document pitO = Assert.Single(docs.MainDocument.ChildDocuments);
+            Assert.Equal(DocType.PIT_O_Document, pitO.DocType);
+            Assert.True((bool)docs.MainDocument.GetField("10.1").Value);
+            Assert.True((bool)docs.MainDocument.GetField("6.1").Value);
+            Assert.Equal(1m, docs.MainDocument["142"]);
+        }
+
+        [Fact]
+        public void Viewer_ClickTypeTab_StoresAndRecalculates()
+        {
+            Documents docs = NewSet();
+            DocsViewerControl viewer = new DocsViewerControl();
+            docs.DocsViewer = viewer;
+            foreach (Document d in docs.DocItems)
+                viewer.AddDocument(d);
+            Document pit37 = docs.MainDocument;
+            PageField income = pit37.GetField("37");
+            PagePanel panel = income.Panel;
+
+            System.Drawing.Rectangle r = income.ScaleRect(panel.ScaleFactor);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+            income.EditControl.Text = "40000";
+            viewer.GetDocPanel(pit37).m_panelView.CreateEdit();
+
+            Assert.Equal(40000m, pit37["37"]);
+            Assert.Equal(40000m, pit37["39"]);
+            Assert.True(pit37.GetField("38").InEditState);
+            Assert.Contains(viewer.ListaBledow, e => e.Pole == "9" && e.BladMsg == "Wybierz urząd skarbowy");
+        }
+
+        [Fact]
+        public void ProgramHelp_Pit37Field_TextAndRedirect()
+        {
+            Assert.Contains("1335", ProgramHelp.GetHelp(DocType.PIT_37_Document, "38"));
+            Assert.Equal(ProgramHelp.GetHelp(DocType.PIT_37_Document, "37"), ProgramHelp.GetHelp(DocType.PIT_37_Document, "68"));
+            Assert.Equal("", ProgramHelp.GetHelp(DocType.PIT_37_Document, "148"));
+        }
+
+        [Fact]
+        public void Pit37_Tax_FromIncomeAndCosts()
+        {
+            Document pit37 = NewSet().MainDocument;
+
+            Enter(pit37.GetField("37"), 50000);
+            Enter(pit37.GetField("38"), 1335);
+
+            Assert.Equal(48665m, pit37["112"]);
+            Assert.Equal(8203.68m, pit37["113"]);  // 18% - 556,02 zł
+            Assert.Equal(8204m, pit37["126"]);
+            Assert.Equal(82m, pit37["138"]);       // 1%, whole tenths of a złoty
+        }
+
+        [Fact]
+        public void PitO_Relief_CappedAndReachesPit37()
+        {
+            Documents docs = NewSet();
+            Document pitO = docs.GetFirstDocument(DocType.PIT_O_Document);
+            Enter(docs.MainDocument.GetField("37"), 50000);
+
+            Enter(pitO.GetField("25"), 900);
+
+            Assert.Equal(760m, pitO["34"]);
+            Assert.Equal(760m, docs.MainDocument["105"]);
+            Assert.Equal(50000m - 760m, docs.MainDocument["111"]);
+        }
+
+        [Fact]
+        public void NipPesel_CheckDigitsChecked()
+        {
+            PageField id = NewSet().MainDocument.GetField("1");
+
+            id.UserInputValidate("5260250274");
+            id.UserInputValidate("44051401458");
+            Assert.Throws<Exception>(() => id.UserInputValidate("5260250275"));
+            Assert.Throws<Exception>(() => id.UserInputValidate("44051401459"));
+            Assert.Throws<Exception>(() => id.UserInputValidate(""));
+        }
+
+        [Fact]
+        public void CheckBoxGroup_FilingOrCorrection_OneChoice()
+        {
+            Document pit37 = NewSet().MainDocument;
+
+            Enter(pit37.GetField("10.2"), true);
+
+            Assert.False((bool)pit37.GetField("10.1").Value);
+            Assert.True((bool)pit37.GetField("10.2").Value);
+            Assert.True(pit37.IsKorekta());
+        }
+
+        [Fact]
+        public void CurrencyField_InputAgainstPattern_Refused()
+        {
+            Document pit37 = NewSet().MainDocument;
+            PageField tax = pit37.GetField("41");
+
+            tax.EditField(1f);
+            tax.EditControl.Text = "12a";
+
+            Exception e = Assert.Throws<Exception>(() => tax.UpdateField());
+            Assert.Equal("Nieprawidłowy format danych", e.Message);
+            Assert.Equal(0m, pit37["41"]);
+        }
+    }
+}
