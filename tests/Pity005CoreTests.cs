@@ -75,9 +75,38 @@ namespace Pity.Tests
         }
 
         [Fact]
-        public void ProgramHelp_Pit37Field_TextAndRedirect()
+        public void HelpButton_ShowsFieldHelp()
         {
-            Assert.Contains("1335", ProgramHelp.GetHelp(DocType.PIT_37_Document, "38"));
+            Documents docs = NewSet();
+            DocsViewerControl viewer = new DocsViewerControl();
+            docs.DocsViewer = viewer;
+            viewer.AddDocument(docs.MainDocument);
+            Form window = new Form();
+            window.Controls.Add(viewer);
+            window.Show();
+            PageField costs = docs.MainDocument.GetField("38");
+            costs.EditField(costs.Panel.ScaleFactor);
+            Button help = costs.Panel.Controls.OfType<Button>().First(b => b.Text == "?");
+
+            string shown = null;
+            EventHandler close = (s, e) =>
+            {
+                InfoConfirmDialog dlg = Application.OpenForms.OfType<InfoConfirmDialog>().FirstOrDefault();
+                if (dlg == null) return;
+                shown = dlg.Controls.OfType<TextBox>().Single().Text;
+                dlg.Close();
+            };
+            Application.Idle += close;
+            help.PerformClick();
+            Application.Idle -= close;
+            window.Close();
+
+            Assert.Contains("1335", shown);
+        }
+
+        [Fact]
+        public void ProgramHelp_RedirectAndMissing()
+        {
             Assert.Equal(ProgramHelp.GetHelp(DocType.PIT_37_Document, "37"), ProgramHelp.GetHelp(DocType.PIT_37_Document, "68"));
             Assert.Equal("", ProgramHelp.GetHelp(DocType.PIT_37_Document, "148"));
         }

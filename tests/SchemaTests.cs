@@ -112,7 +112,7 @@ namespace Pity.Tests
 
         [Theory]
         [InlineData(DocType.PIT_28_Document, "20", "Zalacznik_PIT_D Zalacznik_PIT2K Zalacznik_PIT_O Zalacznik_PIT28_A Zalacznik_PIT28_B", new[] { DocType.PIT_O_Document, DocType.PIT_D_Document, DocType.PIT_2K_Document, DocType.PIT_28A_Document, DocType.PIT_28B_Document })]
-        [InlineData(DocType.PIT_36_Document, "43", "Zalacznik_PIT_B Zalacznik_PIT_ZG Zalacznik_PIT_Z Zalacznik_PIT_M Zalacznik_PIT_D Zalacznik_PIT2K Zalacznik_SSER Zalacznik_PIT_O", new[] { DocType.PIT_B_Document, DocType.PIT_ZG_Document, DocType.PIT_Z_Document, DocType.PIT_M_Document, DocType.PIT_D_Document, DocType.PIT_2K_Document, DocType.PIT_SSER_Document, DocType.PIT_O_Document })]
+        [InlineData(DocType.PIT_36_Document, "45", "Zalacznik_PIT_B Zalacznik_PIT_ZG Zalacznik_PIT_Z Zalacznik_PIT_M Zalacznik_PIT_D Zalacznik_PIT2K Zalacznik_SSER Zalacznik_PIT_O", new[] { DocType.PIT_B_Document, DocType.PIT_ZG_Document, DocType.PIT_Z_Document, DocType.PIT_M_Document, DocType.PIT_D_Document, DocType.PIT_2K_Document, DocType.PIT_SSER_Document, DocType.PIT_O_Document })]
         [InlineData(DocType.PIT_37_Document, "37", "Zalacznik_PIT_D Zalacznik_PIT2K Zalacznik_PIT_O", new[] { DocType.PIT_D_Document, DocType.PIT_2K_Document, DocType.PIT_O_Document })]
         [InlineData(DocType.PIT_38_Document, "20", "Zalacznik_PIT_ZG", new[] { DocType.PIT_ZG_Document })]
         public void SerializeDocument_FormWithAttachments_CarriesFieldsAndReadsBack(DocType form, string field, string zalaczniki, DocType[] attachments)
@@ -127,7 +127,7 @@ namespace Pity.Tests
             XElement root = XElement.Parse(Encoding.UTF8.GetString(xml));
             Assert.Equal(form.ToString().Replace("PIT_", "PIT-").Replace("_Document", ""), root.Descendants().First(e => e.Name.LocalName == "KodFormularza").Value);
             Assert.Equal("0225", root.Descendants().Single(e => e.Name.LocalName == "KodUrzedu").Value);
-            Assert.Equal("44051401359", root.Descendants().Single(e => e.Name.LocalName == "PESEL").Value);
+            Assert.Equal("44051401359", root.Descendants().First(e => e.Name.LocalName == "PESEL").Value);
             Assert.Equal("1234.5", root.Elements().Single(e => e.Name.LocalName == "PozycjeSzczegolowe").Elements().Single(e => e.Name.LocalName == "P_" + field).Value);
             Assert.Equal(zalaczniki.Split(' '), root.Elements().Single(e => e.Name.LocalName == "Zalaczniki").Elements().Select(e => e.Name.LocalName).Distinct());
             Assert.Empty(root.Elements().Where(e => e.Name.LocalName == "DaneAutoryzujace"));

@@ -200,6 +200,9 @@ namespace Pity.Kreator
         public KreatorComponent CreateKreator()
         {
             KreatorComponent kreatorComponent = null;
+            // Inputs write into KreatorGlobals.Docs as soon as they get a value, so an earlier set
+            // must not be there while the new wizard's designer fills them.
+            KreatorGlobals.Docs = null;
             if (TypDokumentu == DocType.PIT_28_Document)
                 kreatorComponent = new KreatorPit28.KreatorPit28();
             else if (TypDokumentu == DocType.PIT_36_Document)

@@ -15,6 +15,7 @@ namespace Pity
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Start(AppDomain.CurrentDomain.BaseDirectory);
+            Pity.Base.OppSettings.Load();
             Application.Run(new MainForm());
         }
 
