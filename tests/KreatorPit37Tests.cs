@@ -11,7 +11,6 @@ using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
 using Pity.Kreator.Inputs;
-using Pity.Kreator.KreatorPit37;
 using Xunit;
 
 namespace Pity.Tests
@@ -22,7 +21,7 @@ namespace Pity.Tests
     {
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Form window;
-        KreatorPit37 kreator;
+        Pity.Kreator.KreatorPit37.KreatorPit37 kreator;
         WizardControl wizard;
 
         public KreatorPit37Tests()
@@ -56,7 +55,7 @@ namespace Pity.Tests
                 set.AddAttachment(t, true, 1);
             set.AddRemoveOpcjaDodatkowa("pracaOnly", true);
             set.Compute();
-            kreator = (KreatorPit37)set.CreateKreator();
+            kreator = (Pity.Kreator.KreatorPit37.KreatorPit37)set.CreateKreator();
             window = new Form();
             kreator.Dock = DockStyle.Fill;
             window.Controls.Add(kreator);
@@ -82,9 +81,9 @@ namespace Pity.Tests
 
         string Page { get { return wizard.SelectedPage.Name; } }
 
-        string Pole(string nr)
+        decimal Pole(string nr)
         {
-            return kreator.Kreator.Docs.MainDocument.GetField(nr).Value.ToString();
+            return Convert.ToDecimal(kreator.Kreator.Docs.MainDocument.GetField(nr).Value);
         }
 
         [Fact]
@@ -98,7 +97,7 @@ namespace Pity.Tests
             Get<CurrentyControl>(kreator, "kosztyUzyskaniaPrzychPodatnikEdit").Wartosc = 1335;
             Get<IntControl>(kreator, "zaliczkaWynagrPodatnikEdit").Wartosc = 6000;
             Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("60000,00", Pole("37"));
+            Assert.Equal(60000m, Pole("37"));
             Assert.Equal("odliczeniaDochodPage", Page);
             Get<CurrentyControl>(kreator, "odlcizeniaDochodSpoleczneEdit").Wartosc = 8000;
             Assert.True(wizard.GoNext(), wizard.LastError);

@@ -88,7 +88,7 @@ namespace Pity.Tests
             Deklaracje dek = edek.WyslijNiepodpisany(xml);
             edek.PobierzUpo(dek);
             dek.ID_Zestaw = docs.Zestaw.ID_Zestaw;
-            dek.DocTitle = docs.MainDocument.GetTitle();
+            dek.DocTitle = docs.GetDeklaracjaTitle();
             dek.UpoDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             BazaPitEntities.Instance.Deklaracje.Add(dek);
             docs.Zestaw.Status = (int)StatusZestawu.Wysłany;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
+using Pity.Kreator;
 
 namespace Pity
 {
@@ -26,6 +27,7 @@ namespace Pity
             Height = 850;
             ToolStripMenuItem zestaw = new ToolStripMenuItem("Zestaw");
             zestaw.DropDownItems.Add("Nowy zestaw (edytor wizualny)...", null, delegate { NowyZestaw(); });
+            zestaw.DropDownItems.Add("Nowy zestaw (kreator)...", null, delegate { NowyZestawKreator(); });
             m_menu.Items.Add(zestaw);
             Controls.Add(m_menu);
             MainMenuStrip = m_menu;
@@ -45,6 +47,18 @@ namespace Pity
         }
 
         /// <summary>
+        /// New return set from the start wizard (KreatorDialog), filled in the wizard of its main form
+        /// or, when the visual editor was chosen, opened in the visual editor.
+        /// </summary>
+        public void NowyZestawKreator()
+        {
+            KreatorComponent kreator;
+            KreatorClass zestaw = KreatorGlobals.NowyZestaw(this, out kreator);
+            if (zestaw != null && (kreator == null || kreator.ShowDialog(this) != DialogResult.Cancel))
+                ShowZestaw(zestaw.Docs);
+        }
+
+        /// <summary>
         /// Shows the set in a new viewer, one tab per document.
         /// </summary>
         public void ShowZestaw(Documents docs)
@@ -55,13 +69,16 @@ namespace Pity
                 m_viewer.Dispose();
             }
             Docs = docs;
-            m_viewer = new DocsViewerControl();
+            m_viewer = docs.DocsViewer;
+            if (m_viewer == null)
+            {
+                m_viewer = docs.DocsViewer = new DocsViewerControl();
+                foreach (Document doc in docs.GetDocuments())
+                    m_viewer.AddDocument(doc);
+            }
             m_viewer.Dock = DockStyle.Fill;
-            docs.DocsViewer = m_viewer;
             Controls.Add(m_viewer);
             m_viewer.BringToFront();
-            foreach (Document doc in docs.GetDocuments())
-                m_viewer.AddDocument(doc);
         }
     }
 }

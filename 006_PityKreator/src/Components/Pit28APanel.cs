@@ -84,9 +84,14 @@ namespace Pity.Kreator.Components
         {
             bool result = true;
 
-            // &= never short-circuits, so every attachment is validated even after one fails.
+            // &= never short-circuits, so every attachment is validated even after one fails, and
+            // each one's messages are added to err.
             foreach (var item in items)
-                result &= item.ValidateData(out err);
+            {
+                string msg;
+                result &= item.ValidateData(out msg);
+                err += msg;
+            }
 
             return result;
         }

@@ -350,13 +350,9 @@ namespace Pity.Kreator.KreatorPit28
                 Document doc = Kreator.Docs.MainDocument;
                 pitOdzieci.Doks = Kreator.Docs;
 
-                // Child relief is refused unless the sum of fields 115, 99, 100, 116 and 117 is
-                // above zero. For example, 0+0+0+0+0 shows the message and the dialog never opens.
-                if (System.Convert.ToDecimal(doc.GetField("115").Value) +    // podatek
-                    System.Convert.ToDecimal(doc.GetField("99").Value) +     // ewid
-                    System.Convert.ToDecimal(doc.GetField("100").Value) +    // ewid
-                    System.Convert.ToDecimal(doc.GetField("116").Value) +    // kwota 5%
-                    System.Convert.ToDecimal(doc.GetField("117").Value) <= 0) // KL
+                // Child relief is refused unless the lump-sum tax (field 104) is above zero. For
+                // example, a tax of 0 shows the message and the dialog never opens.
+                if (System.Convert.ToDecimal(doc.GetField("104").Value) <= 0)    // podatek
                 {
                     CommonDialogs.MessageBoxInfo("Kwota podatku jest równa 0.\nBrak możliwości obliczenia ulgi na dzieci");
                     return;
@@ -373,7 +369,7 @@ namespace Pity.Kreator.KreatorPit28
                 if (pitOdzieci.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     liczbaDzieciEdit.Value = pitOdzieci.LiczbaDzieci;
-                    ulgaDzieciPodatnikEdit.Text = pitOdzieci.UlgaPodatnikCalosc.ToString();
+                    ulgaDzieciPodatnikEdit.Wartosc = pitOdzieci.UlgaPodatnikCalosc;
                 }
             }
         }
@@ -387,7 +383,7 @@ namespace Pity.Kreator.KreatorPit28
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", liczbaDzieciEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", ulgaArt27gPodatnik.Text);
             
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", inneUlgiPodatekPodatnikEdit.Text);
@@ -510,16 +506,16 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            if  (radioGroup1.SelectedIndex == 0)
+            if  (radioGroup2.SelectedIndex == 0)
                 Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.1", true);
             else 
-                if (radioGroup1.SelectedIndex == 1)
+                if (radioGroup2.SelectedIndex == 1)
                     Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.2", true);
                 else
-                    if (radioGroup1.SelectedIndex == 2)
+                    if (radioGroup2.SelectedIndex == 2)
                         Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.3", true);
                     else
-                        if (radioGroup1.SelectedIndex == 3)
+                        if (radioGroup2.SelectedIndex == 3)
                             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.4", true);
 
             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Wartosc);
@@ -531,7 +527,7 @@ namespace Pity.Kreator.KreatorPit28
 
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }

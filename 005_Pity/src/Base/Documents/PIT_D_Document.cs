@@ -180,19 +180,19 @@ namespace Pity.Base.Documents
                 {
                     case DocType.PIT_28_Document:
                         if (doc["13"] > decimal.Zero)
-                            doc28["67"] = doc["13"];            // samochód ciężarowy - przychód niezwolniony
+                            doc28["73"] = doc["13"];            // samochód ciężarowy - przychód niezwolniony
                         else
-                            doc28["67"] = doc["11"];            // samochód ciężarowy - przychód do uzyskania
+                            doc28["73"] = doc["11"];            // samochód ciężarowy - przychód do uzyskania
 
                         if (doc["23"] > decimal.Zero)
-                            doc28["69"] = doc["23"];            // samochód osobowy - przychód niezwolniony
+                            doc28["75"] = doc["23"];            // samochód osobowy - przychód niezwolniony
                         else
-                            doc28["69"] = doc["21"];            // samochód osobowy - przychód do uzyskania
+                            doc28["75"] = doc["21"];            // samochód osobowy - przychód do uzyskania
 
                         if (doc["32"] > decimal.Zero)
-                            doc28["102"] = doc["32"];           // motocykl/motorower - przychód niezwolniony
+                            doc28["111"] = doc["32"];           // motocykl/motorower - przychód niezwolniony
                         else
-                            doc28["102"] = doc["30"];           // motocykl/motorower - przychód do uzyskania
+                            doc28["111"] = doc["30"];           // motocykl/motorower - przychód do uzyskania
                         break;
 
                     // The variable is named doc28, but here it holds the PIT-36 master.
