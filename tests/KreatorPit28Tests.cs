@@ -127,11 +127,11 @@ namespace Pity.Tests
             Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
             Next("obdarowaniPage");
             object obdarowany = Get<object>(Get<object>(kreator, "obdarowaniPanel1"), "obdarowanyItem1");
-            Get<TextEdit>(obdarowany, "nazwaEdit").Text = "Fundacja Pomocy";
+            Get<TextEdit>(obdarowany, "nazwaEdit").Text = "CARITAS";
             Get<TextEdit>(obdarowany, "miejscowoscEdit").Text = "Kraków";
             Get<CurrencyTextBox>(obdarowany, "kwotaPodatnikEdit").Wartosc = 1000;
             Next("oppPage");
-            Assert.Equal("Fundacja Pomocy", Dok(DocType.PIT_O_Document).GetField("D1.1").Value.ToString());
+            Assert.Equal("CARITAS", Dok(DocType.PIT_O_Document).GetField("D1.1").Value.ToString());
             Assert.Equal(1000m, Dok(DocType.PIT_28_Document)["71"]);
 
             EventHandler save = (s, e) =>
@@ -147,11 +147,104 @@ namespace Pity.Tests
 
             // Revenue after the 1000 deduction split by shares 25/75: 24750 at 3 % and 74250 at 20 %.
             Document pit28 = Dok(DocType.PIT_28_Document);
-            Assert.Equal(15592.50m, pit28["104"]);
-            Assert.Equal(4592.50m, pit28["119"]);
+            Assert.Equal(742.50m + 14850m, pit28["104"]);
+            Assert.Equal(14593m, pit28["114"]);   // less 1000 health insurance, in whole zloty
+            Assert.Equal("4593", pit28.GetTax()); // less 10000 advances
             LabelControl kwota = Get<LabelControl>(Get<object>(kreator, "podsumowaniePanel1"), "kwotaZobPodatkLabel");
-            Assert.Equal(pit28.GetTax() + " zł", kwota.Text);
+            Assert.Equal("4593 zł", kwota.Text);
             Assert.Equal(3, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
+        }
+    
+        /// <summary>A PIT-28 set as the start dialog leaves it, with the wizard in a window.</summary>
+        void Start(params DocType[] attachments)
+        {
+            KreatorClass set = new KreatorClass();
+            set.TypDokumentu = DocType.PIT_28_Document;
+            set.SposobRozliczenia = SposobRozliczenia.Indywidualnie;
+            foreach (DocType t in attachments)
+                set.AddAttachment(t, true, 1);
+            set.Compute();
+            kreator = (KreatorPit28)set.CreateKreator();
+            window = new Form();
+            kreator.Dock = DockStyle.Fill;
+            window.Controls.Add(kreator);
+            window.Show();
+            wizard = Get<WizardControl>(kreator, "mainWizard");
+        }
+
+        /// <summary>One PIT-28A revenue column (field of PIT-28A) and its lump-sum rate.</summary>
+        [Theory]
+        [InlineData("15", 200)]     // 2 %
+        [InlineData("8", 300)]      // 3 %
+        [InlineData("9", 550)]      // 5.5 %
+        [InlineData("10", 850)]     // 8.5 %
+        [InlineData("14", 850)]     // rent, 8.5 %
+        [InlineData("11", 1000)]    // 10 %
+        [InlineData("12", 1700)]    // 17 %
+        [InlineData("13", 2000)]    // 20 %
+        public void Pit28A_RevenueOf10000_TaxedAtItsRate(string pole, int podatek)
+        {
+            Start(DocType.PIT_28A_Document);
+            Document pit28a = Dok(DocType.PIT_28A_Document);
+            pit28a.GetField(pole).SetValue(10000m);
+            pit28a.Validate(null);
+
+            Assert.Equal(10000m, Dok(DocType.PIT_28_Document)["45"]);
+            Assert.Equal(podatek, Dok(DocType.PIT_28_Document)["104"]);
+        }
+
+        [Fact]
+        public void Shares_RoundedToHundred_FirstShareTakesTheDifference()
+        {
+            Start(DocType.PIT_28A_Document);
+            Document pit28a = Dok(DocType.PIT_28A_Document);
+            pit28a.GetField("8").SetValue(10000m);
+            pit28a.GetField("9").SetValue(10000m);
+            pit28a.GetField("10").SetValue(10000m);
+            pit28a.Validate(null);
+
+            Document pit28 = Dok(DocType.PIT_28_Document);
+            Assert.Equal(new[] { 33.34m, 33.33m, 33.33m }, new[] { pit28["55"], pit28["56"], pit28["57"] });
+        }
+
+        [Fact]
+        public void PitD_InterestAndSavingsDeductions_ReachTheReturn()
+        {
+            Start(DocType.PIT_28A_Document, DocType.PIT_D_Document);
+            Document pit28a = Dok(DocType.PIT_28A_Document);
+            pit28a.GetField("13").SetValue(10000m);
+            pit28a.Validate(null);
+            Document pitD = Dok(DocType.PIT_D_Document);
+            pitD.GetField("10").SetValue(1000m);   // interest on a housing loan, from revenue
+            pitD.GetField("27").SetValue(100m);    // housing savings, from the tax
+            pitD.Validate(null);
+
+            Document pit28 = Dok(DocType.PIT_28_Document);
+            Assert.Equal(1000m, pit28["73"]);
+            Assert.Equal(9000m, pit28["74"]);
+            Assert.Equal(1800m, pit28["104"]);
+            Assert.Equal(100m, pit28["112"]);
+            Assert.Equal(1700m, pit28["114"]);
+        }
+
+        [Fact]
+        public void Pit2KPage_WritesItsOwnInvestmentKind_AndPassesWithoutErrors()
+        {
+            Start(DocType.PIT_D_Document, DocType.PIT_2K_Document);
+            Podatnik();
+            Get<TextEdit>(Get<object>(kreator, "daneIdentyfikacyjnePodatPanel"), "nipEdit").Text = "";
+            Get<TextEdit>(Get<object>(kreator, "daneIdentyfikacyjnePodatPanel"), "peselEdit").Text = "44051401359";
+            Next("odlczeniaOdPrzychodowPage");
+            wizard.SelectedPage = Get<WizardPage>(kreator, "pit2kPage");
+            Get<RadioGroup>(kreator, "radioGroup2").SelectedIndex = 1;
+            Get<SpinEdit>(kreator, "pit2Kpoz12Edit").Value = 2004;
+            Get<SpinEdit>(kreator, "pit2Kpoz13Edit").Value = 2005;
+            Get<SpinEdit>(kreator, "pit2Kpoz14Edit").Value = 2004;
+            Next("oppPage");
+
+            Document pit2k = Dok(DocType.PIT_2K_Document);
+            Assert.True((bool)pit2k.GetField("9.2").Value);
+            Assert.False((bool)pit2k.GetField("9.3").Value);
         }
     }
 }

@@ -15,14 +15,15 @@ using Xunit;
 
 namespace Pity.Tests
 {
-    /// <summary>006: the PIT-37 step wizard (KreatorPit37) driven page by page in its window.</summary>
+    /// <summary>006: the PIT-37 step wizard (KreatorPit37) for a set made in the start dialog, driven page by page.</summary>
     [Collection("BazaPit")]
     public class KreatorPit37Tests : IDisposable
     {
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        Form window;
-        Pity.Kreator.KreatorPit37.KreatorPit37 kreator;
+        Form window = new Form();
+        KreatorComponent kreator;
         WizardControl wizard;
+        DialogResult odpowiedz = DialogResult.Yes;
 
         public KreatorPit37Tests()
         {
@@ -30,13 +31,13 @@ namespace Pity.Tests
             PitDB.SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
             PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(folder));
             OppSettings.Load();
-            XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.Yes;
+            XtraMessageBox.Answer = (text, caption, buttons) => odpowiedz;
         }
 
         public void Dispose()
         {
             XtraMessageBox.Answer = null;
-            if (window != null) window.Dispose();
+            window.Dispose();
             Directory.Delete(folder, true);
         }
 
@@ -45,85 +46,176 @@ namespace Pity.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        /// <summary>The set and wizard the start dialog's quick path gives, shown in a window.</summary>
-        void Start(bool razem, params DocType[] attachments)
+        static void Click(object owner, string handler)
         {
-            KreatorClass set = new KreatorClass();
-            set.TypDokumentu = DocType.PIT_37_Document;
-            set.SposobRozliczenia = razem ? SposobRozliczenia.ZMalzonkiem1 : SposobRozliczenia.Indywidualnie;
-            foreach (DocType t in attachments)
-                set.AddAttachment(t, true, 1);
-            set.AddRemoveOpcjaDodatkowa("pracaOnly", true);
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+        }
+
+        /// <summary>The start dialog's quick path: only wages, optional reliefs (PIT-O), alone or jointly.</summary>
+        void SzybkiZestaw(bool ulgi, bool razem)
+        {
+            KreatorDialog dialog = new KreatorDialog();
+            Get<CheckEdit>(dialog, "checkEdit1").Checked = true;
+            Get<CheckEdit>(dialog, "ulgiCheck").Checked = ulgi;
+            Get<RadioGroup>(dialog, "indywRadioGroup").SelectedIndex = razem ? 2 : 0;
+            Click(dialog, "makeZestamBtn_ItemClick");
+            Pokaz(dialog.Kreator);
+        }
+
+        void Pokaz(KreatorClass set)
+        {
             set.Compute();
-            kreator = (Pity.Kreator.KreatorPit37.KreatorPit37)set.CreateKreator();
-            window = new Form();
+            kreator = set.CreateKreator();
             kreator.Dock = DockStyle.Fill;
             window.Controls.Add(kreator);
             window.Show();
             wizard = Get<WizardControl>(kreator, "mainWizard");
         }
 
-        void Osoba(string panel, string nazwisko, string pesel)
+        void Osoba(string panel, string pesel)
         {
             object p = Get<object>(kreator, panel);
-            Get<TextEdit>(p, "nazwiskoEdit").Text = nazwisko;
+            Get<TextEdit>(p, "nazwiskoEdit").Text = "Kowalski";
             Get<TextEdit>(p, "imieEdit").Text = "Jan";
             Get<TextEdit>(p, "peselEdit").Text = pesel;
             Get<ComboBoxEdit>(p, "wojewodztwoEdit").Text = "MAŁOPOLSKIE";
-            Get<TextEdit>(p, "powiatEdit").Text = "Kraków";
-            Get<TextEdit>(p, "gminaEdit").Text = "Kraków";
+            foreach (string edit in new[] { "powiatEdit", "gminaEdit", "miejscowoscEdit", "pocztaEdit" })
+                Get<TextEdit>(p, edit).Text = "Kraków";
             Get<TextEdit>(p, "nrDomuEdit").Text = "5";
-            Get<TextEdit>(p, "miejscowoscEdit").Text = "Kraków";
             Get<TextEdit>(p, "kodPocztowyEdit").Text = "31-147";
-            Get<TextEdit>(p, "pocztaEdit").Text = "Kraków";
             Get<ButtonEdit>(p, "urzadSkarbowyEdit").Text = "Pierwszy Urząd Skarbowy w Krakowie";
         }
 
-        string Page { get { return wizard.SelectedPage.Name; } }
-
-        decimal Pole(string nr)
+        void Kwota(string edit, decimal kwota)
         {
-            return Convert.ToDecimal(kreator.Kreator.Docs.MainDocument.GetField(nr).Value);
+            object c = Get<object>(kreator, edit);
+            if (c is IntControl) ((IntControl)c).Wartosc = kwota;
+            else ((CurrentyControl)c).Wartosc = kwota;
+        }
+
+        void Dalej(string page)
+        {
+            Assert.True(wizard.GoNext(), wizard.LastError);
+            Assert.Equal(page, wizard.SelectedPage.Name);
+        }
+
+        decimal Pole(DocType typ, string nr)
+        {
+            return Convert.ToDecimal(kreator.Kreator.Docs.GetFirstDocument(typ).GetField(nr).Value);
         }
 
         [Fact]
-        public void WageEarnerWithPitO_PageByPage_ToSummary()
+        public void WageEarnerWithPitO_PageByPage_ToSummaryAndVisualEditor()
         {
-            Start(false, DocType.PIT_O_Document);
-            Osoba("daneIdentyfikacyjnePodatPanel", "Kowalski", "44051401359");
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("pit37PracaPage", Page);
-            Get<CurrentyControl>(kreator, "przychodWynagrPodatnikEdit").Wartosc = 60000;
-            Get<CurrentyControl>(kreator, "kosztyUzyskaniaPrzychPodatnikEdit").Wartosc = 1335;
-            Get<IntControl>(kreator, "zaliczkaWynagrPodatnikEdit").Wartosc = 6000;
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal(60000m, Pole("37"));
-            Assert.Equal("odliczeniaDochodPage", Page);
-            Get<CurrentyControl>(kreator, "odlcizeniaDochodSpoleczneEdit").Wartosc = 8000;
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("odliczeniaPodatekPage", Page);
-            Get<CurrentyControl>(kreator, "odlZdrowotnePodatekEdit").Wartosc = 3500;
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("pitOPytaniaPage", Page);
+            SzybkiZestaw(true, false);
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
+            Dalej("pit37PracaPage");
+            Kwota("przychodWynagrPodatnikEdit", 60000);
+            Kwota("kosztyUzyskaniaPrzychPodatnikEdit", 1335);
+            Kwota("zaliczkaWynagrPodatnikEdit", 6000);
+            Dalej("odliczeniaDochodPage");
+            Kwota("odlcizeniaDochodSpoleczneEdit", 8000);
+            Dalej("odliczeniaPodatekPage");
+            Kwota("odlZdrowotnePodatekEdit", 3500);
+            Dalej("pitOPytaniaPage");
             Get<CheckEdit>(kreator, "pitOinternetPCheck").Checked = true;
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("pitOOdliczeniaOdDochoduPage", Page);
-            Get<CurrentyControl>(kreator, "wydatkiInternetPodatnikEdit").Wartosc = 760;
-            Assert.True(wizard.GoNext(), wizard.LastError);
-            Assert.Equal("oppPage", Page);
-
-            EventHandler save = (s, e) =>
+            Dalej("pitOOdliczeniaOdDochoduPage");
+            Kwota("wydatkiInternetPodatnikEdit", 760);
+            Dalej("oppPage");
+            EventHandler zapisz = (s, e) =>
             {
                 SaveDialog dlg = Application.OpenForms.OfType<SaveDialog>().FirstOrDefault();
                 if (dlg != null) dlg.DialogResult = DialogResult.OK;
             };
-            Application.Idle += save;
-            bool moved = wizard.GoNext();
-            Application.Idle -= save;
-            Assert.True(moved, wizard.LastError);
-            Assert.Equal("finishPage", Page);
-            LabelControl kwota = Get<LabelControl>(Get<object>(kreator, "podsumowaniePanel1"), "kwotaZobPodatkLabel");
-            Assert.Equal("", kwota.Text);
+            Application.Idle += zapisz;
+            try { Dalej("finishPage"); }
+            finally { Application.Idle -= zapisz; }
+
+            Document pit = kreator.Kreator.Docs.MainDocument;
+            Assert.Equal(new[] { 60000m, 1335m, 6000m, 8000m, 3500m }, new[] { "37", "38", "41", "99", "116" }.Select(n => Pole(DocType.PIT_37_Document, n)));
+            Assert.Equal(760m, Pole(DocType.PIT_O_Document, "25"));
+            Assert.Equal(OppSettings.OppData.Opp.Opp_name[0].Krs, pit.GetTagField("opp.krs").Value.ToString());
+            Assert.Equal(2, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
+            object podsumowanie = Get<object>(kreator, "podsumowaniePanel1");
+            Assert.Equal("Kwota podatku do zwrotu:", Get<LabelControl>(podsumowanie, "zobowiazaniePodatInfiLabel").Text);
+            Assert.Equal("1073 zł", Get<LabelControl>(podsumowanie, "kwotaZobPodatkLabel").Text);
+
+            // A later save also records an attachment added after the first one.
+            kreator.Kreator.AddZalacznik(DocType.PIT_O_Document, true);
+            Assert.Equal("OK", kreator.Kreator.SaveZestaw());
+            Assert.Equal(3, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
+
+            // 'edytor wizualny' closes the wizard's own window with No.
+            window.Controls.Remove(kreator);
+            EventHandler edytor = (s, e) => Get<TileBarItem>(podsumowanie, "visualEditButton").PerformItemClick();
+            Application.Idle += edytor;
+            try { Assert.Equal(DialogResult.No, kreator.ShowDialog(null)); }
+            finally { Application.Idle -= edytor; }
+        }
+
+        [Fact]
+        public void PageThatDoesNotValidate_BlocksNextWithItsMessage()
+        {
+            SzybkiZestaw(true, false);
+            Assert.False(wizard.GoNext());
+            Assert.Equal("Wprowadź poprawne dane podatnika", wizard.LastError);
+            Assert.Equal("podatnikDaneIdentPage", wizard.SelectedPage.Name);
+
+            wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
+            Assert.False(wizard.GoNext());
+            Assert.Equal("Wybierz przynajmniej jedną ulgę", wizard.LastError);
+        }
+
+        [Fact]
+        public void JointSettlement_FillsSpouseColumns_EitherPersonsNoBlocks()
+        {
+            SzybkiZestaw(false, true);
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
+            Osoba("daneIdentyfikacyjneMalzonek", "46031202488");
+            Dalej("pit37PracaPage");
+            Kwota("przychodWynagrPodatnikEdit", 60000);
+            Kwota("przychodWynagrMalzEdit", 40000);
+            Kwota("zaliczkaWynagrMalzEdit", 3000);
+            // The taxpayer's advance is 0 and the answer to "are you sure" is No.
+            odpowiedz = DialogResult.No;
+            Assert.False(wizard.GoNext());
+            odpowiedz = DialogResult.Yes;
+            Dalej("odliczeniaDochodPage");
+            Assert.Equal(new[] { 60000m, 40000m, 3000m }, new[] { "37", "68", "72" }.Select(n => Pole(DocType.PIT_37_Document, n)));
+            Assert.Equal("Kowalski", kreator.Kreator.Docs.MainDocument.GetTagField("Malzonek.Name").Value.ToString());
+        }
+
+        [Fact]
+        public void AttachmentsChosenOnStartPage_ShowTheirPages_HiddenPagesSkipped()
+        {
+            KreatorDialog dialog = new KreatorDialog();
+            WizardControl start = Get<WizardControl>(dialog, "kreatorWizard");
+            start.GoNext();
+            Get<CheckedListBoxControl>(dialog, "opcjeList").Items[5].CheckState = CheckState.Checked;
+            start.GoNext();
+            start.GoNext();
+            Get<RadioGroup>(dialog, "radioGroup3").SelectedIndex = 1;
+            Get<CheckEdit>(dialog, "pit2kCheck").Checked = true;
+            start.GoNext();
+            Click(dialog, "showCreatorButton_ItemClick");
+            Pokaz(dialog.Kreator);
+
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
+            Dalej("pytaniaPit37CPage");
+            Get<CheckEdit>(kreator, "innePCheck").Checked = true;
+            Dalej("pit37InneZrodlaPage");
+            Kwota("przychodInnePodatnikEdit", 10000);
+            Kwota("kosztyInnePodatnikEdit", 2000);
+            Kwota("zaliczkaInnePodatnikEdit", 1500);
+            Dalej("odliczeniaDochodPage");
+            Assert.Equal(new[] { 10000m, 2000m, 1500m }, new[] { "59", "60", "63" }.Select(n => Pole(DocType.PIT_37_Document, n)));
+            Dalej("odliczeniaPodatekPage");
+            Dalej("pitDOdlDochodPage");
+            Kwota("pitDpole10Edit", 1000);
+            Dalej("pitDOdlPodatekPage");
+            Assert.Equal(1000m, Pole(DocType.PIT_D_Document, "10"));
+            Dalej("pit2kPage");
+            Dalej("oppPage");
         }
     }
 }

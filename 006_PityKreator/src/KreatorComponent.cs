@@ -124,7 +124,7 @@ namespace Pity.Kreator
         protected void navBarItem1_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             SelectItem(e.Link.Item);          
-            // Changing the page raises SelectedPageChanged, which finds this item by caption and
+            // Changing the page raises SelectedPageChanged, which finds this item by page name and
             // marks it again.
             SelectPage(e.Link.Item.Tag.ToString());
         }
@@ -158,9 +158,9 @@ namespace Pity.Kreator
             string[] path = page_path.Split(new Char[] { '|' });
             if (path.Length > 1)
             {
-                // Matching is by caption, so pages that share a step caption share one list entry.
-                // Revisiting a step only reselects it and adds no duplicate.
-                if (ItemExistAndSelect(path[1])) return;
+                // Matching is by page name, so a step caption used on several pages still leads to
+                // its own page. Revisiting a step only reselects it and adds no duplicate.
+                if (ItemExistAndSelect(e.Page.Name)) return;
             }
 
             // A non-empty group part adds a new group each time a step is first shown, even if a
@@ -174,12 +174,12 @@ namespace Pity.Kreator
             mainWizard.Select();            
         }
 
-        protected bool ItemExistAndSelect(string title)
+        protected bool ItemExistAndSelect(string page_name)
         {
             foreach (NavBarItem ret in krokiControl.Items)
             {
                 
-                if (ret.Caption == title)
+                if (page_name.Equals(ret.Tag))
                 {
                     this.SelectItem(ret);
                     return true;
@@ -212,8 +212,8 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// Shows the wizard in a modal window of its own. OK: finished, or the visual editor was
-        /// asked for; the set is in Kreator.Docs either way.
+        /// Shows the wizard in a modal window of its own. OK: finished; No: the visual editor was
+        /// asked for (the summary's tile); the set is in Kreator.Docs either way.
         /// </summary>
         public DialogResult ShowDialog(IWin32Window owner)
         {

@@ -70,12 +70,13 @@ namespace Pity.Kreator
         }
         /// <summary>
         /// Value must not be null, because GetType is called on it. Strings lose all spaces, so "12
-        /// 345" is stored as "12345".
+        /// 345" is stored as "12345"; so does the no-break space that groups thousands in the
+        /// Polish amount format.
         /// </summary>
         public void AddDanePodatkowe(string key, object value)
         {
             if (value.GetType() == typeof(string))
-                value = value.ToString().Replace(" ", "");
+                value = value.ToString().Replace(" ", "").Replace("\u00a0", "");
             if (DanePodatkowe.ContainsKey(key))
                 DanePodatkowe[key] = value;
             else
@@ -237,6 +238,16 @@ namespace Pity.Kreator
                     if (doc.DocType != DocType.UPO_Document)
                     {
                         PitDB.Pit p = doc.PitBD;
+                        // An attachment added after the first save gets its record now.
+                        if (p == null)
+                        {
+                            p = new PitDB.Pit();
+                            p.CzyMaster = doc.IsMaster();
+                            p.Podatnik = doc.Podatnik;
+                            p.Rodzaj = (Byte)doc.DocType;
+                            zest.Pit.Add(p);
+                            doc.PitBD = p;
+                        }
                         p.Dane = Tools.GetXmlData(doc);
                         doc.Stan_dok = StanDokumentu.Dodany;
 

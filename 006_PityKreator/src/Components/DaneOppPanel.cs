@@ -50,9 +50,9 @@ namespace Pity.Kreator.Components
 
         public void SetOppData()
         {
-            OppItem opp = oppKrsEdit.GetSelectedDataRow() as OppItem;
+            OppName opp = oppKrsEdit.GetSelectedDataRow() as OppName;
             if (opp != null)
-                kreator.Docs.MainDocument.SetOppDane(opp.Opp.Opp_name[0].Krs, celSzczegolowyEdit.Text, wyrazamZgodeCheck.Checked, dodatkoweInfoEdit.Text);
+                kreator.Docs.MainDocument.SetOppDane(opp.Krs, celSzczegolowyEdit.Text, wyrazamZgodeCheck.Checked, dodatkoweInfoEdit.Text);
         }
     }
 }

@@ -95,13 +95,13 @@ namespace Pity.Kreator.Components
         }
 
         /// <summary>
-        /// With a modal parent, setting DialogResult closes it with OK for the caller to act on.
-        /// With no parent, nothing happens.
+        /// With a modal parent, setting DialogResult closes it with No (Finish gives OK), for the
+        /// caller to open the set in the visual editor. With no parent, nothing happens.
         /// </summary>
         private void visualEditButton_ItemClick(object sender, TileItemEventArgs e)
         {
             Form pForm = this.ParentForm;
-            if (pForm != null) pForm.DialogResult = DialogResult.OK;
+            if (pForm != null) pForm.DialogResult = DialogResult.No;
         }
     }
 }

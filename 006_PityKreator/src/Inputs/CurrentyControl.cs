@@ -356,8 +356,8 @@ namespace Pity.Kreator.Inputs
 		private void CurrentyControl_EnabledChanged(object sender, EventArgs e)
 		{
 			// Setting zero also goes through EditValueChanged, so disabling clears the bound
-			// document field.
-			if (this.Enabled == false) this.Wartosc = Decimal.Zero;
+			// document field. A modal dialog disables the whole window under Mono, which keeps the amounts.
+			if (this.Enabled == false && (FindForm() == null || FindForm().Enabled)) this.Wartosc = Decimal.Zero;
 		}
 
         private void currencyEdit_EditValueChanged(object sender, EventArgs e)

@@ -681,7 +681,7 @@ namespace Pity.Kreator.KreatorPit37
 			this.pit37InneZrodlaPage.Text = "Inne źródła przychodu";
 			this.pit37InneZrodlaPage.Visible = false;
 			this.pit37InneZrodlaPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.pit37InneZrodlaPage_PageValidating);
-			this.pit37InneZrodlaPage.PageCommit += new System.EventHandler(this.ulgaDzieciPodatnikBtn_Click);
+			this.pit37InneZrodlaPage.PageCommit += new System.EventHandler(this.pit37InneZrodlaPage_PageCommit);
 			// 
 			// groupControl25
 			// 

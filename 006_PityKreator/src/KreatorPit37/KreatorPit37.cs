@@ -191,7 +191,7 @@ namespace Pity.Kreator.KreatorPit37
             // Komunikat o braku zaliczek
             e.Valid = EmptyZalicznkaValid(przychodWynagrPodatnikEdit, zaliczkaWynagrPodatnikEdit);
             if (malzonek)
-                e.Valid = EmptyZalicznkaValid(przychodWynagrMalzEdit, zaliczkaWynagrMalzEdit);
+                e.Valid = e.Valid && EmptyZalicznkaValid(przychodWynagrMalzEdit, zaliczkaWynagrMalzEdit);
         }
 
         private void emeryturyPCheck_CheckedChanged(object sender, EventArgs e)
@@ -217,7 +217,7 @@ namespace Pity.Kreator.KreatorPit37
             // Komunikat o braku zaliczek
             e.Valid = EmptyZalicznkaValid(przychodEmeryturyPodatnikEdit, zaliczkaEmeryturyPodatnikEdit);
             if (malzonek)
-                e.Valid = EmptyZalicznkaValid(przychodEmeryturyMalzEdit, zaliczkaEmeryturyMalzEdit);
+                e.Valid = e.Valid && EmptyZalicznkaValid(przychodEmeryturyMalzEdit, zaliczkaEmeryturyMalzEdit);
         }
 
         private void dzOsobisciePCheck_CheckedChanged(object sender, EventArgs e)
@@ -245,7 +245,7 @@ namespace Pity.Kreator.KreatorPit37
             // Komunikat o braku zaliczek
             e.Valid = EmptyZalicznkaValid(przychDzialOsobisciePodatnikEdit, zaliczkaDzialOsobisciePodatnikEdit);
             if (malzonek)
-                e.Valid = EmptyZalicznkaValid(przychDzialOsobiscieMalzEdit, zaliczkaDzialOsobiscieMalzEdit);
+                e.Valid = e.Valid && EmptyZalicznkaValid(przychDzialOsobiscieMalzEdit, zaliczkaDzialOsobiscieMalzEdit);
         }
 
         private void prawaAutPCheck_CheckedChanged(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace Pity.Kreator.KreatorPit37
             // Komunikat o braku zaliczek
             e.Valid = EmptyZalicznkaValid(przychPrawAutPodatnikEdit, zaliczkaPrawAutPodatnikEdit);
             if (malzonek)
-                e.Valid = EmptyZalicznkaValid(przychPrawAutMalzEdit, zaliczkaPrawAutMalzEdit);
+                e.Valid = e.Valid && EmptyZalicznkaValid(przychPrawAutMalzEdit, zaliczkaPrawAutMalzEdit);
         }
 
         private void innePCheck_CheckedChanged(object sender, EventArgs e)
@@ -289,7 +289,18 @@ namespace Pity.Kreator.KreatorPit37
 
         private void pit37InneZrodlaPage_PageCommit(object sender, EventArgs e)
         {
-  
+            Kreator.AddDanePodatkowe("59", przychodInnePodatnikEdit.Wartosc);
+            Kreator.AddDanePodatkowe("60", kosztyInnePodatnikEdit.Wartosc);
+            Kreator.AddDanePodatkowe("63", zaliczkaInnePodatnikEdit.Wartosc);
+
+            if (malzonek)
+            {
+                Kreator.AddDanePodatkowe("90", przychodInneMalzEdit.Wartosc);
+                Kreator.AddDanePodatkowe("91", kosztyInneMalzEdit.Wartosc);
+                Kreator.AddDanePodatkowe("94", zaliczkaInneMalzEdit.Wartosc);
+            }
+
+            Kreator.CommitZestawDaneLiczbowe();
         }
 
         /// <summary>
@@ -371,7 +382,7 @@ namespace Pity.Kreator.KreatorPit37
                 else
                     Kreator.AddAttachmentValue(DocType.PIT_O_Document, "31", rodzajUlgPodatnikEdit.Text + "; " + rodzajUlgMalzonekEdit.Text);
 
-                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "33", inneUlgiMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "33", inneUlgiMalzonekEdit.Wartosc);
             }
 
             // Numeric values are committed first, then the whole set.
@@ -429,7 +440,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", ulgaWyszkolenieUczniowPodatnikEdit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", ulgaUbezpSpolecznieGostPodatnikEdit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", liczbaDzieciEdit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", ulgaDzieciPodatnikEdit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", ulgaArt27gPodatnik.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", inneUlgiPodatekPodatnikEdit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", inneUlgiPodatekOpisPodatnikEdit.Text);
@@ -438,7 +449,7 @@ namespace Pity.Kreator.KreatorPit37
             {
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, "37", ulgaWyszkolenieUczniowMalzonekEdit.Text);
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, "39", ulgaUbezpSpolecznieGostMalzonekEdit.Text);
-                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", ulgaDzieciMalzonekEdit.Text);
+                Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", ulgaDzieciMalzonekEdit.Wartosc);
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, "44", ulgaArt27gMalzonek.Text);
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, "47", inneUlgiPodatekMalzonekEdit.Text);
 
@@ -502,7 +513,7 @@ namespace Pity.Kreator.KreatorPit37
                 // attachment exists before the next row targets index z.
                 if (++j > 2)
                 {
-                    Kreator.AddZalacznik(DocType.PIT_O_Document, false);
+                    Kreator.AddZalacznik(DocType.PIT_O_Document, true);
                     j = 1;
                     z++;
                 }
@@ -523,7 +534,7 @@ namespace Pity.Kreator.KreatorPit37
             // built from all current errors.
             Kreator.CommitZestawDaneLiczbowe();
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -536,7 +547,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -565,7 +576,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.CommitZestawDaneLiczbowe();
             
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = !Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }

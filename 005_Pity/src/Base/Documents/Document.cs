@@ -1721,7 +1721,9 @@ namespace Pity.Base.Documents
         public virtual void ReadDataset()
         {
             System.Xml.XmlReader r = m_documents.DocReader;
-            if (!r.ReadToFollowing("Pola") || r.IsEmptyElement)
+            // An empty calculator block leaves the reader on "Pola" already.
+            bool naPolach = r.NodeType == System.Xml.XmlNodeType.Element && r.Name == "Pola";
+            if ((!naPolach && !r.ReadToFollowing("Pola")) || r.IsEmptyElement)
                 return;
             System.Xml.XmlReader pola = r.ReadSubtree();
             pola.Read();

@@ -34,6 +34,7 @@ namespace Pity.Base.Printing
         {
             string document_name = "";
             string rslt = "";
+            FontResolver.Register();
 
             try
             {

@@ -21,12 +21,32 @@ namespace Pity.KreatorPit37
             emeryturyPodatnikPage.Visible = emeryturyCheck.Checked;
             dzialalnosciOsobisciePodatnikPage.Visible = umowaoDzieloCheck.Checked;
             inneZrodlaPodatnikPage.Visible = pozostaleCheck.Checked;
+            prawaAutorPodatnikPage.Visible = prawaMajatkoweCheck.Checked;
         }
 
         private void oppPage_PageInit(object sender, EventArgs e)
         {                        
+            CommitZestaw();
             // The amount is set when the page initialises, not as it is typed.
             kwota1Edit.Text = kreatorClass.Docs.MainDocument.Get1Procent();           
+        }
+
+        /// <summary>
+        /// Builds the set the answers describe (main form, filing mode, correction) anew and fills
+        /// it with the identification data, the tax office and the amounts, then recalculates it.
+        /// </summary>
+        private void CommitZestaw()
+        {
+            KreatorClass zestaw = new KreatorClass();
+            zestaw.TypDokumentu = kreatorClass.TypDokumentu;
+            zestaw.SposobRozliczenia = kreatorClass.SposobRozliczenia;
+            zestaw.Korekta = korektaCheck.Checked;
+            zestaw.Compute();
+
+            kreatorClass.Docs = zestaw.Docs;
+            kreatorClass.CommitZestaw();
+            kreatorClass.CommitZestawDaneLiczbowe();
+            kreatorClass.Docs.MainDocument.Validate();
         }
 
         private void oppKrsEdit_KeyUp(object sender, KeyEventArgs e)

@@ -219,9 +219,9 @@ namespace Pity.KreatorPit37
             this.oppKrsEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.oppKrsEdit.Properties.Buttons.AddRange(new[] { new EditorButton(ButtonPredefines.Combo) });
             this.oppKrsEdit.Properties.Columns.AddRange(new[] {
-                new LookUpColumnInfo("Opp", "Nazwa OPP"),
+                new LookUpColumnInfo("Name", "Nazwa OPP"),
                 new LookUpColumnInfo("Krs", "Numer KRS", 20, FormatType.None, "", false, HorzAlignment.Default)});
-            this.oppKrsEdit.Properties.DisplayMember = "Opp";
+            this.oppKrsEdit.Properties.DisplayMember = "Name";
             this.oppKrsEdit.Properties.NullText = "[Wybierz organizację pożytku publicznego]";
             this.oppKrsEdit.Properties.ShowHeader = false;
             this.oppKrsEdit.Properties.TextEditStyle = TextEditStyles.Standard;

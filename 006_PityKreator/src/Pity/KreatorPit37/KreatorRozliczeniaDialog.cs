@@ -91,8 +91,8 @@ namespace Pity.KreatorPit37
         /// <summary>
         /// Walks every GroupControl directly under xtraScrollableControl2 and every CheckEdit
         /// directly inside it. The first ';' field of a CheckEdit's Tag holds the '|' list of form
-        /// names. Each tagged check calls WybranyPit and ZmienGlownyPit again, so the check
-        /// processed last decides the label and page tag.
+        /// names. Each ticked tagged check calls WybranyPit and ZmienGlownyPit again, so the ticked
+        /// check processed last decides the label and page tag.
         /// </summary>
         private void ChooseDocument()
         {
@@ -110,7 +110,7 @@ namespace Pity.KreatorPit37
                         {
                             CheckEdit check = (CheckEdit)ctrl;
 
-                            if (check.Tag != null)
+                            if (check.Tag != null && check.Checked)
                             {
                                 string[] vals = check.Tag.ToString().Split(';');
 
@@ -230,6 +230,7 @@ namespace Pity.KreatorPit37
             SimpleButton senderBtn = (SimpleButton)sender;
 
             PodatnicyViewDialog podatnDialog = new PodatnicyViewDialog();
+            podatnDialog.InsertMode = true;
 
             if (podatnDialog.ShowDialog() == DialogResult.OK)
             {
@@ -496,8 +497,7 @@ namespace Pity.KreatorPit37
             kreatorClass.AddDanePodatkowe("44", this.przychodEmeryturyPodatnikEdit.Text.Replace("zł", "").Trim());
             kreatorClass.AddDanePodatkowe("46", this.zaliczkaEmeryturyPodatnikEdit.Text.Replace("zł", "").Trim());
 
-            // groupControl19 is not switched by MalzonekVisible, so its Visible state comes only
-            // from elsewhere.
+            // groupControl19 is switched by MalzonekVisible like the other spouse groups.
             if (this.groupControl19.Visible == true)
             {
                 kreatorClass.AddDanePodatkowe("75", this.przychodEmeryturyMalzEdit.Text.Replace("zł", "").Trim());
@@ -608,14 +608,14 @@ namespace Pity.KreatorPit37
         }
 
         /// <summary>
-        /// Donation data is stored only when a row is selected. The KRS number is taken from the
-        /// first Opp_name entry, so that list must not be empty.
+        /// Donation data is stored only when a row is selected; the KRS number is the selected
+        /// organisation's.
         /// </summary>
         private void oppPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            OppItem selectedOppp = this.oppKrsEdit.GetSelectedDataRow() as OppItem;
+            OppName selectedOppp = this.oppKrsEdit.GetSelectedDataRow() as OppName;
             if (selectedOppp != null)
-                this.kreatorClass.Docs.MainDocument.SetOppDane(selectedOppp.Opp.Opp_name[0].Krs, celSzczegolowyEdit.Text, wyrazamZgodeCheck.Checked, dodatkoweInfoEdit.Text);
+                this.kreatorClass.Docs.MainDocument.SetOppDane(selectedOppp.Krs, celSzczegolowyEdit.Text, wyrazamZgodeCheck.Checked, dodatkoweInfoEdit.Text);
         }
 
         /// <summary>
@@ -660,24 +660,27 @@ namespace Pity.KreatorPit37
         void MalzonekVisible(bool visible)
         {
             this.zrodlaPRzychoduMalzPage.Visible = visible;
+            this.daneIdentMalzonkaPage.Visible = visible;
             this.groupControl11.Visible = visible;
             this.groupControl13.Visible = visible;
             this.groupControl15.Visible = visible;
             this.groupControl17.Visible = visible;
+            this.groupControl19.Visible = visible;
             this.groupControl21.Visible = visible;
             this.groupControl23.Visible = visible;
             this.groupControl25.Visible = visible;
         }
 
         /// <summary>
-        /// The label and page tag always take the name, even an empty one; only PIT37 triggers
-        /// extra page setup.
+        /// The label and page tag always take the name, even an empty one; the tag keeps the
+        /// "group|step" form, so the name heads the steps that follow. Only PIT37 triggers extra
+        /// page setup.
         /// </summary>
         void ZmienGlownyPit(string pit)
         {
             this.wybranyPitLabel.Text = pit;
 
-            this.mainPitPage.Tag = pit;
+            this.mainPitPage.Tag = pit + "|pit główny";
 
             switch (pit)
             {

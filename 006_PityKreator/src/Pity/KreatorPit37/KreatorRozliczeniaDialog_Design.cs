@@ -217,6 +217,8 @@ namespace Pity.KreatorPit37
             // The step state starts fresh for each dialog instance and is changed by the source
             // checkboxes.
             this.kreatorClass = new KretorStepClass();
+            // Spouse pages and groups stay hidden until a joint filing mode is chosen.
+            this.MalzonekVisible(false);
         }
 
         public void AddRootItem(string title)
