@@ -47,7 +47,7 @@ namespace Pity.Tests
         }
 
         /// <summary>The start dialog's advanced path: lump sum, own business, reliefs (PIT/O); then the wizard in a window.</summary>
-        void Start()
+        void FromStartDialog()
         {
             KreatorDialog dialog = new KreatorDialog();
             WizardControl start = Get<WizardControl>(dialog, "kreatorWizard");
@@ -102,7 +102,7 @@ namespace Pity.Tests
         [Fact]
         public void SoleTraderAtTwoRatesWithPitO_PageByPage_ToSummary()
         {
-            Start();
+            FromStartDialog();
             Assert.Equal(new[] { DocType.PIT_28_Document, DocType.PIT_28A_Document, DocType.PIT_O_Document },
                 kreator.Kreator.Docs.DocItems.Select(d => d.DocType).ToArray());
             Podatnik();
@@ -232,8 +232,6 @@ namespace Pity.Tests
         {
             Start(DocType.PIT_D_Document, DocType.PIT_2K_Document);
             Podatnik();
-            Get<TextEdit>(Get<object>(kreator, "daneIdentyfikacyjnePodatPanel"), "nipEdit").Text = "";
-            Get<TextEdit>(Get<object>(kreator, "daneIdentyfikacyjnePodatPanel"), "peselEdit").Text = "44051401359";
             Next("odlczeniaOdPrzychodowPage");
             wizard.SelectedPage = Get<WizardPage>(kreator, "pit2kPage");
             Get<RadioGroup>(kreator, "radioGroup2").SelectedIndex = 1;

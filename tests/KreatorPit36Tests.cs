@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,7 +7,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
 using Pity.Base;
+using Pity.Base.Controls;
 using Pity.Base.Dialogs;
+using Pity.Base.Documents;
 using Pity.Kreator;
 using Pity.Kreator.Components;
 using Pity.Kreator.Inputs;
@@ -31,10 +34,19 @@ namespace Pity.Tests
             PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(folder));
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.Yes;
+            Application.Idle += Modal;
+        }
+
+        /// <summary>Answers the save dialog with OK and closes any other box a page opens.</summary>
+        void Modal(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                f.DialogResult = f is SaveDialog ? DialogResult.OK : DialogResult.Cancel;
         }
 
         public void Dispose()
         {
+            Application.Idle -= Modal;
             XtraMessageBox.Answer = null;
             if (window != null) window.Dispose();
             Directory.Delete(folder, true);
@@ -76,12 +88,13 @@ namespace Pity.Tests
             wizard = Get<WizardControl>(kreator, "mainWizard");
         }
 
-        void Osoba(string panel, string nazwisko, string pesel)
+        void Osoba(string panel, string pesel, string nip)
         {
             object p = Get<object>(kreator, panel);
-            Get<TextEdit>(p, "nazwiskoEdit").Text = nazwisko;
+            Get<TextEdit>(p, "nazwiskoEdit").Text = "Nowak";
             Get<TextEdit>(p, "imieEdit").Text = "Anna";
             Get<TextEdit>(p, "peselEdit").Text = pesel;
+            Get<TextEdit>(p, "nipEdit").Text = nip;
             Get<ComboBoxEdit>(p, "wojewodztwoEdit").Text = "MAŁOPOLSKIE";
             Get<TextEdit>(p, "powiatEdit").Text = "Kraków";
             Get<TextEdit>(p, "gminaEdit").Text = "Kraków";
@@ -92,11 +105,20 @@ namespace Pity.Tests
             Get<ButtonEdit>(p, "urzadSkarbowyEdit").Text = "Pierwszy Urząd Skarbowy w Krakowie";
         }
 
+        void Dzialalnosc(object item, string regon, decimal przychod, decimal koszty)
+        {
+            Get<TextEdit>(item, "rodzajDzialalnosci1Edit").Text = "usługi informatyczne";
+            Get<TextEdit>(item, "regon1Edit").Text = regon;
+            Get<TextEdit>(item, "miejsceProwadzenia1Edit").Text = "Kraków";
+            Get<CurrentyControl>(item, "dzPrzychod1Edit").Wartosc = przychod;
+            Get<CurrentyControl>(item, "dzKoszty1Edit").Wartosc = koszty;
+        }
+
         string Page { get { return wizard.SelectedPage.Name; } }
 
-        decimal Pole(string nr)
+        decimal Pole(Document doc, string nr)
         {
-            return Convert.ToDecimal(kreator.Kreator.Docs.MainDocument.GetField(nr).Value);
+            return Convert.ToDecimal(doc.GetField(nr).Value);
         }
 
         void Next(string page)
@@ -106,34 +128,113 @@ namespace Pity.Tests
         }
 
         [Fact]
-        public void JointReturnWithBusinessAndForeignIncome_FromStartDialogToSummary()
+        public void JointReturnWithBusinessAndForeignIncome_FromStartDialogToSavedSummary()
         {
             Show(StartDialog());
-            Assert.Equal(new[] { DocType.PIT_36_Document, DocType.PIT_B_Document, DocType.PIT_ZG_Document },
-                kreator.Kreator.Docs.DocItems.Select(d => d.DocType).ToArray());
-            Osoba("daneIdentyfikacyjnePodatPanel", "Nowak", "44051401359");
-            Osoba("daneIdentyfikacyjneMalzonek", "Nowak", "02070803628");
+            Documents docs = kreator.Kreator.Docs;
+            Document pit36 = docs.MainDocument;
+            Assert.Equal(new[] { DocType.PIT_36_Document, DocType.PIT_B_Document, DocType.PIT_ZG_Document }, docs.DocItems.Select(d => d.DocType).ToArray());
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359", "5260250274");
+            Osoba("daneIdentyfikacyjneMalzonek", "02070803628", "1234563218");
             Next("infoDodatkowePage");
             Next("pytaniaPit37CPage");
-            Assert.True(Get<CheckEdit>(kreator, "dzialalnoscGospPCheck").Checked);
+            Assert.False(Get<CheckEdit>(kreator, "dzialalnoscGospPCheck").Enabled);
             Get<CheckEdit>(kreator, "pracaMCheck").Checked = true;
             Next("pit36PracaPage");
             Get<CurrentyControl>(kreator, "przychodWynagrMalzEdit").Wartosc = 50000;
             Get<CurrentyControl>(kreator, "kosztyUzyskaniaPrzychMalzEdit").Wartosc = 1335;
             Get<IntControl>(kreator, "zaliczkaWynagrMalzEdit").Wartosc = 4000;
             Next("pozarolicznaDzialGospPodPage");
-            object item = Get<object>(Get<PitBPanel>(kreator, "pitBPanel1"), "dzialalnoscGospItem1");
-            Get<TextEdit>(item, "rodzajDzialalnosci1Edit").Text = "usługi informatyczne";
-            Get<TextEdit>(item, "regon1Edit").Text = "123456785";
-            Get<TextEdit>(item, "miejsceProwadzenia1Edit").Text = "Kraków";
-            Get<CurrentyControl>(item, "dzPrzychod1Edit").Wartosc = 120000;
-            Get<CurrentyControl>(item, "dzKoszty1Edit").Wartosc = 40000;
-            string p = Page;
-            while (p != "finishPage")
-            {
-                Assert.True(wizard.GoNext(), p + ": " + wizard.LastError);
-                Console.WriteLine(p = Page);
-            }
+            Dzialalnosc(Get<object>(Get<PitBPanel>(kreator, "pitBPanel1"), "dzialalnoscGospItem1"), "123456785", 120000, 40000);
+            Get<IntControl>(kreator, "pit36poz259Edit").Wartosc = 1500;
+            Next("odliczeniaDochodPage");
+            Assert.Equal(120000m, Pole(docs.GetFirstDocument(DocType.PIT_B_Document), "10"));
+            Assert.Equal(new[] { 120000m, 40000m, 80000m, 1500m, 1500m, 0m }, new[] { "53", "54", "55", "57", "274", "259" }.Select(n => Pole(pit36, n)));
+            Assert.Equal(new[] { 50000m, 1335m, 48665m, 4000m }, new[] { "94", "95", "96", "98" }.Select(n => Pole(pit36, n)));
+            Next("odliczeniaPodatekPage");
+            Next("pit36OdsetkiNaliczonePage");
+            Next("pit36OdliczeniaPage");
+            Get<TextEdit>(kreator, "pozStratyZlatUbieglychEdit").Text = "najem";
+            Next("doliczeniaPage");
+            Assert.Equal("NAJEM", pit36.GetField("Straty z lat ubiegłych").Value);
+            Next("pitZgPage");
+            PitZgItem niemcy = Get<List<PitZgItem>>(Get<PitZgPanel>(kreator, "pitZgPanel1"), "itemsList").Single();
+            Get<CurrencyTextBox>(niemcy, "dochod1Edit").Wartosc = 20000;
+            Next("oppPage");
+            Assert.Equal(20000m, Pole(pit36, "182"));
+            Next("finishPage");
+
+            decimal podatek = Convert.ToDecimal(pit36.GetTax());
+            Assert.True(podatek > 0);
+            Assert.Equal(podatek + " zł", Get<LabelControl>(Get<object>(kreator, "podsumowaniePanel1"), "kwotaZobPodatkLabel").Text);
+            PitDB.Zestawy zestaw = PitDB.BazaPitEntities.Instance.Zestawy.Single();
+            Assert.Same(zestaw, docs.Zestaw);
+            Assert.Equal(3, zestaw.Pit.Count);
+        }
+
+        /// <summary>A joint set with the given attachments of the taxpayer, as the start dialog builds it.</summary>
+        KreatorClass Zestaw(params DocType[] zalaczniki)
+        {
+            KreatorClass set = new KreatorClass();
+            set.TypDokumentu = DocType.PIT_36_Document;
+            set.SposobRozliczenia = SposobRozliczenia.ZMalzonkiem1;
+            foreach (DocType t in zalaczniki)
+                set.AddAttachment(t, true, 1);
+            return set;
+        }
+
+        [Fact]
+        public void BusinessPage_ValidActivityDoesNotHidePartnershipErrors()
+        {
+            KreatorClass set = Zestaw(DocType.PIT_B_Document);
+            set.AddRemoveOpcjaDodatkowa("DzialyGospP", true);
+            Show(set);
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359", "5260250274");
+            Osoba("daneIdentyfikacyjneMalzonek", "02070803628", "1234563218");
+            Next("infoDodatkowePage");
+            wizard.SelectedPage = wizard.Pages["pozarolicznaDzialGospPodPage"];
+            Assert.False(wizard.GoNext());
+            Assert.Equal("Wprowadź dane przynajmniej do jednej zakładki", wizard.LastError);
+
+            PitBPanel panel = Get<PitBPanel>(kreator, "pitBPanel1");
+            Dzialalnosc(Get<object>(panel, "dzialalnoscGospItem1"), "123456785", 60000, 20000);
+            object spolka = Get<object>(panel, "spolkaItem1");
+            Get<MemoEdit>(spolka, "nazwaSpolkiEdit").Text = "Nowak i Wspólnicy";
+            Get<CurrencyTextBox>(spolka, "przychodEdit").Wartosc = 10000;
+            Assert.False(wizard.GoNext());
+            Assert.Equal("Sprawdź poprawność danych", wizard.LastError);
+
+            Get<TextEdit>(spolka, "udzialEdit").Text = "50";
+            Get<MemoEdit>(spolka, "miejsceProwadzeniaDzEdit").Text = "Kraków";
+            Assert.True(wizard.GoNext(), wizard.LastError);
+            Document pitB = kreator.Kreator.Docs.GetFirstDocument(DocType.PIT_B_Document);
+            Assert.Equal(new[] { 60000m, 20000m, 10000m, 5000m, 65000m }, new[] { "10", "11", "24", "25", "52" }.Select(n => Pole(pitB, n)));
+            Assert.Equal(65000m, Pole(kreator.Kreator.Docs.MainDocument, "53"));
+        }
+
+        [Fact]
+        public void ForeignIncomePage_ColumnFollowsTheCountrysTreaty()
+        {
+            KreatorClass set = Zestaw();
+            set.AddAttachment(DocType.PIT_ZG_Document, true, 1);
+            set.AddAttachment(DocType.PIT_ZG_Document, false, 1);
+            set.KrajePitZg = new List<string> { "NIEMCY" };
+            set.KrajeZgMalzonek = new List<string> { "HOLANDIA" };
+            Show(set);
+            List<PitZgItem> kraje = Get<List<PitZgItem>>(Get<PitZgPanel>(kreator, "pitZgPanel1"), "itemsList");
+            Assert.False(Get<PanelControl>(kraje[0], "podatekPanel").Visible);
+            Get<CurrencyTextBox>(kraje[0], "dochod1Edit").Wartosc = 20000;
+            Get<CurrencyTextBox>(kraje[1], "dochod1Edit").Wartosc = 30000;
+            Get<CurrencyTextBox>(kraje[1], "podatek1Edit").Wartosc = 3000;
+            wizard.SelectedPage = wizard.Pages["pitZgPage"];
+            Assert.True(wizard.GoNext(), wizard.LastError);
+
+            List<Document> zg = kreator.Kreator.Docs.GetDocuments(DocType.PIT_ZG_Document);
+            Assert.Equal("NIEMCY", zg[0].GetField("6").Value);
+            Assert.Equal(new[] { 20000m, 0m, 0m }, new[] { "8", "9", "10" }.Select(n => Pole(zg[0], n)));
+            Assert.Equal(new[] { 0m, 30000m, 3000m }, new[] { "8", "9", "10" }.Select(n => Pole(zg[1], n)));
+            Assert.Equal(20000m, Pole(kreator.Kreator.Docs.MainDocument, "182"));
+            Assert.Equal(0m, Pole(kreator.Kreator.Docs.MainDocument, "183"));
         }
     }
 }

@@ -23,7 +23,14 @@ namespace Pity.Tests
         private static KodyServer StartServer()
         {
             KodyServer s = new KodyServer(new PitScanOCR.KodyService.KodyPocztowe().Url);
-            s.Start();
+            try
+            {
+                s.Start();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Already started by the README's command.
+            }
             return s;
         }
 

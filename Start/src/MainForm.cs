@@ -4,6 +4,10 @@ using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
+using Pity.KreatorPit37;
+using Pity.Base;
+using Pity.Base.Printing;
+using Pity.Base.Mailing;
 
 namespace Pity
 {
@@ -28,7 +32,15 @@ namespace Pity
             ToolStripMenuItem zestaw = new ToolStripMenuItem("Zestaw");
             zestaw.DropDownItems.Add("Nowy zestaw (edytor wizualny)...", null, delegate { NowyZestaw(); });
             zestaw.DropDownItems.Add("Nowy zestaw (kreator)...", null, delegate { NowyZestawKreator(); });
+            zestaw.DropDownItems.Add("Nowe rozliczenie (kreator rozliczenia)...", null, delegate { NoweRozliczenie(); });
+            zestaw.DropDownItems.Add("Otwórz zestaw...", null, delegate { OtworzZestaw(); });
+            zestaw.DropDownItems.Add("Zapisz zestaw...", null, delegate { Zapisz(); });
+            zestaw.DropDownItems.Add("Drukuj...", null, delegate { Drukuj(); });
+            zestaw.DropDownItems.Add("Eksport do PDF...", null, delegate { EksportPdf(); });
+            zestaw.DropDownItems.Add("Wyślij e-mailem...", null, delegate { WyslijEmail(); });
+            zestaw.DropDownItems.Add("Wczytaj PIT-11 (skaner, plik)...", null, delegate { SkanujPit11(); });
             m_menu.Items.Add(zestaw);
+            m_menu.Items.Add("Podatnicy", null, delegate { Podatnicy(); });
             Controls.Add(m_menu);
             MainMenuStrip = m_menu;
         }
@@ -59,10 +71,138 @@ namespace Pity
         }
 
         /// <summary>
+        /// New return set from the settlement wizard (KreatorRozliczeniaDialog).
+        /// </summary>
+        public void NoweRozliczenie()
+        {
+            using (KreatorRozliczeniaDialog dlg = new KreatorRozliczeniaDialog())
+                if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Docs != null)
+                    ShowZestaw(dlg.Docs);
+        }
+
+        /// <summary>
+        /// Opens a saved set as a copy, a correction or a read-only preview.
+        /// </summary>
+        public void OtworzZestaw()
+        {
+            OtworzZestawDialog dlg = new OtworzZestawDialog();
+            if (dlg.ShowDialog(this) != DialogResult.OK || dlg.Zestaw == null)
+                return;
+            OpenZestawOpcjeDlg opcje = new OpenZestawOpcjeDlg();
+            if (opcje.ShowDialog(this) != DialogResult.OK)
+                return;
+            ShowZestaw(OtworzZestaw(dlg.Zestaw, opcje.WybranaOpcja));
+        }
+
+        /// <summary>
+        /// The saved set rebuilt: 1 = copy, 2 = correction (AddDocumentDialog), 3 = preview.
+        /// </summary>
+        public Documents OtworzZestaw(PitDB.Zestawy zestaw, int opcja)
+        {
+            if (opcja == 2)
+            {
+                AddDocumentDialog dlg = new AddDocumentDialog();
+                dlg.CreateKorektaFromZestaw(zestaw);
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return null;
+                dlg.Compute();
+                Tools.WczytajZestaw(dlg.DoksList, zestaw);
+                Document main = dlg.DoksList.MainDocument;
+                main.GetTagField("pit.korekta").SetValue(true);
+                main.GetTagField("pit.zlozenie").SetValue(false);
+                return dlg.DoksList;
+            }
+            Documents docs = Tools.OtworzZestaw(zestaw);
+            if (opcja == 1)
+            {
+                docs.Zestaw = null;
+                docs.Edit = false;
+            }
+            return docs;
+        }
+
+        /// <summary>
+        /// Saves the open set in the database.
+        /// </summary>
+        public void Zapisz()
+        {
+            if (Docs == null) return;
+            string wynik = new KretorStepClass { Docs = Docs }.SaveZestaw();
+            if (wynik != "OK")
+                MessageBox.Show(this, wynik);
+        }
+
+        public void Drukuj()
+        {
+            if (Docs == null) return;
+            using (PrintingClass p = new PrintingClass(Docs))
+            {
+                p.BaseForm = this;
+                p.PrintZestaw();
+            }
+        }
+
+        public void EksportPdf()
+        {
+            if (Docs == null) return;
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    using (PdfClass pdf = new PdfClass(Docs))
+                        pdf.ExportToPdf(dlg.SelectedPath);
+        }
+
+        public void WyslijEmail()
+        {
+            if (Docs != null)
+                new MailClientSender().SendClientMail(Docs);
+        }
+
+        /// <summary>
+        /// The taxpayer register; with a set open, the picked taxpayer's data go into it.
+        /// </summary>
+        public void Podatnicy()
+        {
+            PodatnicyViewDialog dlg = new PodatnicyViewDialog();
+            dlg.InsertMode = Docs != null;
+            if (dlg.ShowDialog(this) == DialogResult.OK && Docs != null && dlg.SelectedPodatnik != null)
+                Docs.InsertPodatnikDataPodatnik(dlg.SelectedPodatnik);
+        }
+
+        /// <summary>
+        /// Reads a PIT-11 by OCR into the open PIT-37/36, or into a new set made for it.
+        /// </summary>
+        public void SkanujPit11()
+        {
+            if (Docs == null)
+            {
+                AddDocumentDialog nowy = new AddDocumentDialog();
+                nowy.SkanujNewZestaw();
+                if (nowy.ShowDialog(this) != DialogResult.OK)
+                    return;
+                nowy.Compute();
+                ShowZestaw(nowy.DoksList);
+            }
+            SkanDialog dlg;
+            try
+            {
+                dlg = new SkanDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
+                return;
+            }
+            dlg.MainDocument = Docs.MainDocument;
+            using (dlg)
+                dlg.ShowDialog(this);
+        }
+
+        /// <summary>
         /// Shows the set in a new viewer, one tab per document.
         /// </summary>
         public void ShowZestaw(Documents docs)
         {
+            if (docs == null) return;
             if (m_viewer != null)
             {
                 Controls.Remove(m_viewer);

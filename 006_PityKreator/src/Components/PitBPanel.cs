@@ -142,13 +142,17 @@ namespace Pity.Kreator.Components
             kreator.CommitZestawDaneLiczbowe();
         }
 
+        /// <summary>
+        /// True when no filled item has errors. An item's ValidateData is true for errors and also
+        /// for an empty item, so empty items are skipped and a valid item hides no other's errors.
+        /// </summary>
         public bool ValidateData()
         {
             bool res;
-            res = spolkaItem1.ValidateData() && spolkaItem2.ValidateData() && spolkaItem3.ValidateData();
-            res = res && dzialalnoscGospItem1.ValidateData();
-            res = res && dzialalnoscGospItem2.ValidateData();
-            return !res;
+            res = (spolkaItem1.IsAllEmpty() || !spolkaItem1.ValidateData()) && (spolkaItem2.IsAllEmpty() || !spolkaItem2.ValidateData()) && (spolkaItem3.IsAllEmpty() || !spolkaItem3.ValidateData());
+            res = res && (dzialalnoscGospItem1.IsAllEmpty() || !dzialalnoscGospItem1.ValidateData());
+            res = res && (dzialalnoscGospItem2.IsAllEmpty() || !dzialalnoscGospItem2.ValidateData());
+            return res;
         }
 
         /// <summary>

@@ -139,6 +139,11 @@ namespace Pity.Kreator.Inputs
             pit37.Add("69");
             pit37.Add("74");
             pit37.Add("85");
+            pit37.Add("94");
+            pit37.Add("115");
+            pit37.Add("120");
+            pit37.Add("125");
+            pit37.Add("136");
 
             calc_fields.Add(DocType.PIT_36_Document, pit37);
         }

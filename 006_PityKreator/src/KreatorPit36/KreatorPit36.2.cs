@@ -17,12 +17,12 @@ namespace Pity.Kreator.KreatorPit36
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            // Texts are passed as typed. The numbers are taken over only by the commit that
-            // follows all the adds.
-            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Text);
+            // The description is passed as typed, the amounts as numbers. The main form takes them
+            // over only by the commit that follows all the adds.
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "17", pitDpoz17.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
@@ -36,8 +36,8 @@ namespace Pity.Kreator.KreatorPit36
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
@@ -62,12 +62,12 @@ namespace Pity.Kreator.KreatorPit36
             else if (radioGroup1.SelectedIndex == 3)
                 Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "9.4", true);
 
-            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "11", pit2Kpoz11Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "10", pit2Kpoz10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "11", pit2Kpoz11Edit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "12", pit2Kpoz12Edit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "13", pit2Kpoz13Edit.Text);
             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "14", pit2Kpoz14Edit.Text);
-            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Text);
+            Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
@@ -143,7 +143,7 @@ namespace Pity.Kreator.KreatorPit36
 
         private void pit36poz39Edit_CheckedChanged(object sender, EventArgs e)
         {
-            // The poz 39 checkbox controls the editor for poz 58. That editor's text is written on
+            // The poz 39 checkbox controls the editor for poz 58. That editor's amount is written on
             // the business-activity page whether or not the editor is enabled.
             pit36poz58Edit.Enabled = pit36poz39Edit.Checked;
         }
@@ -177,7 +177,7 @@ namespace Pity.Kreator.KreatorPit36
                 return;
             }
             // dane z formularza PIT-B
-            Kreator.AddDanePodatkowe("58", pit36poz58Edit.Text);
+            Kreator.AddDanePodatkowe("58", pit36poz58Edit.Wartosc);
             // The keys sent to AddDanePodatkowe are 15 above the numbers in the control names. For
             // example, pit36poz259Edit goes to "274" and pit36poz270Edit goes to "285". Keep this
             // pairing if controls are added or renamed.
@@ -386,7 +386,7 @@ namespace Pity.Kreator.KreatorPit36
                 return;
             }
             // dane z formularza PIT-B
-            Kreator.AddDanePodatkowe("109", pit36poz105Edit.Text);
+            Kreator.AddDanePodatkowe("109", pit36poz105Edit.Wartosc);
             // The spouse's PIT-B fields use the same offset of 15. For example, pit36poz271Edit
             // goes to "286" and pit36poz282Edit goes to "297".
             Kreator.AddDanePodatkowe("286", pit36poz271Edit.Wartosc);

@@ -237,24 +237,23 @@ namespace Pity.Kreator.KreatorPit36
         {
             // Fixed field keys. The spouse keys 132 and 133 are written only when there is a
             // spouse.
-            this.Kreator.AddDanePodatkowe("81", przychPrawAutPodatnikEdit.Wartosc);
-            this.Kreator.AddDanePodatkowe("82", kosztyPrawAutPodatnikEdit.Wartosc);
+            this.Kreator.AddDanePodatkowe("81", pit36ZbycieRzeczyPrzychodPEdit.Wartosc);
+            this.Kreator.AddDanePodatkowe("82", pit36ZbycieRzeczyKosztyPEdit.Wartosc);
             if (malzonek)
             {
-                this.Kreator.AddDanePodatkowe("132", przychPrawAutMalzEdit.Wartosc);
-                this.Kreator.AddDanePodatkowe("133", kosztyPrawAutMalzEdit.Wartosc);
+                this.Kreator.AddDanePodatkowe("132", pit36ZbycieRzeczyPrzychodMEdit.Wartosc);
+                this.Kreator.AddDanePodatkowe("133", pit36ZbycieRzeczyKosztyMEdit.Wartosc);
             }
             this.Kreator.CommitZestawDaneLiczbowe();
         }
 
         private void dodatkowyZwrotDzieciPage_PageInit(object sender, EventArgs e)
         {
-            // Unboxing to decimal throws if KreatorGlobals.Docs is null or a field value is null
-            // or not a boxed decimal. The taxpayer's figure is field 153 plus field 190, so 100
-            // and 50 give 150.
-            decimal skladkaP = (decimal)KreatorGlobals.Docs.MainDocument.GetField("153").Value + (decimal)KreatorGlobals.Docs.MainDocument.GetField("190").Value;
+            // The amount fields hold numbers (doubles), converted here. The taxpayer's figure is
+            // field 153 plus field 190, so 100 and 50 give 150.
+            decimal skladkaP = Convert.ToDecimal(KreatorGlobals.Docs.MainDocument.GetField("153").Value) + Convert.ToDecimal(KreatorGlobals.Docs.MainDocument.GetField("190").Value);
             // The spouse's figure is field 154 plus field 191.
-            decimal skladkaM = (decimal)KreatorGlobals.Docs.MainDocument.GetField("154").Value + (decimal)KreatorGlobals.Docs.MainDocument.GetField("191").Value;
+            decimal skladkaM = Convert.ToDecimal(KreatorGlobals.Docs.MainDocument.GetField("154").Value) + Convert.ToDecimal(KreatorGlobals.Docs.MainDocument.GetField("191").Value);
             pitUZPanel1.SetPozSpZdr(skladkaP,skladkaM,false);
         }
 

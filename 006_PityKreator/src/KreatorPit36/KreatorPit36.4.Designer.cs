@@ -29,7 +29,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz106Edit.Calculator = false;
 			this.pit36poz106Edit.Location = new System.Drawing.Point(193, 32);
 			this.pit36poz106Edit.Name = "pit36poz106Edit";
-			this.pit36poz106Edit.NumerPola = "106";
+			this.pit36poz106Edit.NumerPola = "110";
 			this.pit36poz106Edit.ReadOlny = false;
 			this.pit36poz106Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz106Edit.TabIndex = 150;
@@ -263,7 +263,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz120Edit.Calculator = false;
 			this.pit36poz120Edit.Location = new System.Drawing.Point(192, 187);
 			this.pit36poz120Edit.Name = "pit36poz120Edit";
-			this.pit36poz120Edit.NumerPola = "120";
+			this.pit36poz120Edit.NumerPola = "124";
 			this.pit36poz120Edit.ReadOlny = false;
 			this.pit36poz120Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz120Edit.TabIndex = 172;
@@ -281,7 +281,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36StrataNajemMEdit.Calculator = false;
 			this.pit36StrataNajemMEdit.Location = new System.Drawing.Point(192, 148);
 			this.pit36StrataNajemMEdit.Name = "pit36StrataNajemMEdit";
-			this.pit36StrataNajemMEdit.NumerPola = "119";
+			this.pit36StrataNajemMEdit.NumerPola = "123";
 			this.pit36StrataNajemMEdit.ReadOlny = true;
 			this.pit36StrataNajemMEdit.Size = new System.Drawing.Size(202, 21);
 			this.pit36StrataNajemMEdit.TabIndex = 171;
@@ -314,7 +314,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36DochodNajemMEdit.Calculator = false;
 			this.pit36DochodNajemMEdit.Location = new System.Drawing.Point(192, 110);
 			this.pit36DochodNajemMEdit.Name = "pit36DochodNajemMEdit";
-			this.pit36DochodNajemMEdit.NumerPola = "118";
+			this.pit36DochodNajemMEdit.NumerPola = "122";
 			this.pit36DochodNajemMEdit.ReadOlny = true;
 			this.pit36DochodNajemMEdit.Size = new System.Drawing.Size(202, 21);
 			this.pit36DochodNajemMEdit.TabIndex = 168;
@@ -333,7 +333,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz116Edit.Calculator = false;
 			this.pit36poz116Edit.Location = new System.Drawing.Point(192, 37);
 			this.pit36poz116Edit.Name = "pit36poz116Edit";
-			this.pit36poz116Edit.NumerPola = "116";
+			this.pit36poz116Edit.NumerPola = "120";
 			this.pit36poz116Edit.ReadOlny = false;
 			this.pit36poz116Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz116Edit.TabIndex = 165;
@@ -352,7 +352,7 @@ namespace Pity.Kreator.KreatorPit36
 			this.pit36poz117Edit.Calculator = false;
 			this.pit36poz117Edit.Location = new System.Drawing.Point(192, 73);
 			this.pit36poz117Edit.Name = "pit36poz117Edit";
-			this.pit36poz117Edit.NumerPola = "117";
+			this.pit36poz117Edit.NumerPola = "121";
 			this.pit36poz117Edit.ReadOlny = false;
 			this.pit36poz117Edit.Size = new System.Drawing.Size(202, 21);
 			this.pit36poz117Edit.TabIndex = 166;

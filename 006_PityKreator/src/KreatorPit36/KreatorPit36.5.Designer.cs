@@ -245,7 +245,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz282Edit.Location = new System.Drawing.Point(753, 97);
 
             this.pit36poz282Edit.Name = "pit36poz282Edit";
-            this.pit36poz282Edit.NumerPola = "282";
+            this.pit36poz282Edit.NumerPola = "297";
             this.pit36poz282Edit.ReadOlny = false;
             this.pit36poz282Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz282Edit.TabIndex = 144;
@@ -267,7 +267,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz281Edit.Location = new System.Drawing.Point(753, 62);
 
             this.pit36poz281Edit.Name = "pit36poz281Edit";
-            this.pit36poz281Edit.NumerPola = "281";
+            this.pit36poz281Edit.NumerPola = "296";
             this.pit36poz281Edit.ReadOlny = false;
             this.pit36poz281Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz281Edit.TabIndex = 143;
@@ -289,7 +289,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz280Edit.Location = new System.Drawing.Point(753, 28);
 
             this.pit36poz280Edit.Name = "pit36poz280Edit";
-            this.pit36poz280Edit.NumerPola = "280";
+            this.pit36poz280Edit.NumerPola = "295";
             this.pit36poz280Edit.ReadOlny = false;
             this.pit36poz280Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz280Edit.TabIndex = 142;
@@ -311,7 +311,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz279Edit.Location = new System.Drawing.Point(541, 97);
 
             this.pit36poz279Edit.Name = "pit36poz279Edit";
-            this.pit36poz279Edit.NumerPola = "279";
+            this.pit36poz279Edit.NumerPola = "294";
             this.pit36poz279Edit.ReadOlny = false;
             this.pit36poz279Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz279Edit.TabIndex = 141;
@@ -333,7 +333,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz278Edit.Location = new System.Drawing.Point(541, 62);
 
             this.pit36poz278Edit.Name = "pit36poz278Edit";
-            this.pit36poz278Edit.NumerPola = "278";
+            this.pit36poz278Edit.NumerPola = "293";
             this.pit36poz278Edit.ReadOlny = false;
             this.pit36poz278Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz278Edit.TabIndex = 140;
@@ -355,7 +355,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz277Edit.Location = new System.Drawing.Point(541, 28);
 
             this.pit36poz277Edit.Name = "pit36poz277Edit";
-            this.pit36poz277Edit.NumerPola = "277";
+            this.pit36poz277Edit.NumerPola = "292";
             this.pit36poz277Edit.ReadOlny = false;
             this.pit36poz277Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz277Edit.TabIndex = 139;
@@ -377,7 +377,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz276Edit.Location = new System.Drawing.Point(332, 97);
 
             this.pit36poz276Edit.Name = "pit36poz276Edit";
-            this.pit36poz276Edit.NumerPola = "276";
+            this.pit36poz276Edit.NumerPola = "291";
             this.pit36poz276Edit.ReadOlny = false;
             this.pit36poz276Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz276Edit.TabIndex = 138;
@@ -399,7 +399,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz275Edit.Location = new System.Drawing.Point(332, 62);
 
             this.pit36poz275Edit.Name = "pit36poz275Edit";
-            this.pit36poz275Edit.NumerPola = "275";
+            this.pit36poz275Edit.NumerPola = "290";
             this.pit36poz275Edit.ReadOlny = false;
             this.pit36poz275Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz275Edit.TabIndex = 137;
@@ -421,7 +421,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz274Edit.Location = new System.Drawing.Point(332, 28);
 
             this.pit36poz274Edit.Name = "pit36poz274Edit";
-            this.pit36poz274Edit.NumerPola = "274";
+            this.pit36poz274Edit.NumerPola = "289";
             this.pit36poz274Edit.ReadOlny = false;
             this.pit36poz274Edit.Size = new System.Drawing.Size(106, 21);
             this.pit36poz274Edit.TabIndex = 136;
@@ -443,7 +443,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz273Edit.Location = new System.Drawing.Point(114, 97);
 
             this.pit36poz273Edit.Name = "pit36poz273Edit";
-            this.pit36poz273Edit.NumerPola = "273";
+            this.pit36poz273Edit.NumerPola = "288";
             this.pit36poz273Edit.ReadOlny = false;
             this.pit36poz273Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz273Edit.TabIndex = 135;
@@ -465,7 +465,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz272Edit.Location = new System.Drawing.Point(114, 62);
 
             this.pit36poz272Edit.Name = "pit36poz272Edit";
-            this.pit36poz272Edit.NumerPola = "272";
+            this.pit36poz272Edit.NumerPola = "287";
             this.pit36poz272Edit.ReadOlny = false;
             this.pit36poz272Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz272Edit.TabIndex = 134;
@@ -487,7 +487,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz271Edit.Location = new System.Drawing.Point(114, 28);
 
             this.pit36poz271Edit.Name = "pit36poz271Edit";
-            this.pit36poz271Edit.NumerPola = "271";
+            this.pit36poz271Edit.NumerPola = "286";
             this.pit36poz271Edit.ReadOlny = false;
             this.pit36poz271Edit.Size = new System.Drawing.Size(115, 21);
             this.pit36poz271Edit.TabIndex = 133;
@@ -650,7 +650,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz104Edit.Location = new System.Drawing.Point(676, 57);
 
             this.pit36poz104Edit.Name = "pit36poz104Edit";
-            this.pit36poz104Edit.NumerPola = "104";
+            this.pit36poz104Edit.NumerPola = "108";
             this.pit36poz104Edit.ReadOlny = false;
             this.pit36poz104Edit.Size = new System.Drawing.Size(165, 21);
             this.pit36poz104Edit.TabIndex = 147;
@@ -671,7 +671,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz105Edit.Location = new System.Drawing.Point(461, 61);
 
             this.pit36poz105Edit.Name = "pit36poz105Edit";
-            this.pit36poz105Edit.NumerPola = "105";
+            this.pit36poz105Edit.NumerPola = "109";
             this.pit36poz105Edit.ReadOlny = false;
             this.pit36poz105Edit.Size = new System.Drawing.Size(169, 21);
             this.pit36poz105Edit.TabIndex = 146;
@@ -714,7 +714,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz101Edit.Location = new System.Drawing.Point(226, 57);
 
             this.pit36poz101Edit.Name = "pit36poz101Edit";
-            this.pit36poz101Edit.NumerPola = "101";
+            this.pit36poz101Edit.NumerPola = "105";
             this.pit36poz101Edit.ReadOlny = true;
             this.pit36poz101Edit.Size = new System.Drawing.Size(153, 21);
             this.pit36poz101Edit.TabIndex = 19;
@@ -737,7 +737,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36poz100Edit.Location = new System.Drawing.Point(23, 57);
 
             this.pit36poz100Edit.Name = "pit36poz100Edit";
-            this.pit36poz100Edit.NumerPola = "100";
+            this.pit36poz100Edit.NumerPola = "104";
             this.pit36poz100Edit.ReadOlny = true;
             this.pit36poz100Edit.Size = new System.Drawing.Size(163, 21);
             this.pit36poz100Edit.TabIndex = 18;

@@ -229,7 +229,7 @@ namespace Pity.Kreator.KreatorPit36
 			zaliczkaWynagrMalzEdit.Calculator = false;
 			zaliczkaWynagrMalzEdit.Location = new Point(199, 387);
 			zaliczkaWynagrMalzEdit.Name = "zaliczkaWynagrMalzEdit";
-			zaliczkaWynagrMalzEdit.NumerPola = "94";
+			zaliczkaWynagrMalzEdit.NumerPola = "98";
 			zaliczkaWynagrMalzEdit.ReadOlny = false;
 			zaliczkaWynagrMalzEdit.Size = new Size(202, 21);
 			zaliczkaWynagrMalzEdit.TabIndex = 125;
@@ -242,7 +242,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaStrataMEdit.Calculator = false;
 			pit36PracaStrataMEdit.Location = new Point(199, 327);
 			pit36PracaStrataMEdit.Name = "pit36PracaStrataMEdit";
-			pit36PracaStrataMEdit.NumerPola = "93";
+			pit36PracaStrataMEdit.NumerPola = "97";
 			pit36PracaStrataMEdit.ReadOlny = true;
 			pit36PracaStrataMEdit.Size = new Size(202, 21);
 			pit36PracaStrataMEdit.TabIndex = 124;
@@ -266,7 +266,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit36PracaDochodMEdit.Calculator = false;
 			pit36PracaDochodMEdit.Location = new Point(199, 289);
 			pit36PracaDochodMEdit.Name = "pit36PracaDochodMEdit";
-			pit36PracaDochodMEdit.NumerPola = "92";
+			pit36PracaDochodMEdit.NumerPola = "96";
 			pit36PracaDochodMEdit.ReadOlny = true;
 			pit36PracaDochodMEdit.Size = new Size(202, 21);
 			pit36PracaDochodMEdit.TabIndex = 121;
@@ -280,7 +280,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyUzyskaniaPrzychMalzEdit.Calculator = false;
 			kosztyUzyskaniaPrzychMalzEdit.Location = new Point(199, 80);
 			kosztyUzyskaniaPrzychMalzEdit.Name = "kosztyUzyskaniaPrzychMalzEdit";
-			kosztyUzyskaniaPrzychMalzEdit.NumerPola = "91";
+			kosztyUzyskaniaPrzychMalzEdit.NumerPola = "95";
 			kosztyUzyskaniaPrzychMalzEdit.ReadOlny = false;
 			kosztyUzyskaniaPrzychMalzEdit.Size = new Size(202, 21);
 			kosztyUzyskaniaPrzychMalzEdit.TabIndex = 108;
@@ -293,7 +293,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodWynagrMalzEdit.Calculator = false;
 			przychodWynagrMalzEdit.Location = new Point(199, 39);
 			przychodWynagrMalzEdit.Name = "przychodWynagrMalzEdit";
-			przychodWynagrMalzEdit.NumerPola = "90";
+			przychodWynagrMalzEdit.NumerPola = "94";
 			przychodWynagrMalzEdit.ReadOlny = false;
 			przychodWynagrMalzEdit.Size = new Size(202, 21);
 			przychodWynagrMalzEdit.TabIndex = 107;
@@ -329,7 +329,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyPrawaAutMalzEdit.Calculator = false;
 			kosztyPrawaAutMalzEdit.Location = new Point(193, 137);
 			kosztyPrawaAutMalzEdit.Name = "kosztyPrawaAutMalzEdit";
-			kosztyPrawaAutMalzEdit.NumerPola = "96";
+			kosztyPrawaAutMalzEdit.NumerPola = "100";
 			kosztyPrawaAutMalzEdit.ReadOlny = false;
 			kosztyPrawaAutMalzEdit.Size = new Size(202, 21);
 			kosztyPrawaAutMalzEdit.TabIndex = 111;
@@ -342,7 +342,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodPrawaAutMalzEdit.Calculator = false;
 			przychodPrawaAutMalzEdit.Location = new Point(193, 56);
 			przychodPrawaAutMalzEdit.Name = "przychodPrawaAutMalzEdit";
-			przychodPrawaAutMalzEdit.NumerPola = "95";
+			przychodPrawaAutMalzEdit.NumerPola = "99";
 			przychodPrawaAutMalzEdit.ReadOlny = false;
 			przychodPrawaAutMalzEdit.Size = new Size(202, 21);
 			przychodPrawaAutMalzEdit.TabIndex = 110;
@@ -630,7 +630,7 @@ namespace Pity.Kreator.KreatorPit36
 			pit37EmerMDochodEdit.Calculator = false;
 			pit37EmerMDochodEdit.Location = new Point(208, 71);
 			pit37EmerMDochodEdit.Name = "pit37EmerMDochodEdit";
-			pit37EmerMDochodEdit.NumerPola = "98";
+			pit37EmerMDochodEdit.NumerPola = "102";
 			pit37EmerMDochodEdit.ReadOlny = true;
 			pit37EmerMDochodEdit.Size = new Size(202, 21);
 			pit37EmerMDochodEdit.TabIndex = 119;

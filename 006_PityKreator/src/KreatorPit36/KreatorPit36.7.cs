@@ -11,7 +11,7 @@ namespace Pity.Kreator.KreatorPit36
         private void InitializeComponentPart5()
         {
             this.zaliczkaEmeryturyMalzEdit.Name = "zaliczkaEmeryturyMalzEdit";
-            this.zaliczkaEmeryturyMalzEdit.NumerPola = "99";
+            this.zaliczkaEmeryturyMalzEdit.NumerPola = "103";
             this.zaliczkaEmeryturyMalzEdit.ReadOlny = false;
             this.zaliczkaEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaEmeryturyMalzEdit.TabIndex = 117;
@@ -31,7 +31,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodEmeryturyMalzEdit.Calculator = false;
             this.przychodEmeryturyMalzEdit.Location = new System.Drawing.Point(208, 34);
             this.przychodEmeryturyMalzEdit.Name = "przychodEmeryturyMalzEdit";
-            this.przychodEmeryturyMalzEdit.NumerPola = "97";
+            this.przychodEmeryturyMalzEdit.NumerPola = "101";
             this.przychodEmeryturyMalzEdit.ReadOlny = false;
             this.przychodEmeryturyMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodEmeryturyMalzEdit.TabIndex = 116;
@@ -218,7 +218,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaDzialOsobiscieMalzEdit.Calculator = false;
             this.zaliczkaDzialOsobiscieMalzEdit.Location = new System.Drawing.Point(196, 182);
             this.zaliczkaDzialOsobiscieMalzEdit.Name = "zaliczkaDzialOsobiscieMalzEdit";
-            this.zaliczkaDzialOsobiscieMalzEdit.NumerPola = "115";
+            this.zaliczkaDzialOsobiscieMalzEdit.NumerPola = "119";
             this.zaliczkaDzialOsobiscieMalzEdit.ReadOlny = false;
             this.zaliczkaDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaDzialOsobiscieMalzEdit.TabIndex = 165;
@@ -238,7 +238,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospMStrataEdit.Calculator = false;
             this.pit36DzGospMStrataEdit.Location = new System.Drawing.Point(196, 141);
             this.pit36DzGospMStrataEdit.Name = "pit36DzGospMStrataEdit";
-            this.pit36DzGospMStrataEdit.NumerPola = "114";
+            this.pit36DzGospMStrataEdit.NumerPola = "118";
             this.pit36DzGospMStrataEdit.ReadOlny = true;
             this.pit36DzGospMStrataEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36DzGospMStrataEdit.TabIndex = 164;
@@ -275,7 +275,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzGospMDochodEdit.Calculator = false;
             this.pit36DzGospMDochodEdit.Location = new System.Drawing.Point(196, 103);
             this.pit36DzGospMDochodEdit.Name = "pit36DzGospMDochodEdit";
-            this.pit36DzGospMDochodEdit.NumerPola = "113";
+            this.pit36DzGospMDochodEdit.NumerPola = "117";
             this.pit36DzGospMDochodEdit.ReadOlny = true;
             this.pit36DzGospMDochodEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36DzGospMDochodEdit.TabIndex = 161;
@@ -296,7 +296,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyDzialOsobiscieMalzEdit.Calculator = false;
             this.kosztyDzialOsobiscieMalzEdit.Location = new System.Drawing.Point(196, 67);
             this.kosztyDzialOsobiscieMalzEdit.Name = "kosztyDzialOsobiscieMalzEdit";
-            this.kosztyDzialOsobiscieMalzEdit.NumerPola = "112";
+            this.kosztyDzialOsobiscieMalzEdit.NumerPola = "116";
             this.kosztyDzialOsobiscieMalzEdit.ReadOlny = false;
             this.kosztyDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyDzialOsobiscieMalzEdit.TabIndex = 159;
@@ -316,7 +316,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychDzialOsobiscieMalzEdit.Calculator = false;
             this.przychDzialOsobiscieMalzEdit.Location = new System.Drawing.Point(196, 33);
             this.przychDzialOsobiscieMalzEdit.Name = "przychDzialOsobiscieMalzEdit";
-            this.przychDzialOsobiscieMalzEdit.NumerPola = "111";
+            this.przychDzialOsobiscieMalzEdit.NumerPola = "115";
             this.przychDzialOsobiscieMalzEdit.ReadOlny = false;
             this.przychDzialOsobiscieMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychDzialOsobiscieMalzEdit.TabIndex = 158;
@@ -579,7 +579,7 @@ namespace Pity.Kreator.KreatorPit36
             this.zaliczkaPrawAutMalzEdit.Calculator = false;
             this.zaliczkaPrawAutMalzEdit.Location = new System.Drawing.Point(204, 288);
             this.zaliczkaPrawAutMalzEdit.Name = "zaliczkaPrawAutMalzEdit";
-            this.zaliczkaPrawAutMalzEdit.NumerPola = "125";
+            this.zaliczkaPrawAutMalzEdit.NumerPola = "129";
             this.zaliczkaPrawAutMalzEdit.ReadOlny = false;
             this.zaliczkaPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.zaliczkaPrawAutMalzEdit.TabIndex = 182;
@@ -599,7 +599,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutMStrataEdit.Calculator = false;
             this.pit36PrawAutMStrataEdit.Location = new System.Drawing.Point(204, 251);
             this.pit36PrawAutMStrataEdit.Name = "pit36PrawAutMStrataEdit";
-            this.pit36PrawAutMStrataEdit.NumerPola = "124";
+            this.pit36PrawAutMStrataEdit.NumerPola = "128";
             this.pit36PrawAutMStrataEdit.ReadOlny = true;
             this.pit36PrawAutMStrataEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36PrawAutMStrataEdit.TabIndex = 181;
@@ -636,7 +636,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawAutMDochodEdit.Calculator = false;
             this.pit36PrawAutMDochodEdit.Location = new System.Drawing.Point(204, 213);
             this.pit36PrawAutMDochodEdit.Name = "pit36PrawAutMDochodEdit";
-            this.pit36PrawAutMDochodEdit.NumerPola = "123";
+            this.pit36PrawAutMDochodEdit.NumerPola = "127";
             this.pit36PrawAutMDochodEdit.ReadOlny = true;
             this.pit36PrawAutMDochodEdit.Size = new System.Drawing.Size(202, 21);
             this.pit36PrawAutMDochodEdit.TabIndex = 178;
@@ -657,7 +657,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAut50MalzEdit.Calculator = false;
             this.kosztyPrawAut50MalzEdit.Location = new System.Drawing.Point(204, 176);
             this.kosztyPrawAut50MalzEdit.Name = "kosztyPrawAut50MalzEdit";
-            this.kosztyPrawAut50MalzEdit.NumerPola = "127";
+            this.kosztyPrawAut50MalzEdit.NumerPola = "131";
             this.kosztyPrawAut50MalzEdit.ReadOlny = false;
             this.kosztyPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAut50MalzEdit.TabIndex = 176;
@@ -677,7 +677,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychodPrawAut50MalzEdit.Calculator = false;
             this.przychodPrawAut50MalzEdit.Location = new System.Drawing.Point(204, 144);
             this.przychodPrawAut50MalzEdit.Name = "przychodPrawAut50MalzEdit";
-            this.przychodPrawAut50MalzEdit.NumerPola = "126";
+            this.przychodPrawAut50MalzEdit.NumerPola = "130";
             this.przychodPrawAut50MalzEdit.ReadOlny = false;
             this.przychodPrawAut50MalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychodPrawAut50MalzEdit.TabIndex = 175;
@@ -697,7 +697,7 @@ namespace Pity.Kreator.KreatorPit36
             this.kosztyPrawAutMalzEdit.Calculator = false;
             this.kosztyPrawAutMalzEdit.Location = new System.Drawing.Point(204, 67);
             this.kosztyPrawAutMalzEdit.Name = "kosztyPrawAutMalzEdit";
-            this.kosztyPrawAutMalzEdit.NumerPola = "122";
+            this.kosztyPrawAutMalzEdit.NumerPola = "126";
             this.kosztyPrawAutMalzEdit.ReadOlny = false;
             this.kosztyPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.kosztyPrawAutMalzEdit.TabIndex = 174;
@@ -717,7 +717,7 @@ namespace Pity.Kreator.KreatorPit36
             this.przychPrawAutMalzEdit.Calculator = false;
             this.przychPrawAutMalzEdit.Location = new System.Drawing.Point(204, 36);
             this.przychPrawAutMalzEdit.Name = "przychPrawAutMalzEdit";
-            this.przychPrawAutMalzEdit.NumerPola = "121";
+            this.przychPrawAutMalzEdit.NumerPola = "125";
             this.przychPrawAutMalzEdit.ReadOlny = false;
             this.przychPrawAutMalzEdit.Size = new System.Drawing.Size(202, 21);
             this.przychPrawAutMalzEdit.TabIndex = 173;

@@ -140,7 +140,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz270Edit.Calculator = false;
             pit36poz270Edit.Location = new System.Drawing.Point(753, 97);
             pit36poz270Edit.Name = "pit36poz270Edit";
-            pit36poz270Edit.NumerPola = "270";
+            pit36poz270Edit.NumerPola = "285";
             pit36poz270Edit.ReadOlny = false;
             pit36poz270Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz270Edit.TabIndex = 131;
@@ -157,7 +157,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz269Edit.Calculator = false;
             pit36poz269Edit.Location = new System.Drawing.Point(753, 62);
             pit36poz269Edit.Name = "pit36poz269Edit";
-            pit36poz269Edit.NumerPola = "269";
+            pit36poz269Edit.NumerPola = "284";
             pit36poz269Edit.ReadOlny = false;
             pit36poz269Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz269Edit.TabIndex = 130;
@@ -174,7 +174,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz268Edit.Calculator = false;
             pit36poz268Edit.Location = new System.Drawing.Point(753, 28);
             pit36poz268Edit.Name = "pit36poz268Edit";
-            pit36poz268Edit.NumerPola = "268";
+            pit36poz268Edit.NumerPola = "283";
             pit36poz268Edit.ReadOlny = false;
             pit36poz268Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz268Edit.TabIndex = 129;
@@ -191,7 +191,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz267Edit.Calculator = false;
             pit36poz267Edit.Location = new System.Drawing.Point(541, 97);
             pit36poz267Edit.Name = "pit36poz267Edit";
-            pit36poz267Edit.NumerPola = "267";
+            pit36poz267Edit.NumerPola = "282";
             pit36poz267Edit.ReadOlny = false;
             pit36poz267Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz267Edit.TabIndex = 128;
@@ -208,7 +208,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz266Edit.Calculator = false;
             pit36poz266Edit.Location = new System.Drawing.Point(541, 62);
             pit36poz266Edit.Name = "pit36poz266Edit";
-            pit36poz266Edit.NumerPola = "266";
+            pit36poz266Edit.NumerPola = "281";
             pit36poz266Edit.ReadOlny = false;
             pit36poz266Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz266Edit.TabIndex = 127;
@@ -225,7 +225,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz265Edit.Calculator = false;
             pit36poz265Edit.Location = new System.Drawing.Point(541, 28);
             pit36poz265Edit.Name = "pit36poz265Edit";
-            pit36poz265Edit.NumerPola = "265";
+            pit36poz265Edit.NumerPola = "280";
             pit36poz265Edit.ReadOlny = false;
             pit36poz265Edit.Size = new System.Drawing.Size(109, 21);
             pit36poz265Edit.TabIndex = 126;
@@ -242,7 +242,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz264Edit.Calculator = false;
             pit36poz264Edit.Location = new System.Drawing.Point(332, 97);
             pit36poz264Edit.Name = "pit36poz264Edit";
-            pit36poz264Edit.NumerPola = "264";
+            pit36poz264Edit.NumerPola = "279";
             pit36poz264Edit.ReadOlny = false;
             pit36poz264Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz264Edit.TabIndex = 125;
@@ -259,7 +259,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz263Edit.Calculator = false;
             pit36poz263Edit.Location = new System.Drawing.Point(332, 62);
             pit36poz263Edit.Name = "pit36poz263Edit";
-            pit36poz263Edit.NumerPola = "263";
+            pit36poz263Edit.NumerPola = "278";
             pit36poz263Edit.ReadOlny = false;
             pit36poz263Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz263Edit.TabIndex = 124;
@@ -276,7 +276,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz262Edit.Calculator = false;
             pit36poz262Edit.Location = new System.Drawing.Point(332, 28);
             pit36poz262Edit.Name = "pit36poz262Edit";
-            pit36poz262Edit.NumerPola = "262";
+            pit36poz262Edit.NumerPola = "277";
             pit36poz262Edit.ReadOlny = false;
             pit36poz262Edit.Size = new System.Drawing.Size(106, 21);
             pit36poz262Edit.TabIndex = 123;
@@ -293,7 +293,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz261Edit.Calculator = false;
             pit36poz261Edit.Location = new System.Drawing.Point(114, 97);
             pit36poz261Edit.Name = "pit36poz261Edit";
-            pit36poz261Edit.NumerPola = "261";
+            pit36poz261Edit.NumerPola = "276";
             pit36poz261Edit.ReadOlny = false;
             pit36poz261Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz261Edit.TabIndex = 122;
@@ -310,7 +310,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz260Edit.Calculator = false;
             pit36poz260Edit.Location = new System.Drawing.Point(114, 62);
             pit36poz260Edit.Name = "pit36poz260Edit";
-            pit36poz260Edit.NumerPola = "260";
+            pit36poz260Edit.NumerPola = "275";
             pit36poz260Edit.ReadOlny = false;
             pit36poz260Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz260Edit.TabIndex = 121;
@@ -327,7 +327,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz259Edit.Calculator = false;
             pit36poz259Edit.Location = new System.Drawing.Point(114, 30);
             pit36poz259Edit.Name = "pit36poz259Edit";
-            pit36poz259Edit.NumerPola = "259";
+            pit36poz259Edit.NumerPola = "274";
             pit36poz259Edit.ReadOlny = false;
             pit36poz259Edit.Size = new System.Drawing.Size(115, 21);
             pit36poz259Edit.TabIndex = 120;
@@ -919,7 +919,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz110Edit.Calculator = false;
             pit36poz110Edit.Location = new System.Drawing.Point(193, 189);
             pit36poz110Edit.Name = "pit36poz110Edit";
-            pit36poz110Edit.NumerPola = "110";
+            pit36poz110Edit.NumerPola = "114";
             pit36poz110Edit.ReadOlny = false;
             pit36poz110Edit.Size = new System.Drawing.Size(202, 21);
             pit36poz110Edit.TabIndex = 157;
@@ -935,7 +935,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz109Edit.Calculator = false;
             pit36poz109Edit.Location = new System.Drawing.Point(193, 145);
             pit36poz109Edit.Name = "pit36poz109Edit";
-            pit36poz109Edit.NumerPola = "109";
+            pit36poz109Edit.NumerPola = "113";
             pit36poz109Edit.ReadOlny = true;
             pit36poz109Edit.Size = new System.Drawing.Size(202, 21);
             pit36poz109Edit.TabIndex = 156;
@@ -968,7 +968,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz108Edit.Calculator = false;
             pit36poz108Edit.Location = new System.Drawing.Point(193, 107);
             pit36poz108Edit.Name = "pit36poz108Edit";
-            pit36poz108Edit.NumerPola = "108";
+            pit36poz108Edit.NumerPola = "112";
             pit36poz108Edit.ReadOlny = true;
             pit36poz108Edit.Size = new System.Drawing.Size(202, 21);
             pit36poz108Edit.TabIndex = 153;
@@ -985,7 +985,7 @@ namespace Pity.Kreator.KreatorPit36
             pit36poz107Edit.Calculator = false;
             pit36poz107Edit.Location = new System.Drawing.Point(193, 72);
             pit36poz107Edit.Name = "pit36poz107Edit";
-            pit36poz107Edit.NumerPola = "107";
+            pit36poz107Edit.NumerPola = "111";
             pit36poz107Edit.ReadOlny = false;
             pit36poz107Edit.Size = new System.Drawing.Size(202, 21);
             pit36poz107Edit.TabIndex = 151;

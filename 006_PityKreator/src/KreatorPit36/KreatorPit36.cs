@@ -501,8 +501,8 @@ namespace Pity.Kreator.KreatorPit36
                     // The dialog's results fill the editors only. They reach the attachment when
                     // odliczeniaPodatekPitOPage is validated going forward.
                     this.liczbaDzieciEdit.Value = (decimal)dziecko.LiczbaDzieci;
-                    this.ulgaDzieciPodatnikEdit.Text = dziecko.UlgaPodatnikCalosc.ToString();
-                    this.ulgaDzieciMalzonekEdit.Text = dziecko.UlgaMalzonekCalosc.ToString();
+                    this.ulgaDzieciPodatnikEdit.Wartosc = dziecko.UlgaPodatnikCalosc;
+                    this.ulgaDzieciMalzonekEdit.Wartosc = dziecko.UlgaMalzonekCalosc;
                 }
             }
         }
@@ -511,11 +511,11 @@ namespace Pity.Kreator.KreatorPit36
         {
             // Same rule as the income-deduction page: writes happen only on forward navigation.
             if (e.Direction == Direction.Backward) return;
-            // Values on this page are passed as editor Text rather than Wartosc.
+            // Values on this page are passed as editor Text, the child relief amounts as Wartosc.
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "36", this.ulgaWyszkolenieUczniowPodatnikEdit.Text);
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "38", this.ulgaUbezpSpolecznieGostPodatnikEdit.Text);
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "40", this.liczbaDzieciEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", this.ulgaDzieciPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "41", this.ulgaDzieciPodatnikEdit.Wartosc);
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "43", this.ulgaArt27gPodatnik.Text);
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "46", this.inneUlgiPodatekPodatnikEdit.Text);
             this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "45", this.inneUlgiPodatekOpisPodatnikEdit.Text);
@@ -524,7 +524,7 @@ namespace Pity.Kreator.KreatorPit36
             {
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "37", this.ulgaWyszkolenieUczniowMalzonekEdit.Text);
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "39", this.ulgaUbezpSpolecznieGostMalzonekEdit.Text);
-                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", this.ulgaDzieciMalzonekEdit.Text);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "42", this.ulgaDzieciMalzonekEdit.Wartosc);
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "44", this.ulgaArt27gMalzonek.Text);
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, "47", this.inneUlgiPodatekMalzonekEdit.Text);
                 // Field 45 is merged the same way as field 31: spouse text alone if the taxpayer's

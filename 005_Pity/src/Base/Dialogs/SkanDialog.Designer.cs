@@ -30,7 +30,7 @@ namespace Pity.Base.Dialogs
          // 
          // openPitDialog
          // 
-         this.openPitDialog.Filter = "Pliki PDF (*.pdf)|*pdf|Pliki graficzne (*.bmp, *.jpg, *.png)|*.bmp;*.jpg;*.png";
+         this.openPitDialog.Filter = "Pliki PDF (*.pdf)|*.pdf|Pliki graficzne (*.bmp, *.jpg, *.png)|*.bmp;*.jpg;*.png";
          // 
          // menuNavPanel
          // 

@@ -28,7 +28,10 @@ namespace Pity.Base.Documents
 
             // The main form takes these amounts over when it recalculates.
             if (m_masterDocument != null)
+            {
+                m_masterDocument.UpdateFromChilds();
                 m_masterDocument.Validate(null);
+            }
 
             base.Validate(pf);
         }
