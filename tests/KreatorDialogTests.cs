@@ -10,6 +10,7 @@ using Xunit;
 namespace Pity.Tests
 {
     /// <summary>006: a new return from the start dialog (KreatorDialog) -> KreatorClass.Compute -> the step wizard of its main form.</summary>
+    [Collection("BazaPit")]
     public class KreatorDialogTests
     {
         public KreatorDialogTests()
