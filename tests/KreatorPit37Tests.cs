@@ -68,7 +68,6 @@ namespace Pity.Tests
             kreator = set.CreateKreator();
             kreator.Dock = DockStyle.Fill;
             window.Controls.Add(kreator);
-            window.Show();
             wizard = Get<WizardControl>(kreator, "mainWizard");
         }
 
@@ -108,6 +107,7 @@ namespace Pity.Tests
         public void WageEarnerWithPitO_PageByPage_ToSummaryAndVisualEditor()
         {
             SzybkiZestaw(true, false);
+            window.Show();
             Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
             Dalej("pit37PracaPage");
             Kwota("przychodWynagrPodatnikEdit", 60000);
@@ -182,7 +182,7 @@ namespace Pity.Tests
             odpowiedz = DialogResult.Yes;
             Dalej("odliczeniaDochodPage");
             Assert.Equal(new[] { 60000m, 40000m, 3000m }, new[] { "37", "68", "72" }.Select(n => Pole(DocType.PIT_37_Document, n)));
-            Assert.Equal("Kowalski", kreator.Kreator.Docs.MainDocument.GetTagField("Malzonek.Name").Value.ToString());
+            Assert.Equal("KOWALSKI", kreator.Kreator.Docs.MainDocument.GetTagField("Malzonek.Name").Value.ToString());
         }
 
         [Fact]
@@ -195,7 +195,6 @@ namespace Pity.Tests
             start.GoNext();
             start.GoNext();
             Get<RadioGroup>(dialog, "radioGroup3").SelectedIndex = 1;
-            Get<CheckEdit>(dialog, "pit2kCheck").Checked = true;
             start.GoNext();
             Click(dialog, "showCreatorButton_ItemClick");
             Pokaz(dialog.Kreator);
@@ -214,7 +213,6 @@ namespace Pity.Tests
             Kwota("pitDpole10Edit", 1000);
             Dalej("pitDOdlPodatekPage");
             Assert.Equal(1000m, Pole(DocType.PIT_D_Document, "10"));
-            Dalej("pit2kPage");
             Dalej("oppPage");
         }
     }
