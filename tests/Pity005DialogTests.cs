@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,14 +22,14 @@ namespace Pity.Tests
 {
     /// <summary>
     /// 005 dialogs: the calculators and choosers opened from a form's fields, the taxpayer
-    /// register, saving and reopening a set, PDF export, e-mail and printing.
+    /// register, saving and reopening a set, PDF export and e-mail.
     /// </summary>
     [Collection("BazaPit")]
     public class Pity005DialogTests : IDisposable
     {
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         List<string> messages = new List<string>();
-        static List<Form> windows = new List<Form>();
+        internal static List<Form> windows = new List<Form>();
 
         public Pity005DialogTests()
         {
@@ -60,18 +59,18 @@ namespace Pity.Tests
             throw new MissingFieldException(field);
         }
 
-        static IEnumerable<Control> All(Control c)
+        internal static IEnumerable<Control> All(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; }
         }
 
-        static void Ok(Form dlg)
+        internal static void Ok(Form dlg)
         {
             All(dlg).OfType<Button>().First(b => b.Name == "okButton").PerformClick();
         }
 
         /// <summary>Runs body; when a dialog of type T shows, act is done on it (once), as a user would.</summary>
-        static int When<T>(Action<T> act, Action body) where T : Form
+        internal static int When<T>(Action<T> act, Action body) where T : Form
         {
             int shown = 0;
             EventHandler idle = (s, e) =>
@@ -88,7 +87,7 @@ namespace Pity.Tests
         }
 
         /// <summary>A PIT-37 set with one PIT-O, shown in the viewer as the main window shows it.</summary>
-        static Documents NewSet(SposobRozliczenia sposob = SposobRozliczenia.Indywidualnie)
+        internal static Documents NewSet(SposobRozliczenia sposob = SposobRozliczenia.Indywidualnie)
         {
             AddDocumentDialog dlg = new AddDocumentDialog();
             dlg.InitNewZestaw();
@@ -107,7 +106,7 @@ namespace Pity.Tests
             return docs;
         }
 
-        static void Enter(PageField field, object value)
+        internal static void Enter(PageField field, object value)
         {
             field.SetValue(value);
             field.Document.Validate(field);
@@ -427,7 +426,7 @@ namespace Pity.Tests
             Assert.Contains("<Opis>umowa</Opis>", Tools.GetXmlData(otwarty.MainDocument));
         }
 
-        // ---- 7: PDF, e-mail, printing ----
+        // ---- 7: PDF, e-mail (printing: PrintingTests) ----
 
         [Fact]
         public void ExportToPdf_WritesFormsWithValues()
@@ -468,37 +467,6 @@ namespace Pity.Tests
             string mail = Directory.GetDirectories(outbox).Single();
             Assert.Equal("Zeznanie podatkowe", File.ReadAllText(Path.Combine(mail, "subject.txt")));
             Assert.Equal(2, Directory.GetFiles(mail, "*.pdf").Length);
-        }
-
-        /// <summary>Records the pages sent to the printer instead of printing them.</summary>
-        class Drukarka : PrintController
-        {
-            public PrintingClass Druk;
-            public List<int> Strony = new List<int>();
-            public override System.Drawing.Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                Strony.Add(Druk.m_currentPageIndex + 1);
-                return System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(850, 1100));
-            }
-        }
-
-        /// <summary>A PIT-37 with a PIT-O printed with "only even pages": pages 2, 4, ... of the set.</summary>
-        [Fact]
-        public void Print_EvenPagesOnly()
-        {
-            Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "printing needs a printer (CUPS queue, see README)");
-            Documents docs = NewSet();
-            PrintingClass druk = new PrintingClass(docs);
-            Drukarka drukarka = new Drukarka { Druk = druk };
-            When<MyPrintDialog>(d =>
-            {
-                d.Document.PrintController = drukarka;
-                All(d).OfType<ComboBox>().First(c => c.Items.Contains("Tylko parzyste")).SelectedItem = "Tylko parzyste";
-                All(d).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
-            }, () => druk.PrintZestaw());
-
-            int stron = docs.DocItems.Sum(d => d.Pages.Count);
-            Assert.Equal(Enumerable.Range(1, stron).Where(n => n % 2 == 0), drukarka.Strony);
         }
     }
 }

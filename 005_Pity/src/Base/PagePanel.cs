@@ -101,7 +101,7 @@ namespace Pity.Base
         {
             get
             {
-                return false;
+                return true;
             }
             set
             {

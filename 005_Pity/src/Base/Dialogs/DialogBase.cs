@@ -30,6 +30,16 @@ namespace Pity.Base.Dialogs
         {
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            // The buttons keep the bottom-right corner of the derived dialog's final size.
+            cancelButton.Location = new System.Drawing.Point(ClientSize.Width - cancelButton.Width - 9, ClientSize.Height - cancelButton.Height - 9);
+            okButton.Location = new System.Drawing.Point(cancelButton.Left - okButton.Width - 6, cancelButton.Top);
+            okButton.BringToFront();
+            cancelButton.BringToFront();
+            base.OnLoad(e);
+        }
+
         private void okButton_Click(object sender, EventArgs e)
         {
             onOkClick();
