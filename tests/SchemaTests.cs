@@ -83,16 +83,13 @@ namespace Pity.Tests
             BazaPitEntities.Instance.Zestawy.Add(docs.Zestaw);
             BazaPitEntities.Instance.SaveChanges();
 
-            byte[] xml = new Schema.PIT37.Pit_37_Adapter().SerializeDocument(docs.MainDocument, docs.DocItems.Count, docs.Zestaw.KwotaZestawu.Value, false);
-            Edek2015 edek = new Edek2015(false);
-            Deklaracje dek = edek.WyslijNiepodpisany(xml);
-            edek.PobierzUpo(dek);
-            dek.ID_Zestaw = docs.Zestaw.ID_Zestaw;
-            dek.DocTitle = docs.GetDeklaracjaTitle();
-            dek.UpoDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            BazaPitEntities.Instance.Deklaracje.Add(dek);
-            docs.Zestaw.Status = (int)StatusZestawu.Wysłany;
-            BazaPitEntities.Instance.SaveChanges();
+            // The summary page's tile "Wyślij przez e-Deklaracje".
+            Pity.Kreator.Components.PodsumowaniePanel panel = new Pity.Kreator.Components.PodsumowaniePanel();
+            panel.SetDocs(docs);
+            DevExpress.XtraEditors.XtraMessageBox.Answer = (t, c, b) => System.Windows.Forms.DialogResult.OK;
+            ((DevExpress.XtraBars.Navigation.TileBarItem)typeof(Pity.Kreator.Components.PodsumowaniePanel)
+                .GetField("edekButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel)).PerformItemClick();
+            DevExpress.XtraEditors.XtraMessageBox.Answer = null;
 
             using (BazaPitEntities db = new BazaPitEntities(BazaPitEntities.GetEntityConnString(BazaPitEntities.GetConnectionString(folder))))
             {
@@ -103,7 +100,7 @@ namespace Pity.Tests
                 Assert.Equal("200", read.ResultCode);
                 XElement upo = XElement.Parse(read.Upo);
                 Assert.Equal(read.RefId, upo.Elements().Single(e => e.Name.LocalName == "NumerReferencyjny").Value);
-                Assert.Equal(Convert.ToBase64String(SHA1.Create().ComputeHash(xml)), upo.Elements().Single(e => e.Name.LocalName == "SkrotDokumentu").Value);
+                Assert.Equal(Convert.ToBase64String(SHA1.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(read.Edek))), upo.Elements().Single(e => e.Name.LocalName == "SkrotDokumentu").Value);
                 XElement sent = XElement.Parse(read.Edek);
                 Assert.Equal("150", sent.Descendants().Single(e => e.Name.LocalName == "Zalacznik_PIT_O").Descendants().Single(e => e.Name.LocalName == "P_11").Value);
                 Assert.Equal("35000", sent.Descendants().Single(e => e.Name.LocalName == "Kwota").Value);

@@ -220,7 +220,7 @@ namespace Pity.Kreator
                     PitDB.BazaPitEntities.Instance.SaveChanges();
                     // Keeps the record on the document so later saves update it.
                     doc.PitBD = p;
-                    doc.Stan_dok = StanDokumentu.Dodany;
+                    doc.Stan_dok = StanDokumentu.NIEZAPISANY;
                 }
 
                 // Later calls take the update branch.
@@ -249,7 +249,7 @@ namespace Pity.Kreator
                             doc.PitBD = p;
                         }
                         p.Dane = Tools.GetXmlData(doc);
-                        doc.Stan_dok = StanDokumentu.Dodany;
+                        doc.Stan_dok = StanDokumentu.NIEZAPISANY;
 
                         BazaPitEntities.Instance.SaveChanges();
                     }

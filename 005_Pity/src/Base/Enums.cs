@@ -57,10 +57,14 @@ namespace Pity.Base
         Wszystkie = 3
     }
 
+    /// <summary>
+    /// NIEZAPISANY is what a document gets when its set is written to the database.
+    /// </summary>
     public enum StanDokumentu
     {
         Nowy = 0,
-        Dodany = 1
+        Dodany = 1,
+        NIEZAPISANY = 2
     }
 
     /// <summary>

@@ -75,9 +75,35 @@ namespace Pity.Kreator.Components
             }
         }
 
+        /// <summary>
+        /// Sends the saved set to e-Deklaracje without a qualified signature (authorised by last
+        /// year's income amount), fetches the UPO and stores it with the set, which is then marked sent.
+        /// </summary>
         private void edekButton_ItemClick(object sender, TileItemEventArgs e)
         {
-
+            Document main = docs.MainDocument;
+            eDeklaracje.Form.Schema.PitAdapter adapter;
+            switch (main.DocType)
+            {
+                case DocType.PIT_28_Document: adapter = new Schema.PIT28.Pit_28_Adapter(); break;
+                case DocType.PIT_36_Document: adapter = new Schema.PIT36.Pit_36_Adapter(); break;
+                case DocType.PIT_37_Document: adapter = new Schema.PIT37.Pit_37_Adapter(); break;
+                case DocType.PIT_38_Document: adapter = new Schema.PIT38.Pit_38_Adapter(); break;
+                default:
+                    XtraMessageBox.Show("Tego formularza nie można wysłać przez e-Deklaracje.");
+                    return;
+            }
+            byte[] xml = adapter.SerializeDocument(main, docs.GetDocumentCount(), docs.Zestaw.KwotaZestawu ?? 0, false);
+            eDeklaracje.Form.Edek2015 edek = new eDeklaracje.Form.Edek2015(false);
+            PitDB.Deklaracje dek = edek.WyslijNiepodpisany(xml);
+            edek.PobierzUpo(dek);
+            dek.ID_Zestaw = docs.Zestaw.ID_Zestaw;
+            dek.DocTitle = docs.GetDeklaracjaTitle();
+            dek.UpoDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            PitDB.BazaPitEntities.Instance.Deklaracje.Add(dek);
+            docs.Zestaw.Status = (int)PitDB.StatusZestawu.Wysłany;
+            PitDB.BazaPitEntities.Instance.SaveChanges();
+            XtraMessageBox.Show(dek.CzyPobranoUpo ? "Zeznanie zostało wysłane, UPO pobrane." : dek.ResultDesc);
         }
 
         /// <summary>

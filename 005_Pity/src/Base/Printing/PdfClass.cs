@@ -83,7 +83,7 @@ namespace Pity.Base.Printing
                     }
 
                     // Save the docent...
-                    string filename = path + string.Format(@"\{0}.pdf", doc.GetTitle());
+                    string filename = System.IO.Path.Combine(path, string.Format("{0}.pdf", doc.GetTitle()));
                     inputDocument.Save(filename);
                     rslt += filename;
                     rslt += ";";
