@@ -407,23 +407,27 @@ namespace Pity.Tests
             When<SaveDialog>(d => Ok(d), () => wynik = saver.SaveZestaw());
             Assert.Equal("OK", wynik);
 
-            Zestawy zestaw = null;
+            // Opened from the main window: the saved set picked, then "preview".
+            Pity.MainForm main = new Pity.MainForm();
             When<OtworzZestawDialog>(d =>
             {
                 Get<GridView>(d, "zestawyView").FocusedRowHandle = 0;
                 Ok(d);
-            }, () => { OtworzZestawDialog dlg = new OtworzZestawDialog(); dlg.ShowDialog(); zestaw = dlg.Zestaw; });
-            int opcja = 0;
-            When<OpenZestawOpcjeDlg>(d => Ok(d), () => { OpenZestawOpcjeDlg dlg = new OpenZestawOpcjeDlg(); dlg.ShowDialog(); opcja = dlg.WybranaOpcja; });
-            Assert.Equal(3, opcja);
-
-            Documents otwarty = Tools.OtworzZestaw(zestaw);
+            }, () => When<OpenZestawOpcjeDlg>(d => Ok(d), () => main.OtworzZestaw()));
+            Documents otwarty = main.Docs;
 
             Assert.Equal(docs.GetDocumentCount(), otwarty.GetDocumentCount());
             for (int i = 0; i < docs.GetDocumentCount(); i++)
                 Assert.Equal(Tools.GetXmlData(docs.DocItems[i]), Tools.GetXmlData(otwarty.DocItems[i]));
             Assert.Equal(45000m, otwarty.MainDocument["37"]);
             Assert.Contains("<Opis>umowa</Opis>", Tools.GetXmlData(otwarty.MainDocument));
+
+            // A correction of the saved set keeps its values and is marked as a correction.
+            Documents korekta = null;
+            When<AddDocumentDialog>(d => Ok(d), () => korekta = main.OtworzZestaw(otwarty.Zestaw, 2));
+            Assert.Equal(45000m, korekta.MainDocument["37"]);
+            Assert.Equal(2, korekta.GetDocumentCount());
+            Assert.True((bool)korekta.MainDocument.GetTagField("pit.korekta").Value);
         }
 
         // ---- 7: PDF, e-mail (printing: PrintingTests) ----
