@@ -100,6 +100,51 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void Pit11ScannedFromMainWindowIntoOpenPit37()
+        {
+            // The scanner stand-in "scans" the page images of its folder, one per scan.
+            string[] pages = DrawPit11(Pit11());
+            string skaner = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Skaner");
+            Directory.CreateDirectory(skaner);
+            File.Copy(pages[0], Path.Combine(skaner, "1.png"), true);
+            File.Copy(pages[1], Path.Combine(skaner, "2.png"), true);
+            var answer = XtraMessageBox.Answer;
+            XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.OK;
+            try
+            {
+                Pity.Base.OppSettings.Load();
+                MainForm main = new MainForm();
+                main.ShowZestaw(Pity005DialogTests.NewSet());
+                Pity005DialogTests.When<ScanersDialog>(d => Click(d, "scanButton"), () =>
+                    Pity005DialogTests.When<Pity.Base.Dialogs.SkanDialog>(d =>
+                    {
+                        Click(d, "skanujItem");
+                        Click(d, "wczytajDoPitItem");
+                    }, () => main.SkanujPit11()));
+
+                Assert.Equal(52340m, main.Docs.MainDocument["37"]);
+                Assert.Equal(1335m, main.Docs.MainDocument["38"]);
+                Assert.Equal("KOWALSKA", main.Docs.MainDocument.GetField("11").Value);
+            }
+            finally
+            {
+                XtraMessageBox.Answer = answer;
+                Directory.Delete(skaner, true);
+                Directory.Delete(Path.GetDirectoryName(pages[0]), true);
+            }
+        }
+
+        /// <summary>Clicks the dialog's button or navigation element of that name, as a user would.</summary>
+        private static void Click(Form dlg, string name)
+        {
+            object item = dlg.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg);
+            if (item is Button)
+                ((Button)item).PerformClick();
+            else
+                ((DevExpress.XtraBars.Navigation.NavButton)item).PerformClick();
+        }
+
+        [Fact]
         public void Page2ImageGivenFirstIsReadAsPage2()
         {
             // Page 2 quotes "poz. 29." in its notes: only the page-1 cell may give field 29.
