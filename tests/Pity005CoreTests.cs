@@ -24,11 +24,13 @@ namespace Pity.Tests
         /// <summary>A PIT-37 set with one PIT-O, made as the main window makes it.</summary>
         private static Documents NewSet()
         {
-            AddDocumentDialog dlg = new AddDocumentDialog();
-            dlg.InitNewZestaw();
-            ((NumericUpDown)dlg.Controls.Find("PIT_O_Document", true).Single()).Value = 1;
-            dlg.Compute();
-            return dlg.DoksList;
+            using (AddDocumentDialog dlg = new AddDocumentDialog())
+            {
+                dlg.InitNewZestaw();
+                ((NumericUpDown)dlg.Controls.Find("PIT_O_Document", true).Single()).Value = 1;
+                dlg.Compute();
+                return dlg.DoksList;
+            }
         }
 
         private static void Enter(PageField field, object value)

@@ -116,6 +116,7 @@ namespace Pity
                 }
 
             }
+            reader.Close();
             m_itemSelector.m_comboBox.DisplayMember = "Item";
             m_itemSelector.m_comboBox.ValueMember = "Code";
             m_itemSelector.m_comboBox.DataSource = m_dv;
@@ -144,11 +145,11 @@ namespace Pity
         /// </summary>
         protected override void Validate(string input)
         {
-            if (string.IsNullOrEmpty(Value.ToString()) && (!(doc.DocType == DocType.PIT_O_Document)))
+            if (string.IsNullOrEmpty(input) && (!(doc.DocType == DocType.PIT_O_Document)))
                 throw new Exception("Wybierz właściwy kraj\n\nAby wyjść naciśnij klawisz Esc");
-            else if (string.IsNullOrEmpty(Value.ToString()) && doc.DocType == DocType.PIT_O_Document && !string.IsNullOrEmpty(doc.GetField("D1.1").Value.ToString()))
+            else if (string.IsNullOrEmpty(input) && doc.DocType == DocType.PIT_O_Document && !string.IsNullOrEmpty(doc.GetField("D1.1").Value.ToString()))
                 throw new Exception("Wybierz właściwy kraj\n\nAby wyjść naciśnij klawisz Esc");
-            else if (string.IsNullOrEmpty(Value.ToString()) && doc.DocType == DocType.PIT_O_Document && !string.IsNullOrEmpty(doc.GetField("D2.1").Value.ToString()))
+            else if (string.IsNullOrEmpty(input) && doc.DocType == DocType.PIT_O_Document && !string.IsNullOrEmpty(doc.GetField("D2.1").Value.ToString()))
                 throw new Exception("Wybierz właściwy kraj\n\nAby wyjść naciśnij klawisz Esc");
         }
 

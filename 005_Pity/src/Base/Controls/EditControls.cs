@@ -63,5 +63,14 @@ namespace Pity.Base.Controls
             m_comboBox.KeyDown += (s, e) => OnKeyDown(e);
             m_textBox.KeyDown += (s, e) => OnKeyDown(e);
         }
+
+        /// <summary>
+        /// The text of the chosen item.
+        /// </summary>
+        public override string Text
+        {
+            get { return m_comboBox.Text; }
+            set { m_comboBox.Text = value; }
+        }
     }
 }

@@ -166,7 +166,11 @@ namespace Pity.Base.Printing
         private void printerCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (printerCombo.SelectedItem != null)
+            {
                 PrinterSettings.PrinterName = printerCombo.SelectedItem.ToString();
+                // The pages take the chosen printer's paper (Mono keeps the first printer's otherwise).
+                Document.DefaultPageSettings = new PageSettings(PrinterSettings);
+            }
             duplexCombo.Enabled = PrinterSettings.IsValid && PrinterSettings.CanDuplex;
         }
 
