@@ -215,6 +215,9 @@ namespace Pity
                 m_viewer = docs.DocsViewer = new DocsViewerControl();
                 foreach (Document doc in docs.GetDocuments())
                     m_viewer.AddDocument(doc);
+                // The set was validated before it had a viewer: its messages now reach the list.
+                foreach (Document doc in docs.GetDocuments())
+                    doc.Validate();
             }
             m_viewer.Dock = DockStyle.Fill;
             Controls.Add(m_viewer);

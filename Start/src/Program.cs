@@ -17,6 +17,9 @@ namespace Pity
             Start(AppDomain.CurrentDomain.BaseDirectory);
             Pity.Base.OppSettings.Load();
             Application.Run(new MainForm());
+            // Finalises the windows' buffers while the display is still there (Mono).
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>
