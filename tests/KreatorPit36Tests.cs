@@ -37,11 +37,12 @@ namespace Pity.Tests
             Application.Idle += Modal;
         }
 
-        /// <summary>Answers the save dialog with OK and closes any other box a page opens.</summary>
+        /// <summary>Answers the save dialog with OK and closes the boxes the wizard's window opens.</summary>
         void Modal(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                f.DialogResult = f is SaveDialog ? DialogResult.OK : DialogResult.Cancel;
+                if (f is SaveDialog) f.DialogResult = DialogResult.OK;
+                else if (window != null && f.Owner == window) f.DialogResult = DialogResult.Cancel;
         }
 
         public void Dispose()

@@ -594,7 +594,7 @@ namespace Pity.Kreator.KreatorPit36
                 // D1. An even count leaves one extra empty attachment added after the last pair.
                 if (++iter > 2)
                 {
-                    this.Kreator.AddZalacznik(DocType.PIT_O_Document, false);
+                    this.Kreator.AddZalacznik(DocType.PIT_O_Document, true);
                     iter = 1;
                     ++zalIterator;
                 }
