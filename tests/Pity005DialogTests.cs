@@ -223,6 +223,16 @@ namespace Pity.Tests
             Assert.Equal(chosen, krs.Value);
         }
 
+        [Fact]
+        public void Opp_InvalidKrsRefused()
+        {
+            Documents docs = NewSet();
+            Document pit37 = docs.MainDocument;
+            Enter(pit37.GetField("37"), 60000m);
+            Enter(pit37.GetTagField("opp.krs"), "12345");
+            Assert.Contains(docs.DocsViewer.ListaBledow, e => e.Pole == "137" && e.BladMsg == "Numer KRS jest nieprawidłowy");
+        }
+
         /// <summary>One child brought up all year by both spouses filing jointly: 1112.04 zł shared.</summary>
         [Fact]
         public void UlgaNaDzieci_JointFilingSharesWithSpouse()
@@ -354,16 +364,32 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void Podatnik_NotInsertedIntoSetWithFetchedUpo()
+        {
+            Documents docs = NewSet();
+            docs.Zestaw = new Zestawy { Nazwa = "wysłany" };
+            docs.Zestaw.Deklaracje.Add(new Deklaracje { CzyPobranoUpo = true });
+            DevExpress.XtraEditors.XtraMessageBox.Answer = (t, c, b) => DialogResult.OK;
+            docs.InsertPodatnikDataPodatnik(new Podatnicy { Name = "JAN", Surname = "KOWALSKI", Pesel = "80010112340", Adresy = new Adresy() });
+            DevExpress.XtraEditors.XtraMessageBox.Answer = null;
+            Assert.True(string.IsNullOrEmpty(Convert.ToString(docs.MainDocument.GetField("11").Value)));
+        }
+
+        [Fact]
         public void Import_XmlFile()
         {
             string file = Path.Combine(folder, "podatnicy.xml");
-            File.WriteAllText(file, "<DataSetPodatnik xmlns=\"http://tempuri.org/DataSetPodatnik.xsd\"><Podatnik><Name>Jan</Name><Surname>Kowalski</Surname>"
+            string jan = "<Podatnik><Name>Jan</Name><Surname>Kowalski</Surname>"
                 + "<Pesel>80010112340</Pesel><Nip></Nip><BirdthDate>01-01-1980</BirdthDate><Wojewodztwo>MAZOWIECKIE</Wojewodztwo><Country>POLSKA</Country>"
                 + "<Powiat>WARSZAWA</Powiat><Gmina>WARSZAWA</Gmina><Street>DŁUGA</Street><NrDomu>1</NrDomu><NrLokalu></NrLokalu><City>WARSZAWA</City>"
-                + "<PostCode>00-001</PostCode><Poczta>WARSZAWA</Poczta></Podatnik></DataSetPodatnik>");
+                + "<PostCode>00-001</PostCode><Poczta>WARSZAWA</Poczta></Podatnik>";
+            // Jan twice (the second is a duplicate by PESEL), then Anna with neither NIP nor PESEL.
+            File.WriteAllText(file, "<DataSetPodatnik xmlns=\"http://tempuri.org/DataSetPodatnik.xsd\">" + jan + jan
+                + jan.Replace("Jan", "Anna").Replace("80010112340", "") + "</DataSetPodatnik>");
             Importuj(1, file);
 
-            Podatnicy p = BazaPitEntities.Instance.Podatnicy.Single();
+            Assert.Equal(2, BazaPitEntities.Instance.Podatnicy.Count());
+            Podatnicy p = BazaPitEntities.Instance.Podatnicy.First(t => t.Pesel == "80010112340");
             Assert.Equal("Jan", p.Name);
             Assert.Equal("DŁUGA", p.Adresy.Ulica);
         }

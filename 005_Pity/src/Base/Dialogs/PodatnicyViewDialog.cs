@@ -205,8 +205,8 @@ namespace Pity.Base.Dialogs
         private bool PodatnikNotExist(string nip_pesel)
         {
             // The key is checked against both the Nip and Pesel columns, so a NIP stored as a
-            // PESEL still counts as existing.
-            return (BazaPitEntities.Instance.Podatnicy.Count(t => t.Nip == nip_pesel) == 0 && BazaPitEntities.Instance.Podatnicy.Count(t => t.Pesel == nip_pesel) == 0) ;
+            // PESEL still counts as existing. An empty key (no NIP, no PESEL) identifies nobody.
+            return string.IsNullOrEmpty(nip_pesel) || (BazaPitEntities.Instance.Podatnicy.Count(t => t.Nip == nip_pesel) == 0 && BazaPitEntities.Instance.Podatnicy.Count(t => t.Pesel == nip_pesel) == 0) ;
         }
 
         /// <summary>
@@ -293,9 +293,8 @@ namespace Pity.Base.Dialogs
                             p.Adresy.KodPocztowy = dr["KodPocztowy"].ToString().Trim();
                             p.Adresy.Poczta = dr["Poczta"].ToString().Trim();
 
-                            // The duplicate test uses the trimmed Pesel-column value, not a NIP
-                            // taken from the Nip column.
-                            if ((BazaPitEntities.Instance.Podatnicy.Count(t => t.Pesel == pesel_nip || t.Nip == pesel_nip)) > 0)
+                            // The duplicate key is the NIP, else the PESEL, as in the XML import.
+                            if (!PodatnikNotExist(string.IsNullOrEmpty(p.Nip) ? p.Pesel : p.Nip))
                             {
                                 progressWindow.AddMsg(string.Format("Podatnik {0} {1} istnieje już w bazie", p.Surname, p.Name));                                
                             }
