@@ -128,6 +128,8 @@ namespace Pity.Base.Documents
         public override void UpdateFromChilds()
         {
             base.UpdateFromChilds();
+            // The PIT/ZG entries of the calc fields exist before their amounts are set below.
+            AddAttachmentValues();
             this["53"] = 0m;
             this["54"] = 0m;
             this["55"] = 0m;
