@@ -79,7 +79,8 @@ namespace Pity.Tests
                 if (dlg == null) return;
                 dlg.Tag = "done";
                 shown++;
-                act(dlg);
+                // Queued behind the dialog's own load and show messages.
+                dlg.BeginInvoke((Action)(() => act(dlg)));
             };
             Application.Idle += idle;
             try { body(); } finally { Application.Idle -= idle; }
