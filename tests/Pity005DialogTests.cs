@@ -69,13 +69,16 @@ namespace Pity.Tests
             All(dlg).OfType<Button>().First(b => b.Name == "okButton").PerformClick();
         }
 
+        static readonly System.Reflection.FieldInfo shownRaised = typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
         /// <summary>Runs body; when a dialog of type T shows, act is done on it (once), as a user would.</summary>
         internal static int When<T>(Action<T> act, Action body) where T : Form
         {
             int shown = 0;
             EventHandler idle = (s, e) =>
             {
-                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                // Only once the dialog has finished loading and has been shown (Mono's own flag).
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Tag == null && (shownRaised == null || (bool)shownRaised.GetValue(f)));
                 if (dlg == null) return;
                 dlg.Tag = "done";
                 shown++;
