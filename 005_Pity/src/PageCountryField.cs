@@ -160,6 +160,14 @@ namespace Pity
         /// </summary>
         public string GetCountrySymbol()
         {
+            return GetCountrySymbol(m_value.ToString());
+        }
+
+        /// <summary>
+        /// The code of the named country in CountryCode.txt, as GetCountrySymbol() finds it.
+        /// </summary>
+        public static string GetCountrySymbol(string country)
+        {
             try
             {
                 string path = DocFunction.GetPathToSoftware();
@@ -169,7 +177,7 @@ namespace Pity
                 while ((readLine = reader.ReadLine()) != null)
                 {
                     string[] str = readLine.Split(';');
-                    if (str[1].ToUpper().Trim() == m_value.ToString().ToUpper().Trim())
+                    if (str[1].ToUpper().Trim() == country.ToUpper().Trim())
                     {
                         reader.Close();
                         return str[0];

@@ -144,14 +144,7 @@ namespace Pity.Base
         /// </summary>
         public static string GetKrajCode(string kraj)
         {
-            string path = Path.Combine(DocFunction.GetPathToSoftware(), "CountryCode.txt");
-            foreach (string line in File.ReadAllLines(path))
-            {
-                string[] s = line.Split(';');
-                if (s.Length >= 2 && string.Equals(s[1].Trim(), (kraj ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase))
-                    return s[0].Trim();
-            }
-            return string.Empty;
+            return PageCountryField.GetCountrySymbol(kraj ?? string.Empty);
         }
     }
 }

@@ -13,8 +13,7 @@ namespace Pity.Base.Classes
         /// </summary>
         public static bool ValidateNip(string nip)
         {
-            nip = nip.Replace("-", "").Trim();
-            return Regex.IsMatch(nip, @"^[0-9]{10}$") && PitScanOCR.Validators.IsValidNIP(nip);
+            return Pity.PageNipField.IsValidNip(nip.Replace("-", "").Trim());
         }
 
         public static bool IsValidPESEL(string pesel)
