@@ -6,6 +6,7 @@ using DevExpress.XtraWizard;
 using Pity.Base;
 using Pity.Kreator;
 using Xunit;
+using static Pity.Tests.Pity005DialogTests;
 
 namespace Pity.Tests
 {
@@ -16,11 +17,6 @@ namespace Pity.Tests
         public KreatorDialogTests()
         {
             OppSettings.Load();
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         static void Click(object owner, string handler)

@@ -13,6 +13,7 @@ using Pity.Kreator;
 using Pity.Kreator.Inputs;
 using Pity.Kreator.KreatorPit28;
 using Xunit;
+using static Pity.Tests.Pity005DialogTests;
 
 namespace Pity.Tests
 {
@@ -28,8 +29,7 @@ namespace Pity.Tests
         public KreatorPit28Tests()
         {
             Directory.CreateDirectory(folder);
-            PitDB.SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.Yes;
         }
@@ -39,11 +39,6 @@ namespace Pity.Tests
             XtraMessageBox.Answer = null;
             if (window != null) window.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>The start dialog's advanced path: lump sum, own business, reliefs (PIT/O); then the wizard in a window.</summary>

@@ -15,6 +15,7 @@ using Pity.Kreator.Components;
 using Pity.Kreator.Inputs;
 using Pity.Kreator.KreatorPit36;
 using Xunit;
+using static Pity.Tests.Pity005DialogTests;
 
 namespace Pity.Tests
 {
@@ -30,8 +31,7 @@ namespace Pity.Tests
         public KreatorPit36Tests()
         {
             Directory.CreateDirectory(folder);
-            PitDB.SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.Yes;
             Application.Idle += Modal;
@@ -51,11 +51,6 @@ namespace Pity.Tests
             XtraMessageBox.Answer = null;
             if (window != null) window.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>The start dialog's advanced path: joint return, business income of the taxpayer, income from Germany.</summary>

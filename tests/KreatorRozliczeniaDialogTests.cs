@@ -27,8 +27,7 @@ namespace Pity.Tests
         public KreatorRozliczeniaDialogTests()
         {
             Directory.CreateDirectory(folder);
-            PitDB.SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => DialogResult.Yes;
             // The editors show amounts as the Polish user sees them ("60 000,00 zł").

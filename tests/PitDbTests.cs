@@ -18,8 +18,7 @@ namespace Pity.Tests
         {
             Directory.CreateDirectory(folder);
             dbFile = Path.Combine(folder, "BazaPit.db");
-            SqlHelper.CreateDatabase(dbFile, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            BazaPitEntities.Initialize(BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
         }
 
         public void Dispose()

@@ -34,8 +34,7 @@ namespace Pity.Tests
         public Pity005DialogTests()
         {
             Directory.CreateDirectory(folder);
-            SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            BazaPitEntities.Initialize(BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
         }
@@ -49,7 +48,7 @@ namespace Pity.Tests
             Directory.Delete(folder, true);
         }
 
-        static T Get<T>(object owner, string field)
+        internal static T Get<T>(object owner, string field)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
             {

@@ -42,8 +42,7 @@ namespace Pity.Tests
         public PrintingTests()
         {
             Directory.CreateDirectory(folder);
-            SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            BazaPitEntities.Initialize(BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             OppSettings.Load();
             XtraMessageBox.Answer = (text, caption, buttons) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? odpowiedz : DialogResult.OK; };
         }

@@ -74,8 +74,7 @@ namespace Pity.Tests
         public void Pit37WithPitO_SentThroughGateway_UpoStoredWithSet()
         {
             Directory.CreateDirectory(folder);
-            SqlHelper.CreateDatabase(Path.Combine(folder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
-            BazaPitEntities.Initialize(BazaPitEntities.GetConnectionString(folder));
+            Program.Start(folder);
             Documents docs = NewSet(DocType.PIT_37_Document, DocType.PIT_O_Document);
             docs.MainDocument.GetField("6.1").SetValue(true);
             docs.GetFirstDocument(DocType.PIT_O_Document).GetField("11").SetValue(150);

@@ -7,7 +7,7 @@ namespace Pity
     /// <summary>
     /// The program's start: opens the local database, then runs the main window.
     /// </summary>
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main()
@@ -23,11 +23,12 @@ namespace Pity
         }
 
         /// <summary>
-        /// Opens (and on the first start creates) BazaPit.db in the program's data folder.
+        /// Opens (and on the first start creates, from the schema shipped with the program) BazaPit.db in
+        /// the given data folder.
         /// </summary>
         public static void Start(string dataFolder)
         {
-            PitDB.SqlHelper.CreateDatabase(Path.Combine(dataFolder, "BazaPit.db"), Path.Combine(dataFolder, "BazaPit.sql"));
+            PitDB.SqlHelper.CreateDatabase(Path.Combine(dataFolder, "BazaPit.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BazaPit.sql"));
             PitDB.BazaPitEntities.Initialize(PitDB.BazaPitEntities.GetConnectionString(dataFolder));
         }
     }
