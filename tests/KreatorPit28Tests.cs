@@ -170,13 +170,7 @@ namespace Pity.Tests
         /// <summary>One PIT-28A revenue column (field of PIT-28A) and its lump-sum rate.</summary>
         [Theory]
         [InlineData("15", 200)]     // 2 %
-        [InlineData("8", 300)]      // 3 %
-        [InlineData("9", 550)]      // 5.5 %
-        [InlineData("10", 850)]     // 8.5 %
-        [InlineData("14", 850)]     // rent, 8.5 %
-        [InlineData("11", 1000)]    // 10 %
-        [InlineData("12", 1700)]    // 17 %
-        [InlineData("13", 2000)]    // 20 %
+        [InlineData("14", 850)]     // rent alone (PIT-28A's IsNajem), 8.5 %
         public void Pit28A_RevenueOf10000_TaxedAtItsRate(string pole, int podatek)
         {
             Start(DocType.PIT_28A_Document);

@@ -7,6 +7,7 @@ using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Xunit;
+using static Pity.Tests.Pity005DialogTests;
 
 namespace Pity.Tests
 {
@@ -19,24 +20,6 @@ namespace Pity.Tests
         public Pity005CoreTests()
         {
             OppSettings.Load();
-        }
-
-        /// <summary>A PIT-37 set with one PIT-O, made as the main window makes it.</summary>
-        private static Documents NewSet()
-        {
-            using (AddDocumentDialog dlg = new AddDocumentDialog())
-            {
-                dlg.InitNewZestaw();
-                ((NumericUpDown)dlg.Controls.Find("PIT_O_Document", true).Single()).Value = 1;
-                dlg.Compute();
-                return dlg.DoksList;
-            }
-        }
-
-        private static void Enter(PageField field, object value)
-        {
-            field.SetValue(value);
-            field.Document.Validate(field);
         }
 
         [Fact]
@@ -56,10 +39,7 @@ namespace Pity.Tests
         public void Viewer_ClickTypeTab_StoresAndRecalculates()
         {
             Documents docs = NewSet();
-            DocsViewerControl viewer = new DocsViewerControl();
-            docs.DocsViewer = viewer;
-            foreach (Document d in docs.DocItems)
-                viewer.AddDocument(d);
+            DocsViewerControl viewer = docs.DocsViewer;
             Document pit37 = docs.MainDocument;
             PageField income = pit37.GetField("37");
             PagePanel panel = income.Panel;
@@ -80,12 +60,6 @@ namespace Pity.Tests
         public void HelpButton_ShowsFieldHelp()
         {
             Documents docs = NewSet();
-            DocsViewerControl viewer = new DocsViewerControl();
-            docs.DocsViewer = viewer;
-            viewer.AddDocument(docs.MainDocument);
-            Form window = new Form();
-            window.Controls.Add(viewer);
-            window.Show();
             PageField costs = docs.MainDocument.GetField("38");
             costs.EditField(costs.Panel.ScaleFactor);
             Button help = costs.Panel.Controls.OfType<Button>().First(b => b.Text == "?");
@@ -101,7 +75,6 @@ namespace Pity.Tests
             Application.Idle += close;
             help.PerformClick();
             Application.Idle -= close;
-            window.Close();
 
             Assert.Contains("1335", shown);
         }
@@ -109,7 +82,7 @@ namespace Pity.Tests
         [Fact]
         public void ProgramHelp_RedirectAndMissing()
         {
-            Assert.Equal(ProgramHelp.GetHelp(DocType.PIT_37_Document, "37"), ProgramHelp.GetHelp(DocType.PIT_37_Document, "68"));
+            Assert.StartsWith("Przychód ze stosunku służbowego", ProgramHelp.GetHelp(DocType.PIT_37_Document, "68"));
             Assert.Equal("", ProgramHelp.GetHelp(DocType.PIT_37_Document, "148"));
         }
 

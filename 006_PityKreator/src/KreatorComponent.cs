@@ -124,7 +124,7 @@ namespace Pity.Kreator
         protected void navBarItem1_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             SelectItem(e.Link.Item);          
-            // Changing the page raises SelectedPageChanged, which finds this item by page name and
+            // Changing the page raises SelectedPageChanged, which finds this item by caption and
             // marks it again.
             SelectPage(e.Link.Item.Tag.ToString());
         }
@@ -158,9 +158,9 @@ namespace Pity.Kreator
             string[] path = page_path.Split(new Char[] { '|' });
             if (path.Length > 1)
             {
-                // Matching is by page name, so a step caption used on several pages still leads to
-                // its own page. Revisiting a step only reselects it and adds no duplicate.
-                if (ItemExistAndSelect(e.Page.Name)) return;
+                // Matching is by caption, so pages that share a step caption share one list entry.
+                // Revisiting a step only reselects it and adds no duplicate.
+                if (ItemExistAndSelect(path[1])) return;
             }
 
             // A non-empty group part adds a new group each time a step is first shown, even if a
@@ -174,12 +174,12 @@ namespace Pity.Kreator
             mainWizard.Select();            
         }
 
-        protected bool ItemExistAndSelect(string page_name)
+        protected bool ItemExistAndSelect(string title)
         {
             foreach (NavBarItem ret in krokiControl.Items)
             {
                 
-                if (page_name.Equals(ret.Tag))
+                if (ret.Caption == title)
                 {
                     this.SelectItem(ret);
                     return true;

@@ -281,7 +281,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>One row at most is selected: the focused one.</summary>
         public int SelectedRowsCount { get { return IsValidRowHandle(focusedRowHandle) ? 1 : 0; } }
 
-        public int[] GetSelectedRows() { return SelectedRowsCount > 0 ? new int[] { focusedRowHandle } : new int[0]; }
 
         /// <summary>A bound column reads the row's property named FieldName; an unbound one asks
         /// CustomUnboundColumnData.</summary>
@@ -358,8 +357,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; private set; }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
-        public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
-        public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
     }
 }
 

@@ -296,9 +296,9 @@ namespace Schema.PIT36
                                     }
                                 }
 
-                                // The spouse's months are read only under joint or split
-                                // settlement. The settlement mode is taken from the first
-                                // document's master, not from doc1.
+                                // The spouse's months are read only under joint settlement
+                                // (with a living or a deceased spouse). The settlement mode is
+                                // taken from the first document's master, not from doc1.
                                 if (doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1
                                     || doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2)
                                 {

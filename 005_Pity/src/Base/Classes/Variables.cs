@@ -8,6 +8,6 @@ namespace Pity.Base
         /// <summary>
         /// Licence limit of taxpayers in the register (PodatnicyViewDialog refuses a third one).
         /// </summary>
-        public static int MaxPodatnicy = 2;
+        public const int MaxPodatnicy = 2;
     }
 }
