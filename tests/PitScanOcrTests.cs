@@ -124,6 +124,8 @@ namespace Pity.Tests
 
                 Assert.Equal(52340m, main.Docs.MainDocument["37"]);
                 Assert.Equal(1335m, main.Docs.MainDocument["38"]);
+                Assert.Equal(51005m, main.Docs.MainDocument["39"]);   // recalculated after the scan
+                Assert.Equal(3711m, main.Docs.MainDocument["126"]);
                 Assert.Equal("KOWALSKA", main.Docs.MainDocument.GetField("11").Value);
             }
             finally

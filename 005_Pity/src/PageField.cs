@@ -688,8 +688,8 @@ namespace Pity
                 if (m_panel != null)
                 {
                     m_panel.Parent.Focus();
-                    m_panel.Controls.Clear();
                     m_panel.SetError(m_editControl, "");
+                    m_panel.Controls.Clear();
                 }
                 //po sprawdzeniu danych kontrolka traci stan edycji
 				m_bInEditState = false;

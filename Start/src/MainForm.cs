@@ -194,7 +194,8 @@ namespace Pity
             }
             dlg.MainDocument = Docs.MainDocument;
             using (dlg)
-                dlg.ShowDialog(this);
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    Docs.MainDocument.Validate(null);
         }
 
         /// <summary>

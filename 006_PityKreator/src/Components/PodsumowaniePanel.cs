@@ -93,10 +93,19 @@ namespace Pity.Kreator.Components
                     XtraMessageBox.Show("Tego formularza nie można wysłać przez e-Deklaracje.");
                     return;
             }
-            byte[] xml = adapter.SerializeDocument(main, docs.GetDocumentCount(), docs.Zestaw.KwotaZestawu ?? 0, false);
-            eDeklaracje.Form.Edek2015 edek = new eDeklaracje.Form.Edek2015(false);
-            PitDB.Deklaracje dek = edek.WyslijNiepodpisany(xml);
-            edek.PobierzUpo(dek);
+            PitDB.Deklaracje dek;
+            try
+            {
+                byte[] xml = adapter.SerializeDocument(main, docs.GetDocumentCount(), docs.Zestaw.KwotaZestawu ?? 0, false);
+                eDeklaracje.Form.Edek2015 edek = new eDeklaracje.Form.Edek2015(false);
+                dek = edek.WyslijNiepodpisany(xml);
+                edek.PobierzUpo(dek);
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex.Message, ex);
+                return;
+            }
             dek.ID_Zestaw = docs.Zestaw.ID_Zestaw;
             dek.DocTitle = docs.GetDeklaracjaTitle();
             dek.UpoDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
