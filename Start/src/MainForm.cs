@@ -148,7 +148,14 @@ namespace Pity
             using (FolderBrowserDialog dlg = new FolderBrowserDialog())
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                     using (PdfClass pdf = new PdfClass(Docs))
-                        pdf.ExportToPdf(dlg.SelectedPath);
+                        try
+                        {
+                            pdf.ExportToPdf(dlg.SelectedPath);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(this, ex.Message);
+                        }
         }
 
         public void WyslijEmail()
