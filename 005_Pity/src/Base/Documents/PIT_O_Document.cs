@@ -1035,6 +1035,7 @@ namespace Pity.Base.Documents
                                 + Convert.ToDecimal(masterDoc.GetField("158").Value);
                     break;
             }
+            GetField(((System.Windows.Forms.Button)sender).Name).UpdateField();
             // The dialog is filled from Document, Doks and Dochod before it is shown. An OK
             // revalidates, so the totals reach the master.
             d.SetData();
@@ -1177,6 +1178,7 @@ namespace Pity.Base.Documents
             }
             if (dPitO.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                GetField(thisButton.Name).UpdateField();
                 if (thisButton.Tag.ToString() == "11" || thisButton.Tag.ToString() == "13" || thisButton.Tag.ToString() == "15")
                 {
                     GetField("11").SetValue(dPitO.DarOrganizacje);
