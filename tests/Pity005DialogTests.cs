@@ -190,6 +190,7 @@ namespace Pity.Tests
                 All(d).OfType<CurrencyControl>().First().Value = 100000m;
                 Ok(d);
             }, () => FieldButton(pitO.GetField("11"), "Rozlicz").PerformClick());
+            pitO.GetField("11").UpdateField();
 
             Assert.Equal(Math.Round(0.06m * docs.MainDocument["66"], 2), pitO["11"]);
             Assert.Contains(messages, m => m.Contains("6% dochodu"));
@@ -211,9 +212,11 @@ namespace Pity.Tests
         [Fact]
         public void Opp_ChosenKrsIntoField()
         {
-            Document pit37 = NewSet().MainDocument;
+            Documents docs = NewSet();
+            Document pit37 = docs.MainDocument;
             Enter(pit37.GetField("37"), 60000m);
             PageField krs = pit37.GetTagField("opp.krs");
+            Enter(krs, "12345");
             string chosen = null;
             When<OppDialog>(d =>
             {
@@ -224,6 +227,8 @@ namespace Pity.Tests
 
             Assert.False(string.IsNullOrEmpty(chosen));
             Assert.Equal(chosen, krs.Value);
+            Assert.Equal("CELE STATUTOWE", pit37.GetField("139").Value);
+            Assert.DoesNotContain(docs.DocsViewer.ListaBledow, e => e.Pole == "137");
         }
 
         [Fact]
@@ -254,7 +259,9 @@ namespace Pity.Tests
                 dziecko.CalyRokMalzonek = true;
                 Get<SimpleButton>(d, "okButton").PerformClick();
             }, () => FieldButton(pitO.GetField("41"), "Oblicz ulgę").PerformClick());
+            pitO.GetField("41").UpdateField();
 
+            Assert.Equal(1m, pitO["40"]);
             Assert.Equal(556.02m, pitO["41"]);
             Assert.Equal(556.02m, pitO["42"]);
         }

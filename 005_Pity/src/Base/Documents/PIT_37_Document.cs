@@ -794,6 +794,7 @@ namespace Pity.Base.Documents
 
       String krs = GetField("137").Value.ToString();
 
+      UpdateErrorMessage(WarningType.Null, "137", "");
       // An empty KRS passes this length check; whether it is required is decided by the next
       // check, based on 138.
       if (krs.Length != 10 && !String.IsNullOrEmpty(krs))
