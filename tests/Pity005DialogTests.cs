@@ -148,6 +148,27 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void Kalkulator_RowsTypedInTurn()
+        {
+            Document pit37 = NewSet().MainDocument;
+            When<KalkulatorDialog>(d =>
+            {
+                DataGridView grid = All(d).OfType<DataGridView>().Single();
+                grid.Focus();
+                foreach (string kwota in new[] { "1000", "2000", "300,50" })
+                {
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = kwota;
+                    grid.EndEdit();
+                }
+                Ok(d);
+            }, () => FieldButton(pit37.GetField("37"), "Σ").PerformClick());
+
+            Assert.Equal(3300.50m, pit37["37"]);
+        }
+
+        [Fact]
         public void KosztyUzyskania_CapIntoField()
         {
             Document pit37 = NewSet().MainDocument;

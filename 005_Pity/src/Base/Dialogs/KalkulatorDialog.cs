@@ -17,8 +17,6 @@ namespace Pity.Base.Dialogs
         private string parentname = string.Empty;
         private DataSetKalkulator m_data = new DataSetKalkulator();
         private DataSetKalkulator m_rest = new DataSetKalkulator();
-        private DataGridView grid;
-        private Label sumaLabel;
 
         public DevExpress.XtraEditors.TextEdit KreatorControl { get; set; }
 
@@ -35,34 +33,12 @@ namespace Pity.Base.Dialogs
 
         private void InitializeComponent()
         {
-            this.grid = new DataGridView();
-            this.sumaLabel = new Label();
-            this.SuspendLayout();
-            this.grid.AutoGenerateColumns = false;
-            this.grid.Location = new System.Drawing.Point(12, 12);
-            this.grid.Size = new System.Drawing.Size(420, 220);
             DataGridViewTextBoxColumn opis = new DataGridViewTextBoxColumn();
             opis.DataPropertyName = "Opis";
             opis.HeaderText = "Opis";
             opis.Width = 260;
-            DataGridViewTextBoxColumn kwota = new DataGridViewTextBoxColumn();
-            kwota.DataPropertyName = "Kwota";
-            kwota.HeaderText = "Kwota";
-            kwota.DefaultCellStyle.Format = "N2";
-            kwota.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            kwota.Width = 110;
-            this.grid.Columns.AddRange(new DataGridViewColumn[] { opis, kwota });
-            this.grid.DataSource = m_data.Kalkulator;
-            this.grid.CellValueChanged += new DataGridViewCellEventHandler(this.grid_Changed);
-            this.grid.RowsRemoved += new DataGridViewRowsRemovedEventHandler(this.grid_RowsRemoved);
-            this.sumaLabel.Location = new System.Drawing.Point(12, 240);
-            this.sumaLabel.Size = new System.Drawing.Size(420, 16);
-            this.ClientSize = new System.Drawing.Size(444, 300);
-            this.Controls.Add(this.grid);
-            this.Controls.Add(this.sumaLabel);
+            InitGrid(m_data.Kalkulator, "Suma: {0:N2} zł", 444, 300, opis);
             this.Text = "Kalkulator";
-            this.ResumeLayout(false);
-            ShowSum();
         }
 
         public override decimal Wynik
@@ -100,26 +76,10 @@ namespace Pity.Base.Dialogs
             ds.Merge(m_data.Kalkulator.Select());
         }
 
-        private void ShowSum()
-        {
-            sumaLabel.Text = string.Format("Suma: {0:N2} zł", Wynik);
-        }
-
-        private void grid_Changed(object sender, DataGridViewCellEventArgs e)
-        {
-            ShowSum();
-        }
-
-        private void grid_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
-        {
-            ShowSum();
-        }
-
         protected override void onOkClick()
         {
             base.onOkClick();
-            grid.EndEdit();
-            BindingContext[m_data.Kalkulator].EndCurrentEdit();
+            EndGridEdit();
             if (string.IsNullOrEmpty(parentname))
             {
                 if (m_document != null)

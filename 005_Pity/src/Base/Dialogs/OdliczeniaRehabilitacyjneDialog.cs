@@ -46,17 +46,9 @@ namespace Pity.Base.Dialogs
 
         private DataSetKalkulator m_data = new DataSetKalkulator();
         private DataSetKalkulator m_rest = new DataSetKalkulator();
-        private DataGridView grid;
-        private Label sumaLabel;
 
         public OdliczeniaRehabilitacyjneDialog()
         {
-            this.grid = new DataGridView();
-            this.sumaLabel = new Label();
-            this.SuspendLayout();
-            this.grid.AutoGenerateColumns = false;
-            this.grid.Location = new System.Drawing.Point(12, 12);
-            this.grid.Size = new System.Drawing.Size(660, 240);
             DataGridViewComboBoxColumn rodzaj = new DataGridViewComboBoxColumn();
             rodzaj.DataPropertyName = "Rodzaj";
             rodzaj.HeaderText = "Rodzaj wydatku";
@@ -66,24 +58,8 @@ namespace Pity.Base.Dialogs
             opis.DataPropertyName = "Opis";
             opis.HeaderText = "Opis";
             opis.Width = 180;
-            DataGridViewTextBoxColumn kwota = new DataGridViewTextBoxColumn();
-            kwota.DataPropertyName = "Kwota";
-            kwota.HeaderText = "Kwota";
-            kwota.DefaultCellStyle.Format = "N2";
-            kwota.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            kwota.Width = 100;
-            this.grid.Columns.AddRange(new DataGridViewColumn[] { rodzaj, opis, kwota });
-            this.grid.DataSource = m_data.Rehabilitacja;
-            this.grid.CellValueChanged += new DataGridViewCellEventHandler(this.grid_Changed);
-            this.grid.RowsRemoved += new DataGridViewRowsRemovedEventHandler(this.grid_RowsRemoved);
-            this.sumaLabel.Location = new System.Drawing.Point(12, 260);
-            this.sumaLabel.Size = new System.Drawing.Size(660, 16);
-            this.ClientSize = new System.Drawing.Size(684, 320);
-            this.Controls.Add(this.grid);
-            this.Controls.Add(this.sumaLabel);
+            InitGrid(m_data.Rehabilitacja, "Kwota do odliczenia: {0:N2} zł", 684, 320, rodzaj, opis);
             this.Text = "Wydatki na cele rehabilitacyjne";
-            this.ResumeLayout(false);
-            ShowSum();
         }
 
         /// <summary>
@@ -135,26 +111,10 @@ namespace Pity.Base.Dialogs
             ds.Merge(m_data.Rehabilitacja.Select());
         }
 
-        private void ShowSum()
-        {
-            sumaLabel.Text = string.Format("Kwota do odliczenia: {0:N2} zł", Wynik);
-        }
-
-        private void grid_Changed(object sender, DataGridViewCellEventArgs e)
-        {
-            ShowSum();
-        }
-
-        private void grid_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
-        {
-            ShowSum();
-        }
-
         protected override void onOkClick()
         {
             base.onOkClick();
-            grid.EndEdit();
-            BindingContext[m_data.Rehabilitacja].EndCurrentEdit();
+            EndGridEdit();
             if (m_document != null)
                 UpdateField();
             DialogResult = DialogResult.OK;
