@@ -18,6 +18,7 @@ namespace Pity
     {
         private MenuStrip m_menu = new MenuStrip();
         private DocsViewerControl m_viewer;
+        private Documents m_podglad;
 
         /// <summary>
         /// The open return set, or null.
@@ -91,7 +92,17 @@ namespace Pity
             OpenZestawOpcjeDlg opcje = new OpenZestawOpcjeDlg();
             if (opcje.ShowDialog(this) != DialogResult.OK)
                 return;
-            ShowZestaw(OtworzZestaw(dlg.Zestaw, opcje.WybranaOpcja));
+            Documents docs = OtworzZestaw(dlg.Zestaw, opcje.WybranaOpcja);
+            ShowZestaw(docs);
+            if (opcje.WybranaOpcja == 3)
+            {
+                // Set once shown: the viewer's validation would unlock the spouse's fields again.
+                m_podglad = docs;
+                foreach (Document doc in docs.GetDocuments())
+                    foreach (Page page in doc.Pages)
+                        for (int i = 0; i < page.GetFieldCount(); ++i)
+                            page.GetField(i).Attribute = Field.FieldAttribute.ReadOnly;
+            }
         }
 
         /// <summary>
@@ -126,7 +137,7 @@ namespace Pity
         /// </summary>
         public void Zapisz()
         {
-            if (Docs == null) return;
+            if (Docs == null || Docs == m_podglad) return;
             string wynik = new KretorStepClass { Docs = Docs }.SaveZestaw();
             if (wynik != "OK")
                 MessageBox.Show(this, wynik);

@@ -671,7 +671,7 @@ namespace Pity.Base.Dialogs
         /// </summary>
         public void Compute()
         {
-            DocumentParameters param = new DocumentParameters(Sposob, Opcja, false);
+            DocumentParameters param = new DocumentParameters(Sposob, Opcja, zeznanieKorektaGroup.SelectedIndex == 1);
             Document doc = m_docs.AddDocument(true, wybrany_dok, true, param);
             // add childs
             m_docs.MainDocument = doc;

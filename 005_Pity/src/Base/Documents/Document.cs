@@ -2216,7 +2216,12 @@ namespace Pity.Base.Documents
 
         protected void PreventChangeKorektaOrder(string zeznanieFieldName, string korektaFieldName)
         {
-
+            if (zeznanieFieldName == "" || korektaFieldName == "")
+                return;
+            PageField page = GetField(Korekta ? korektaFieldName : zeznanieFieldName);
+            page.SetValue(true);
+            page = GetField(Korekta ? zeznanieFieldName : korektaFieldName);
+            page.Attribute = Field.FieldAttribute.ReadOnly;
         }
 
 
