@@ -154,18 +154,6 @@ namespace Pity.Tests
         }
 
         [Fact]
-        public void CheckBoxGroup_FilingOrCorrection_OneChoice()
-        {
-            Document pit37 = NewSet().MainDocument;
-
-            Enter(pit37.GetField("10.2"), true);
-
-            Assert.False((bool)pit37.GetField("10.1").Value);
-            Assert.True((bool)pit37.GetField("10.2").Value);
-            Assert.True(pit37.IsKorekta());
-        }
-
-        [Fact]
         public void CurrencyField_InputAgainstPattern_Refused()
         {
             Document pit37 = NewSet().MainDocument;

@@ -459,6 +459,61 @@ namespace Pity.Tests
             Assert.True((bool)korekta.MainDocument.GetTagField("pit.korekta").Value);
         }
 
+        /// <summary>A left click in the middle of the field on its page.</summary>
+        static void Click(PageField f)
+        {
+            System.Drawing.Rectangle r = f.ScaleRect(f.Panel.ScaleFactor);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f.Panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+        }
+
+        [Fact]
+        public void Zestaw_Podglad_TakesNoTypingAndIsNotSavedOver()
+        {
+            Documents docs = NewSet();
+            Enter(docs.MainDocument.GetField("37"), 45000m);
+            When<SaveDialog>(d => Ok(d), () => new Pity.Kreator.KretorStepClass { Docs = docs }.SaveZestaw());
+
+            // Opened from the main window as a preview, then 99999 typed into field 37.
+            Pity.MainForm main = new Pity.MainForm();
+            windows.Add(main);
+            main.Show();
+            When<OtworzZestawDialog>(d =>
+            {
+                Get<GridView>(d, "zestawyView").FocusedRowHandle = 0;
+                Ok(d);
+            }, () => When<OpenZestawOpcjeDlg>(d => Ok(d), () => main.OtworzZestaw()));
+            Document pit37 = main.Docs.MainDocument;
+            Click(pit37.GetField("37"));
+            foreach (TextBoxBase t in All(main).OfType<TextBoxBase>().Where(c => c.Focused))
+                t.SelectedText = "99999";   // keystrokes reach the control that has the focus
+            main.Docs.DocsViewer.GetDocPanel(pit37).m_panelView.CreateEdit();   // Tab
+            Assert.Equal(45000m, pit37["37"]);
+
+            // Changed all the same, the preview is not written over its saved set.
+            Enter(pit37.GetField("37"), 99999m);
+            main.Zapisz();
+            Assert.DoesNotContain("99999", pit37.PitBD.Dane);
+        }
+
+        [Fact]
+        public void Zestaw_Korekta_FilingBoxReadOnly()
+        {
+            Documents docs = NewSet();
+            When<SaveDialog>(d => Ok(d), () => new Pity.Kreator.KretorStepClass { Docs = docs }.SaveZestaw());
+
+            // Opened as a correction in the main window, then its filing box 10.1 clicked.
+            Pity.MainForm main = new Pity.MainForm();
+            windows.Add(main);
+            main.Show();
+            When<AddDocumentDialog>(d => Ok(d), () => main.ShowZestaw(main.OtworzZestaw(docs.Zestaw, 2)));
+            Document pit37 = main.Docs.MainDocument;
+            Click(pit37.GetField("10.1"));
+
+            Assert.False((bool)pit37.GetField("10.1").Value);
+            Assert.True((bool)pit37.GetField("10.2").Value);
+        }
+
         // ---- 7: PDF, e-mail (printing: PrintingTests) ----
 
         [Fact]
