@@ -122,6 +122,8 @@ namespace Pity
             }
             if (comboOpp.SelectedItem == null)
                 comboOpp.Text = Value.ToString();
+            // Enabled only when the attribute is exactly Normal.
+            comboOpp.Enabled = (m_attribute == FieldAttribute.Normal);
             base.EditField(scale);
         }
     }
