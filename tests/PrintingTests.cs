@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -73,15 +75,25 @@ namespace Pity.Tests
             return output;
         }
 
+        /// <summary>Top-left corner (pt) of a word on a page of a PDF, as pdftotext finds it; null when it is not there.</summary>
+        static double[] Word(string plik, int strona, string slowo)
+        {
+            Match m = Regex.Match(Run("pdftotext", string.Format("-bbox -f {0} -l {0} \"{1}\" -", strona, plik)), "xMin=\"([0-9.]+)\" yMin=\"([0-9.]+)\"[^>]*>" + slowo + "<");
+            return m.Success ? new[] { double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) } : null;
+        }
+
         /// <summary>
         /// A filled PIT-37 with a PIT-O, saved, printed on "PDF": all pages of both forms come out
-        /// with the typed amount, and the saved set is marked printed.
+        /// with the typed surname (page 1) and amount (page 2) on their pages, near where the PDF
+        /// export puts them (the printout keeps its margins), and the saved set is marked printed.
         /// </summary>
         [Fact]
         public void PrintZestaw_PagesOnPrinterAndSavedSetMarkedPrinted()
         {
             Documents docs = NewSet();
+            Enter(docs.MainDocument.GetField("11"), "ZIELINSKI");
             Enter(docs.MainDocument.GetField("37"), 45678m);
+            string eksport = new PdfClass(docs).ExportToPdf(folder).Split(';')[0];
             When<SaveDialog>(d => Ok(d), () => new Pity.Kreator.KretorStepClass { Docs = docs }.SaveZestaw());
             string wydruki = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
@@ -93,7 +105,12 @@ namespace Pity.Tests
             string plik = Directory.GetFiles(wydruki, "*.pdf").Single(f => File.GetLastWriteTime(f) >= start);
             string text = Run("pdftotext", "\"" + plik + "\" -");
             Assert.Equal(docs.DocItems.Sum(d => d.Pages.Count), text.Split('\f').Length - 1);
-            Assert.Contains("45678", text.Replace(" ", "").Replace("\u00a0", "").Replace(",", "").Replace(".", ""));
+            foreach (var w in new[] { Tuple.Create(1, "ZIELINSKI"), Tuple.Create(2, "45678,00") })
+            {
+                double[] druk = Word(plik, w.Item1, w.Item2), pdf = Word(eksport, w.Item1, w.Item2);
+                Assert.True(druk != null && Math.Abs(druk[0] - pdf[0]) < 60 && Math.Abs(druk[1] - pdf[1]) < 60,
+                    w.Item2 + ": " + (druk == null ? "not printed" : druk[0] + "," + druk[1]) + ", export " + pdf[0] + "," + pdf[1]);
+            }
             BazaPitEntities.Instance.Entry(docs.Zestaw).Reload();
             Assert.Equal(2, docs.Zestaw.Status);
         }

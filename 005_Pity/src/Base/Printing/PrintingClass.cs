@@ -192,6 +192,11 @@ namespace Pity.Base.Printing
             Page page = m_printPages[m_currentPageIndex];
 
             ev.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            // Mono places text in points whatever the page unit, so the page is drawn in points
+            // scaled to 1/100 inch, where images and text both land (set anew: Mono keeps one
+            // Graphics for all pages).
+            ev.Graphics.PageUnit = GraphicsUnit.Point;
+            ev.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
 
             string path = Documents.DocFunction.GetPathToSoftware();
             string filename = path + page.PdfName;
