@@ -190,6 +190,7 @@ namespace Pity.Tests
             start.GoNext();
             start.GoNext();
             Get<RadioGroup>(dialog, "radioGroup3").SelectedIndex = 1;
+            Get<CheckEdit>(dialog, "pit2kCheck").Checked = true;
             start.GoNext();
             Click(dialog, "showCreatorButton_ItemClick");
             Pokaz(dialog.Kreator);
@@ -208,6 +209,11 @@ namespace Pity.Tests
             Kwota("pitDpole10Edit", 1000);
             Dalej("pitDOdlPodatekPage");
             Assert.Equal(1000m, Pole(DocType.PIT_D_Document, "10"));
+            // PIT-2K's years are asked on its own page, after the PIT-D pages.
+            Dalej("pit2kPage");
+            Get<SpinEdit>(kreator, "pit2Kpoz12Edit").Text = "2004";
+            Get<SpinEdit>(kreator, "pit2Kpoz13Edit").Text = "2004";
+            Get<SpinEdit>(kreator, "pit2Kpoz14Edit").Text = "2004";
             Dalej("oppPage");
         }
     }

@@ -530,11 +530,11 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);
 
-            // The page blocks moving forward while the documents report errors. The message is
-            // built from all current errors.
+            // The page blocks moving forward while the documents report errors, except PIT-2K's,
+            // whose page comes later. The message is built from all current errors.
             Kreator.CommitZestawDaneLiczbowe();
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -547,7 +547,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.IsErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
