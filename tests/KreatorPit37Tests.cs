@@ -117,6 +117,10 @@ namespace Pity.Tests
             Dalej("pitOOdliczeniaOdDochoduPage");
             Kwota("wydatkiInternetPodatnikEdit", 760);
             Dalej("oppPage");
+            object opp = Get<object>(kreator, "daneOppPanel1");
+            Get<LookUpEdit>(opp, "oppKrsEdit").SelectedIndex = 1;
+            Get<ComboBoxEdit>(opp, "celSzczegolowyEdit").Text = "NA LECZENIE";
+            Get<CheckEdit>(opp, "wyrazamZgodeCheck").Checked = true;
             EventHandler zapisz = (s, e) =>
             {
                 SaveDialog dlg = Application.OpenForms.OfType<SaveDialog>().FirstOrDefault();
@@ -126,11 +130,12 @@ namespace Pity.Tests
             try { Dalej("finishPage"); }
             finally { Application.Idle -= zapisz; }
 
-            Document pit = kreator.Kreator.Docs.MainDocument;
             Assert.Equal(new[] { 60000m, 1335m, 6000m, 8000m, 3500m }, new[] { "37", "38", "41", "99", "116" }.Select(n => Pole(DocType.PIT_37_Document, n)));
             Assert.Equal(760m, Pole(DocType.PIT_O_Document, "25"));
-            Assert.Equal(OppSettings.OppData.Opp.Opp_name[0].Krs, pit.GetTagField("opp.krs").Value.ToString());
             Assert.Equal(2, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
+            // The first save already holds the 1% choice.
+            Document zapisany = Tools.OtworzZestaw(PitDB.BazaPitEntities.Instance.Zestawy.Single()).MainDocument;
+            Assert.Equal(new object[] { OppSettings.OppData.Opp.Opp_name[1].Krs, "NA LECZENIE", true }, new[] { "opp.krs", "opp.cel_szczeg", "opp.zgoda" }.Select(t => zapisany.GetTagField(t).Value));
             object podsumowanie = Get<object>(kreator, "podsumowaniePanel1");
             Assert.Equal("Kwota podatku do zwrotu:", Get<LabelControl>(podsumowanie, "zobowiazaniePodatInfiLabel").Text);
             Assert.Equal("1073 zł", Get<LabelControl>(podsumowanie, "kwotaZobPodatkLabel").Text);

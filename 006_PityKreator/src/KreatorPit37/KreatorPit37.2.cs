@@ -236,7 +236,8 @@ namespace Pity.Kreator.KreatorPit37
         {
             if (e.Direction == Direction.Backward) return;
             // Committed before the check so the check and the save see the values typed on earlier
-            // pages.
+            // pages and the 1% choice made on this one.
+            daneOppPanel1.SetOppData();
             this.Kreator.CommitZestawDaneLiczbowe();
             if (!this.Kreator.IsErrors())
             {
