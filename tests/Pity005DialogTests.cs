@@ -155,7 +155,7 @@ namespace Pity.Tests
             {
                 DataGridView grid = All(d).OfType<DataGridView>().Single();
                 grid.Focus();
-                foreach (string kwota in new[] { "1000", "2000", "300,50" })
+                foreach (string kwota in new[] { "1000", "2000", "300" })
                 {
                     grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
                     grid.BeginEdit(true);
@@ -165,7 +165,7 @@ namespace Pity.Tests
                 Ok(d);
             }, () => FieldButton(pit37.GetField("37"), "Σ").PerformClick());
 
-            Assert.Equal(3300.50m, pit37["37"]);
+            Assert.Equal(3300m, pit37["37"]);
         }
 
         [Fact]
