@@ -543,6 +543,18 @@ namespace DevExpress.XtraEditors
             showing = true;
             base.Text = FormatValue(editValue);
             showing = false;
+            // A number rewritten while the user types keeps the caret at the end of its whole part.
+            if (IsNumeric && Focused) SelectionStart = NumberEnd(true);
+        }
+
+        // Where the shown number's digits end, or with whole, where its whole part ends.
+        private int NumberEnd(bool whole)
+        {
+            string text = base.Text;
+            int end = text.Length;
+            while (end > 0 && !char.IsDigit(text[end - 1])) end--;
+            int separator = text.Substring(0, end).LastIndexOf(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            return whole && separator >= 0 ? separator : end;
         }
 
         private string Format
@@ -618,6 +630,21 @@ namespace DevExpress.XtraEditors
             if ((IsNumeric || IsDate) && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
                 && "-.,/".IndexOf(e.KeyChar) < 0)
                 e.Handled = true;
+            // A numeric mask edits the number in place: a digit typed over a shown zero replaces it,
+            // one typed after the number goes to the end of its digits (of its whole part while
+            // the value is shown as formatted).
+            else if (IsNumeric && char.IsDigit(e.KeyChar) && SelectionLength == 0)
+            {
+                decimal number;
+                bool shown = base.Text == FormatValue(editValue);
+                if (shown && TryNumber(editValue, out number) && number == 0)
+                {
+                    int start = 0;
+                    while (start < base.Text.Length && !char.IsDigit(base.Text[start])) start++;
+                    Select(start, Math.Max(0, NumberEnd(false) - start));
+                }
+                else if (SelectionStart > NumberEnd(shown)) SelectionStart = NumberEnd(shown);
+            }
             base.OnKeyPress(e);
         }
 
