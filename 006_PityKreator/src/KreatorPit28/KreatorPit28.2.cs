@@ -469,11 +469,12 @@ namespace Pity.Kreator.KreatorPit28
                 return;
 
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "10", pitDpole10Edit.Wartosc);
+            Kreator.AddAttachmentValue(DocType.PIT_D_Document, "11", pitDpole10Edit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "17", pitDpoz17.Text);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);            
     
-            // The four income values are committed before errors are checked.
+            // The five income values are committed before errors are checked.
             Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.IsErrors();
