@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -10,6 +11,7 @@ using Pity.Base;
 using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
+using Pity.Kreator;
 using Pity.KreatorPit37;
 using Xunit;
 
@@ -123,6 +125,39 @@ namespace Pity.Tests
                 Assert.Same(pit, main.Docs.MainDocument);
                 Assert.NotNull(dlg.Docs.DocsViewer.GetDocPanel(pit));
             }
+        }
+
+        /// <summary>Keystrokes into a box clicked after its shown text, as a user types them.</summary>
+        internal static void Type(Control box, string keys)
+        {
+            box.Focus();
+            ((TextBox)box).Select(box.Text.Length, 0);
+            MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char key in keys)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });   // WM_CHAR
+        }
+
+        [Fact]
+        public void JointReturn_AmountsTypedIntoTheSpouseBoxes_LandInTheSpouseFields()
+        {
+            C<RadioGroup>("sposobRozliczeniaGroup").SelectedIndex = 1;
+            Next("zrodlaPrzychoduPage");
+            C<CheckEdit>("wynPracaCheck").Checked = true;
+            Next("zrodlaPRzychoduMalzPage");
+            Next("ulgiOdliczeniaPage");
+            Next("dodatkoweInfoPage");
+            Next("mainPitPage");
+            C<ButtonEdit>("urzadSkarbowyEdit").Text = "PIERWSZY URZĄD SKARBOWY W KRAKOWIE";
+            Next("wynagrPracaPage");
+            Next("odliczeniaDochodPage");
+            Type(C<CurrencyTextBox>("odlcizeniaDochodSpoleczneZagrEdit"), "500");
+            Type(C<CurrencyTextBox>("odlcizeniaDochodSpoleczneMalzEdit"), "7000");
+            Next("odliczeniaPodatekPage");
+
+            KretorStepClass kreator = Pity005DialogTests.Get<KretorStepClass>(dlg, "kreatorClass");
+            Func<string, decimal> pole = nr => decimal.Parse(((string)kreator.DanePodatkowe[nr]).Replace(" ", "").Replace("\u00a0", ""));
+            Assert.Equal(500m, pole("101"));
+            Assert.Equal(7000m, pole("100"));
         }
 
         [Fact]
