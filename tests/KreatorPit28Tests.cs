@@ -217,6 +217,28 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void PitDInterestRelief_TypedInTheWizard_IsDeductedInFull()
+        {
+            Start(DocType.PIT_28A_Document, DocType.PIT_D_Document);
+            Podatnik();
+            Next("pit28APage");
+            object item = Get<object>(Get<object>(kreator, "pit28APanel1"), "pit28AItem1");
+            Get<MemoEdit>(item, "rodzajDzialalnosciEdit").Text = "usługi informatyczne";
+            Get<MemoEdit>(item, "miejsceProwadzeniaDzialEdit").Text = "Warszawa";
+            KreatorRozliczeniaDialogTests.Type(Get<TextEdit>(Get<object>(item, "poz13Edit"), "currencyEdit"), "100000");
+            Next("odlczeniaOdPrzychodowPage");
+            Next("partEFPage");
+            Next("partKLPage");
+            Next("pitDOdlDochodPage");
+            KreatorRozliczeniaDialogTests.Type(Get<TextEdit>(Get<object>(kreator, "pitDpole10Edit"), "currencyEdit"), "3000");
+            Next("pitDOdlPodatekPage");
+
+            Assert.Equal(3000m, Dok(DocType.PIT_D_Document)["11"]);
+            Assert.Equal(3000m, Dok(DocType.PIT_28_Document)["73"]);
+            Assert.Equal(19400m, Dok(DocType.PIT_28_Document)["104"]);   // 20 % of 97000
+        }
+
+        [Fact]
         public void Pit2KPage_WritesItsOwnInvestmentKind_AndPassesWithoutErrors()
         {
             Start(DocType.PIT_D_Document, DocType.PIT_2K_Document);
