@@ -157,6 +157,7 @@ namespace Pity.Tests
         public void PageThatDoesNotValidate_BlocksNextWithItsMessage()
         {
             SzybkiZestaw(true, false);
+            window.Show();   // the message is shown, as the wizard on screen shows it
             Assert.False(wizard.GoNext());
             Assert.Equal("Wprowadź poprawne dane podatnika", wizard.LastError);
             Assert.Equal("podatnikDaneIdentPage", wizard.SelectedPage.Name);

@@ -380,7 +380,7 @@ namespace DevExpress.XtraWizard
             LastError = e.ErrorText ?? "";
             Form form = FindForm();
             if (LastError.Length > 0 && Visible)
-                MessageBox.Show(form, LastError, form == null ? "" : form.Text, MessageBoxButtons.OK, e.ErrorIconType);
+                DevExpress.XtraEditors.XtraMessageBox.Show(LastError, form == null ? "" : form.Text, MessageBoxButtons.OK, e.ErrorIconType);
             return false;
         }
 
