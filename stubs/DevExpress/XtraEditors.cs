@@ -62,11 +62,30 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>A form scaled to Mono's wider fonts can outgrow the screen: it is moved and shrunk
+        /// into the screen's working area.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Rectangle area = Screen.FromControl(this).WorkingArea;
+            if (!area.Contains(Bounds))
+                Bounds = new Rectangle(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)),
+                    Math.Min(Width, area.Width), Math.Min(Height, area.Height));
+        }
     }
 
     public class XtraUserControl : UserControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>Mono scales a user control inside a scaled parent by its location only, though the
+        /// parent's designer has just given it its unscaled size: its size is scaled too, so its scaled
+        /// controls fit in it.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified | BoundsSpecified.Size);
+        }
     }
 
     public class XtraScrollableControl : Panel, ISupportInitialize

@@ -120,6 +120,9 @@ namespace DevExpress.XtraWizard
 
         internal WizardControl Owner;
 
+        /// <summary>A page scrolls to controls that Mono's wider fonts push past its edges.</summary>
+        public BaseWizardPage() { AutoScroll = true; }
+
         public event EventHandler PageInit;
         public event WizardPageValidatingEventHandler PageValidating;
         public event EventHandler PageCommit;
