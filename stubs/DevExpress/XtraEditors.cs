@@ -64,14 +64,15 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         /// <summary>A form scaled to Mono's wider fonts can outgrow the screen: it is moved and shrunk
-        /// into the screen's working area.</summary>
+        /// into the screen's working area, and not centred again over its owner.</summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             Rectangle area = Screen.FromControl(this).WorkingArea;
-            if (!area.Contains(Bounds))
-                Bounds = new Rectangle(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)),
-                    Math.Min(Width, area.Width), Math.Min(Height, area.Height));
+            if (area.Contains(Bounds)) return;
+            StartPosition = FormStartPosition.Manual;
+            Bounds = new Rectangle(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)),
+                Math.Min(Width, area.Width), Math.Min(Height, area.Height));
         }
     }
 

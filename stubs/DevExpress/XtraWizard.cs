@@ -258,6 +258,7 @@ namespace DevExpress.XtraWizard
         public WizardControl()
         {
             pages = new WizardPageCollection(this);
+            AutoSize = true;
 
             titleLabel.Dock = DockStyle.Top;
             titleLabel.Height = 28;
@@ -476,6 +477,10 @@ namespace DevExpress.XtraWizard
             foreach (BaseWizardPage page in pages)
                 page.Bounds = area;
         }
+
+        /// <summary>The wizard asks for no size of its own: in a table's autosized column it takes the
+        /// room its form has, and its pages scroll.</summary>
+        public override Size GetPreferredSize(Size proposedSize) { return Size.Empty; }
 
         public void BeginInit() { }
         public void EndInit() { }
