@@ -79,14 +79,6 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-
-        /// <summary>Mono scales a user control inside a scaled parent by its location only, though the
-        /// parent's designer has just given it its unscaled size: its size is scaled too, so its scaled
-        /// controls fit in it.</summary>
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
-        {
-            base.ScaleControl(factor, specified | BoundsSpecified.Size);
-        }
     }
 
     public class XtraScrollableControl : Panel, ISupportInitialize

@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -21,6 +22,14 @@ namespace DevExpress.XtraTab
         {
             get { return pageVisible; }
             set { pageVisible = value; if (Owner != null) Owner.SyncTabs(); }
+        }
+
+        /// <summary>As a wizard page: a user control on the tab is scaled in size, not only in place.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (Control c in Controls)
+                if (c is ContainerControl) c.Size = Size.Round(new SizeF(c.Width * factor.Width, c.Height * factor.Height));
         }
     }
 

@@ -158,6 +158,15 @@ namespace DevExpress.XtraWizard
             if (Owner != null) Owner.UpdateHeader();
         }
 
+        /// <summary>Mono scales a user control on a scaled page by its place only, though the page's
+        /// designer has just given it its unscaled size: its size is scaled here, so its controls fit in it.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (Control c in Controls)
+                if (c is ContainerControl) c.Size = Size.Round(new SizeF(c.Width * factor.Width, c.Height * factor.Height));
+        }
+
         internal void ShowPage(bool show) { base.Visible = show; }
 
         internal void RaisePageInit() { if (PageInit != null) PageInit(this, EventArgs.Empty); }
