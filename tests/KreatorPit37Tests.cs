@@ -10,7 +10,6 @@ using Pity.Base;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
-using Pity.Kreator.Inputs;
 using Xunit;
 using static Pity.Tests.Pity005DialogTests;
 
@@ -64,6 +63,7 @@ namespace Pity.Tests
             kreator.Dock = DockStyle.Fill;
             window.Controls.Add(kreator);
             wizard = Get<WizardControl>(kreator, "mainWizard");
+            window.Show();
         }
 
         void Osoba(string panel, string pesel)
@@ -80,11 +80,10 @@ namespace Pity.Tests
             Get<ButtonEdit>(p, "urzadSkarbowyEdit").Text = "Pierwszy Urząd Skarbowy w Krakowie";
         }
 
+        /// <summary>An amount typed as keystrokes into a wizard's amount box.</summary>
         void Kwota(string edit, decimal kwota)
         {
-            object c = Get<object>(kreator, edit);
-            if (c is IntControl) ((IntControl)c).Wartosc = kwota;
-            else ((CurrentyControl)c).Wartosc = kwota;
+            KreatorRozliczeniaDialogTests.Type(Get<TextEdit>(Get<object>(kreator, edit), "currencyEdit"), kwota.ToString());
         }
 
         void Dalej(string page)
@@ -102,7 +101,6 @@ namespace Pity.Tests
         public void WageEarnerWithPitO_PageByPage_ToSummaryAndVisualEditor()
         {
             SzybkiZestaw(true, false);
-            window.Show();
             Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
             Dalej("pit37PracaPage");
             Kwota("przychodWynagrPodatnikEdit", 60000);
@@ -157,7 +155,6 @@ namespace Pity.Tests
         public void PageThatDoesNotValidate_BlocksNextWithItsMessage()
         {
             SzybkiZestaw(true, false);
-            window.Show();   // the message is shown, as the wizard on screen shows it
             Assert.False(wizard.GoNext());
             Assert.Equal("Wprowadź poprawne dane podatnika", wizard.LastError);
             Assert.Equal("podatnikDaneIdentPage", wizard.SelectedPage.Name);
