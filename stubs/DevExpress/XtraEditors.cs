@@ -127,8 +127,17 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        private LabelAutoSizeMode autoSizeMode;
+
+        /// <summary>Sized to its text, unless AutoSizeMode (None, Vertical) keeps the designer's width.</summary>
+        public LabelControl() { AutoSize = true; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
         public new BorderStyles BorderStyle { get; set; }
     }
 
