@@ -28,8 +28,7 @@ namespace DevExpress.XtraTab
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
             base.ScaleControl(factor, specified);
-            foreach (Control c in Controls)
-                if (c is ContainerControl) c.Size = Size.Round(new SizeF(c.Width * factor.Width, c.Height * factor.Height));
+            DevExpress.XtraWizard.BaseWizardPage.ScaleUserControls(this, factor);
         }
     }
 

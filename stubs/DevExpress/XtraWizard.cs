@@ -163,7 +163,12 @@ namespace DevExpress.XtraWizard
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
             base.ScaleControl(factor, specified);
-            foreach (Control c in Controls)
+            ScaleUserControls(this, factor);
+        }
+
+        internal static void ScaleUserControls(Control page, SizeF factor)
+        {
+            foreach (Control c in page.Controls)
                 if (c is ContainerControl) c.Size = Size.Round(new SizeF(c.Width * factor.Width, c.Height * factor.Height));
         }
 

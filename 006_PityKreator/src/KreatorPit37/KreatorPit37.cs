@@ -530,9 +530,16 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "18", pitDpoz18.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);
 
-            // The page blocks moving forward while the documents report errors, except PIT-2K's,
-            // whose page comes later. The message is built from all current errors.
             Kreator.CommitZestawDaneLiczbowe();
+            PitDValidate(e);
+        }
+
+        /// <summary>
+        /// A PIT-D page blocks moving forward while the documents report errors, except PIT-2K's,
+        /// whose page comes later. The message is built from all current errors.
+        /// </summary>
+        private void PitDValidate(WizardPageValidatingEventArgs e)
+        {
             // Pokaż komunikaty ostrzegawcze
             e.Valid = Kreator.IsErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
             if (!e.Valid)
@@ -546,10 +553,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "27", pitDpoz27Edit.Wartosc);
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
-            // Pokaż komunikaty ostrzegawcze
-            e.Valid = Kreator.IsErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
-            if (!e.Valid)
-                e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
+            PitDValidate(e);
         }
 
         private void pit2kPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
