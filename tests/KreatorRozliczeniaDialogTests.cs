@@ -151,13 +151,13 @@ namespace Pity.Tests
             Next("wynagrPracaPage");
             Next("odliczeniaDochodPage");
             Type(C<CurrencyTextBox>("odlcizeniaDochodSpoleczneZagrEdit"), "500");
-            Type(C<CurrencyTextBox>("odlcizeniaDochodSpoleczneMalzEdit"), "7000");
+            Type(C<CurrencyTextBox>("odlcizeniaDochodSpoleczneMalzEdit"), "7000,55");
             Next("odliczeniaPodatekPage");
 
             KretorStepClass kreator = Pity005DialogTests.Get<KretorStepClass>(dlg, "kreatorClass");
             Func<string, decimal> pole = nr => decimal.Parse(((string)kreator.DanePodatkowe[nr]).Replace(" ", "").Replace("\u00a0", ""));
             Assert.Equal(500m, pole("101"));
-            Assert.Equal(7000m, pole("100"));
+            Assert.Equal(7000.55m, pole("100"));
         }
 
         [Fact]

@@ -217,6 +217,30 @@ namespace Pity.Tests
             Assert.Contains(messages, m => m.Contains("6% dochodu"));
         }
 
+        /// <summary>The empty attachment's info on field 11 goes once a donation is entered, which reaches PIT-37; CheckSum's info there stays.</summary>
+        [Fact]
+        public void PitO_NothingFilledInfoGoneOnceFilled()
+        {
+            Documents docs = NewSet();
+            Enter(docs.MainDocument.GetField("37"), 60000m);
+            PageField darowizny = docs.GetFirstDocument(DocType.PIT_O_Document).GetField("11");
+            // Field 11's lines of the message list under the forms.
+            Func<string[]> pole11 = () => All(docs.DocsViewer).OfType<ListView>().Single().Items.Cast<ListViewItem>()
+                .Where(i => i.SubItems[2].Text == "11").Select(i => i.SubItems[3].Text).ToArray();
+            darowizny.Document.Validate(null);
+            Assert.Contains(pole11(), m => m.StartsWith("Nie wypełniono"));
+
+            When<DarowiznyPitO>(d =>
+            {
+                All(d).OfType<CurrencyControl>().First().Value = 1000m;
+                Ok(d);
+            }, () => FieldButton(darowizny, "Rozlicz").PerformClick());
+            Assert.Empty(pole11());
+            Assert.Equal(1000m, docs.MainDocument["105"]);
+            Enter(darowizny, 100000m);
+            Assert.Equal(new[] { "Zmniejszono kwotę do wielkości podatku" }, pole11());
+        }
+
         [Fact]
         public void UrzadSkarbowy_ChosenIntoField()
         {

@@ -64,14 +64,18 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         /// <summary>A form scaled to Mono's wider fonts can outgrow the screen: it is moved and shrunk
-        /// into the screen's working area, and not centred again over its owner.</summary>
+        /// into the screen's working area, and not centred again over its owner. Mono centres over
+        /// the owner only after Load, so that place is worked out here.</summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             Rectangle area = Screen.FromControl(this).WorkingArea;
-            if (area.Contains(Bounds)) return;
+            Rectangle bounds = Bounds;
+            if (StartPosition == FormStartPosition.CenterParent && Owner != null)
+                bounds.Location = new Point(Owner.Left + (Owner.Width - Width) / 2, Owner.Top + (Owner.Height - Height) / 2);
+            if (area.Contains(bounds)) return;
             StartPosition = FormStartPosition.Manual;
-            Bounds = new Rectangle(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)),
+            Bounds = new Rectangle(Math.Max(area.X, Math.Min(bounds.X, area.Right - Width)), Math.Max(area.Y, Math.Min(bounds.Y, area.Bottom - Height)),
                 Math.Min(Width, area.Width), Math.Min(Height, area.Height));
         }
     }
@@ -568,13 +572,15 @@ namespace DevExpress.XtraEditors
             if (IsNumeric && Focused) SelectionStart = NumberEnd(true);
         }
 
-        // Where the shown number's digits end, or with whole, where its whole part ends.
+        // Where the shown number's digits (or a separator just typed after them) end, or with whole,
+        // where its whole part ends.
         private int NumberEnd(bool whole)
         {
             string text = base.Text;
             int end = text.Length;
-            while (end > 0 && !char.IsDigit(text[end - 1])) end--;
-            int separator = text.Substring(0, end).LastIndexOf(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            string decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            while (end > 0 && !char.IsDigit(text[end - 1]) && !text.Substring(0, end).EndsWith(decimalSeparator)) end--;
+            int separator = text.Substring(0, end).LastIndexOf(decimalSeparator);
             return whole && separator >= 0 ? separator : end;
         }
 
@@ -665,6 +671,19 @@ namespace DevExpress.XtraEditors
                     Select(start, Math.Max(0, NumberEnd(false) - start));
                 }
                 else if (SelectionStart > NumberEnd(shown)) SelectionStart = NumberEnd(shown);
+            }
+            // A decimal separator ('.' or ',') moves the caret into the fractional part, whose digits
+            // the next keys replace; a number without one takes the culture's separator.
+            else if (IsNumeric && (e.KeyChar == '.' || e.KeyChar == ','))
+            {
+                string separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+                int at = base.Text.IndexOf(separator);
+                if (at < 0) e.KeyChar = separator[0];
+                else
+                {
+                    Select(at + 1, Math.Max(0, NumberEnd(false) - at - 1));
+                    e.Handled = true;
+                }
             }
             base.OnKeyPress(e);
         }

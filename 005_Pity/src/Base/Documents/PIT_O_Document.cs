@@ -404,6 +404,10 @@ namespace Pity.Base.Documents
                 LocalDoc["30"] = (Decimal)4750.8;
             }
 
+            // Field 11's message is cleared before the sums are checked: CheckSum below may put its
+            // info there, and DisplayWarningMessages puts its own there while the attachment is empty.
+            UpdateErrorMessage(WarningType.Null, "11", "");
+
             Decimal sumaP1, sumaM1, sumaP2, sumaM2, suma1i2;
             // The naming follows CalculateSum: sumaP1 goes to field 34 (taxpayer), sumaP2 to 35
             // (spouse), sumaM1 to 48 (taxpayer), sumaM2 to 49 (spouse), and suma1i2 is the sum of
@@ -1191,6 +1195,8 @@ namespace Pity.Base.Documents
                     GetField("14").SetValue(dPitO.DarReligie);
                     GetField("16").SetValue(dPitO.DarKrwiodawstwo);
                 }
+                // As after the child relief dialog, an OK revalidates, so the totals reach the master.
+                Validate(null);
             }
         }
 
