@@ -90,7 +90,7 @@ namespace Pity.Tests
                 DataRow row = sql.Select("select * from Podatnicy left join Adresy on adresy.ID = podatnicy.ID_Adres_Zamieszkania").Rows.Cast<DataRow>().Single();
                 Assert.Equal("Kowalski", row["Surname"]);
                 Assert.Equal("31-147", row["KodPocztowy"]);
-                Assert.Equal(0, sql.Select("select * from Brak").Rows.Count);
+                Assert.Throws<System.Data.SQLite.SQLiteException>(() => sql.Select("select * from Brak"));
             }
         }
     }

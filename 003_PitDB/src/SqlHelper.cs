@@ -78,20 +78,12 @@ namespace PitDB
         /// <returns>DataTable</returns>
         public DataTable Select(string query)
         {
-            try
-            {
-                DataTable dt = new DataTable();
-                // The query text runs as given, with no parameters.
-                SQLiteCommand cmd = new SQLiteCommand(query, conn);
-                SQLiteDataAdapter sda = new SQLiteDataAdapter(cmd);
-                sda.Fill(dt);
-                return dt;
-            }
-            catch
-            {
-                // An error gives an empty table, so a failed query looks like one with no rows.
-                return new DataTable();
-            }
+            DataTable dt = new DataTable();
+            // The query text runs as given, with no parameters. An error is passed on to the caller.
+            SQLiteCommand cmd = new SQLiteCommand(query, conn);
+            SQLiteDataAdapter sda = new SQLiteDataAdapter(cmd);
+            sda.Fill(dt);
+            return dt;
         }
     }
 }
