@@ -38,6 +38,8 @@ namespace PitScanOCR
             bool result = false;
             if (input.Length == 10)
             {
+                foreach (char ch in input)
+                    if (ch < '0' || ch > '9') return false;
                 // Input must be exactly 10 characters, untrimmed. A remainder of 10 is compared as
                 // 0. E.g. "1234567890": sum 230, 230 % 11 = 10, taken as 0, equal to the last
                 // digit, so valid.
@@ -70,6 +72,7 @@ namespace PitScanOCR
             {
                 foreach (char ch in szPesel)
                 {
+                    if (ch > 255) return false;
                     Byte b = System.Convert.ToByte(ch);
 
                     // Character codes 48-57 are ASCII '0'-'9'; any other character fails.
