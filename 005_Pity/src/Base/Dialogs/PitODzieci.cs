@@ -22,10 +22,10 @@ namespace Pity.Base.Dialogs
             }
             set
             {
-                liczba_dzieci = value;
-                // The field is set before the editor, so the change handler sees no difference in
-                // count and adds or removes no tabs.
+                // The editor is set first, so the change handler adds or removes the tabs and
+                // updates the field.
                 liczbaDzieci.Value = value;
+                liczba_dzieci = Convert.ToInt32(liczbaDzieci.Value);
             }
         }
 
