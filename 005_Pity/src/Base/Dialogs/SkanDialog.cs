@@ -235,6 +235,7 @@ namespace Pity.Base.Dialogs
          catch (Exception ex)
          {
             CommonDialogs.MessageBoxError(ex.Message);
+            throw;
          }
       }
 
