@@ -139,7 +139,7 @@ namespace Pity.Base.Documents
             PageField pf;
             int kName = 0;
             // Numbering starts at 11 so that the identifier field becomes "11", which Validate
-            // checks as an eleven-digit PESEL.
+            // checks as a ten-digit NIP or an eleven-digit PESEL.
             int startName = 11;
             float x = 230;
             float y = 203;
@@ -211,7 +211,7 @@ namespace Pity.Base.Documents
         {
             DocViewer.ClearViewMessages();
             
-            if (!System.Text.RegularExpressions.Regex.IsMatch(GetField("11").Value.ToString(), @"^(\d{11})$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(GetField("11").Value.ToString(), @"^(\d{10}|\d{11})$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                 DocViewer.UpdateErrorMessage(GetField("11"), WarningType.Error, GetTitle(), "11", "Niepoprawny PESEL");
             // Spaces are stripped before the letter-only match, so multi-part names pass. The
             // length test uses the unstripped value, so at least three characters are required,
