@@ -33,8 +33,8 @@ public class PIT_28B_Document : Document
             UpdateErrorMessage(WarningType.Info, "7", "Nie wypełniono żadnych danych – zweryfikuj zasadność złożenia załącznika PIT-28B");
 
         PageField pf = GetField("7");
-        // Clears the previous message on field 8 before it is checked again.
-        ClearErrorMessage(8, 8);
+        // Clears the previous messages on fields 8 and 9 before they are checked again.
+        ClearErrorMessage(8, 9);
         // The tax ID and share are demanded only once a partnership name is entered, so an unused
         // block raises no errors.
         if (!pf.IsEmpty()) 
@@ -46,7 +46,7 @@ public class PIT_28B_Document : Document
         }
 
         pf = GetField("36");
-        ClearErrorMessage(37, 37);
+        ClearErrorMessage(37, 38);
         // Same rule for the second partnership, using its fields 36-38.
         if (!pf.IsEmpty()) 
         {
