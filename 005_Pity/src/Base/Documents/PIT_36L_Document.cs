@@ -42,9 +42,9 @@ namespace Pity.Base.Documents
 
             XmlReader rr = XmlReader.Create(ms);
 
-            // Moves the reader onto the first node so WriteNode copies the dataset's root element
+            // Moves the reader onto the first content node so WriteNode copies the dataset's root element
             // rather than nothing.
-            rr.Read();
+            rr.MoveToContent();
 
             wr.WriteStartElement("DataSetSumator");
 
