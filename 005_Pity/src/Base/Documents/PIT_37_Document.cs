@@ -27,7 +27,7 @@ namespace Pity.Base.Documents
 
     /// <summary>
     /// The DataSet is serialised to memory and copied as the single child of a DataSetSumator
-    /// element. The first Read moves onto the first node, so WriteNode copies from there.
+    /// element. MoveToContent skips any declaration and moves onto the root element, so WriteNode copies from there.
     /// </summary>
     private void WriteKalkulatorInfo(XmlWriter wr, DataSet ds)
     {
@@ -36,7 +36,7 @@ namespace Pity.Base.Documents
       ms.Position = 0;
 
       XmlReader r = XmlReader.Create(ms);
-      r.Read();
+      r.MoveToContent();
 
       wr.WriteStartElement("DataSetSumator");
       wr.WriteNode(r, false);
