@@ -330,7 +330,7 @@ namespace Pity.Base.Documents
             y["41"] = y["38"] + y["39"] - y["37"];
             // 42 and 43 are mirror signed results of the same balance; only one is positive for a
             // given input.
-            y["42"] = y["34"] + y["36"] + y["40"] - (y["35"] - y["41"]);
+            y["42"] = y["34"] + y["36"] + y["40"] - (y["35"] + y["41"]);
             y["43"] = y["35"] + y["41"] - (y["34"] + y["36"] + y["40"]);
 
             // The allowance in 58 is derived from the tax due in 34 and recomputed on every
