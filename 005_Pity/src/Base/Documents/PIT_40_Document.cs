@@ -331,7 +331,8 @@ namespace Pity.Base.Documents
 
             doc["75"] = doc["69"] - doc["72"] - doc["74"];
             // 76 and 77 are mirror differences, so exactly one of them is positive when 75 and 60
-            // differ. Example: 75 = 500 and 60 = 300 give 76 = 200 and 77 = -200.
+            // differ. Example: 75 = 500 and 60 = 300 give 76 = 200 and 77 = 0 (SetValue stores a
+            // negative as 0).
             doc["76"] = doc["75"] - doc["60"];
             doc["77"] = doc["60"] - doc["75"];
             base.Validate(pf);
