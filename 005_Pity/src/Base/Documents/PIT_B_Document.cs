@@ -200,7 +200,8 @@ namespace Pity.Base.Documents
             }
 
             // wywal ewentualny błąd
-            UpdateErrorMessage(WarningType.Null, "7", "");
+            if (IsAllEmpty(7, 12) || !GetField("7").IsEmpty())
+                UpdateErrorMessage(WarningType.Null, "7", "");
 
             if (IsAllEmpty(7, 51))
                 UpdateErrorMessage(WarningType.Info, "7", "Nie wypełniono żadnych danych – zweryfikuj zasadność złożenia załącznika PIT-B");
