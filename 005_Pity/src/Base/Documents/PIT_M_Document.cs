@@ -164,8 +164,8 @@ namespace Pity.Base.Documents
         }
         
         /// <summary>
-        /// Each line is split by sign. For example, 9 = 100 and 10 = 30 gives 11 = 70 and 12 = −30.
-        /// Both differences are stored; no clamping is done here.
+        /// Each line is split by sign. For example, 9 = 100 and 10 = 30 gives 11 = 70 and 12 = 0.
+        /// Both differences are stored; SetValue stores a negative one as 0.
         /// </summary>
         public override void Validate(PageField pf)
         {
