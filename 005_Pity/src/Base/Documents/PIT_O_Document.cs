@@ -184,10 +184,10 @@ namespace Pity.Base.Documents
                 int ile = Convert.ToInt32(pit11.GetField("40").Value);
                 String name = String.Empty;
                 String name2 = String.Empty;
-                // Loops over the full count from field 40 of the first PIT-O, not only the 5 rows
-                // on this attachment. It checks that every child has at least one period marked,
+                // Loops over the count from field 40 of the first PIT-O, at most the 5 rows an
+                // attachment holds. It checks that every child has at least one period marked,
                 // for the taxpayer or for the spouse.
-                for (int i = 0; i < ile; i++)
+                for (int i = 0; i < Math.Min(ile, 5); i++)
                 {
                     UpdateErrorMessage(WarningType.Null, String.Format("E{0}.5", i + 1), "");
                     if (!ZaznaczoneMiesiaceOpieki(i + 1, pit11)) //podatnik albo malzonek
