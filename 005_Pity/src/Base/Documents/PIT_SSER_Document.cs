@@ -85,19 +85,23 @@ namespace Pity.Base.Documents
 
             a["43"] = a["35"] - a["42"];
 
-            // Field 47 is hidden while 43 is zero. It is recalculated only while 43 is non-zero.
+            // Field 47 is hidden while 43 is zero. It is set to zero while hidden and recalculated
+            // while 43 is non-zero.
             if (a["43"] == 0)
+            {
                 GetField("47").Visible = false;
+                a["47"] = 0;
+            }
             else
             {
                 GetField("47").Visible = true;
                 if (a["45"] > 0)
-                    a["47"] = a["45"] * a["43"];
+                    a["47"] = a["45"] * a["43"] / 100;
                 // When 46 is greater than 43, 47 is capped at 43. Example: 43 = 800 and 46 = 1000
                 // give 47 = 800, so 48 = 0.
                 if(a["46"]>0 && a["46"] > a["43"])
                     a["47"] = a["43"];
-                else
+                else if (a["46"] > 0 || a["45"] <= 0)
                     a["47"] = a["46"];
             }
 
