@@ -238,7 +238,9 @@ namespace Pity.Base.Printing
                             m_height);
 
 
+            image.Dispose();
             image = null;
+            pdf.Dispose();
 
             if (elementy != 1)
             {
@@ -254,8 +256,9 @@ namespace Pity.Base.Printing
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Far;
-            ev.Graphics.DrawString(OppSettings.OppData.Manufacturer, new Font("Arial", 10f, GraphicsUnit.Pixel), Brushes.Black,
-                top_rect, format);
+            using (Font font = new Font("Arial", 10f, GraphicsUnit.Pixel))
+                ev.Graphics.DrawString(OppSettings.OppData.Manufacturer, font, Brushes.Black,
+                    top_rect, format);
 
             m_currentPageIndex++;
             // ToPage is 1-based while the index is 0-based, so the last index printed is ToPage -
