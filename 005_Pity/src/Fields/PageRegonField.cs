@@ -52,7 +52,7 @@ namespace Pity.Fields
                 pom6 = Convert.ToInt32((regon.Substring(5, 1)));
                 pom7 = Convert.ToInt32((regon.Substring(6, 1)));
                 int suma = pom1 * 2 + pom2 * 3 + pom3 * 4 + pom4 * 5 + pom5 * 6 + pom6 * 7;
-                if (suma % 11 != pom7)
+                if (suma % 11 % 10 != pom7)
                     return false;
             }
 
