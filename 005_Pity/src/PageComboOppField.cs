@@ -112,6 +112,7 @@ namespace Pity
         /// </summary>
         public override void EditField(float scale)
         {
+            comboOpp.SelectedIndex = -1;
             foreach (OppName opp in comboOpp.Items)
             {
                 if (opp.Krs == Value.ToString())
