@@ -37,8 +37,7 @@ namespace Pity
 
 			PdfSharp.Drawing.XBrush brush = PdfSharp.Drawing.XBrushes.Black;
 
-            // The offset is truncated to whole units before multiplying. At scale 1 the pitch is
-            // 29, so the tenth box lands at 290 instead of 294.07.
+            // The offset is kept fractional so every character stays aligned with its box.
             float charOffset = GetCharOffset(scale);
 			string tstr = ValueFormat();
 			for (int i=0; i<tstr.Length; i++)
@@ -46,7 +45,7 @@ namespace Pity
                 // Spaces are skipped in PDF. PDF characters are shifted 3 units right and 10 down
                 // compared with the screen drawing.
                 if (tstr[i]!= ' ')
-				g.DrawString(tstr[i].ToString(), font, brush, 3f + rect.Left + i * (int)charOffset, rect.Top + 10 );
+				g.DrawString(tstr[i].ToString(), font, brush, 3f + rect.Left + i * charOffset, rect.Top + 10 );
             }
         }        
         protected override void FieldDraw(System.Drawing.Graphics g, float scale)
@@ -59,7 +58,7 @@ namespace Pity
             // Every character, including spaces, takes a box slot.
             for (int i = 0; i < str.Length; i++)
             {
-                g.DrawString(str[i].ToString(), new System.Drawing.Font("Arial", fs, GraphicsUnit.Pixel), System.Drawing.Brushes.Black, rect.Left+i*(int)charOffset, rect.Top);
+                g.DrawString(str[i].ToString(), new System.Drawing.Font("Arial", fs, GraphicsUnit.Pixel), System.Drawing.Brushes.Black, rect.Left+i*charOffset, rect.Top);
             }
         }
     }
