@@ -90,8 +90,13 @@ namespace Pity.Kreator.Components
 
         private void pit36Maloletnie_CheckedChanged(object sender, EventArgs e)
         {
-            // The taxpayer and spouse attachment boxes only follow this box's enabled state;
-            // clearing it does not remove attachments already added.
+            // The taxpayer and spouse attachment boxes follow this box's enabled state;
+            // clearing it also clears them, which removes attachments already added.
+            if (!pit36Maloletnie.Checked)
+            {
+                pit36ZalMPodCheck.Checked = false;
+                pit36ZalMMalCheck.Checked = false;
+            }
             pit36ZalMPodCheck.Enabled = pit36Maloletnie.Checked;
             pit36ZalMMalCheck.Enabled = pit36Maloletnie.Checked;
         }
@@ -126,6 +131,11 @@ namespace Pity.Kreator.Components
 
         private void dzialySpecProdRolnCheck_CheckedChanged(object sender, EventArgs e)
         {
+            if (!dzialySpecProdRolnCheck.Checked)
+            {
+                dzProdRolnejPCheck.Checked = false;
+                dzProdRolnejMCheck.Checked = false;
+            }
             dzProdRolnejPCheck.Enabled = dzialySpecProdRolnCheck.Checked;
             dzProdRolnejMCheck.Enabled = dzialySpecProdRolnCheck.Checked;
 
@@ -154,8 +164,13 @@ namespace Pity.Kreator.Components
                 kreator.AddRemoveOpcjaDodatkowa("NajemP", pit36Najem.Checked);
             else
             {
-                // Unchecking only disables the per-person boxes and leaves their Checked state, so
-                // options they already added stay on the return.
+                // Unchecking clears and disables the per-person boxes, so options they already
+                // added are removed from the return.
+                if (!pit36Najem.Checked)
+                {
+                    najemDzierzawaPCheck.Checked = false;
+                    najemDzierzawaMCheck.Checked = false;
+                }
                 najemDzierzawaPCheck.Enabled = pit36Najem.Checked;
                 najemDzierzawaMCheck.Enabled = pit36Najem.Checked;
             }
