@@ -26,7 +26,7 @@ namespace Pity.Kreator.Components
         public decimal UdzialPodatnika
         {
             // An empty share reads as zero.
-            get { return string.IsNullOrEmpty(udzial1Edit.Text) ? decimal.Zero : Convert.ToDecimal(udzial1Edit.Text); }
+            get { return string.IsNullOrEmpty(udzial1Edit.Text) ? decimal.Zero : Convert.ToDecimal(udzial1Edit.Text.Replace(".", ",")); }
         }
 
         #region Pozycje poz. 11-22
