@@ -142,10 +142,14 @@ namespace Pity.Kreator.Components
         {
             var res = true;
 
-            // &= does not short-circuit, so every item is validated. err keeps whatever the last
-            // item wrote.
+            // &= does not short-circuit, so every item is validated, and each one's messages are
+            // added to err.
             foreach (var pit in items)
-                res &= pit.ValidateData(out err);
+            {
+                string msg;
+                res &= pit.ValidateData(out msg);
+                err += msg;
+            }
 
             return res;
         }
