@@ -179,14 +179,15 @@ namespace Pity.Kreator.Components
 
         private void udzialEdit_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if (string.IsNullOrEmpty(udzialEdit.Text))
+            var nowyUdzial = Convert.ToString(e.NewValue);
+            if (string.IsNullOrEmpty(nowyUdzial))
                 return;
 
-            var value = Convert.ToDecimal(udzialEdit.Text);
+            var value = Convert.ToDecimal(nowyUdzial);
 
             // Shares above 100 are reset to 100 before the amounts are split again.
             if (value > 100)
-                udzialEdit.Text = "100";
+                e.NewValue = "100";
 
             PoliczPrzychod();
             PoliczKodztyUzyskania();
