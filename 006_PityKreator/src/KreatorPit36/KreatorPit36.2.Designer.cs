@@ -139,6 +139,7 @@ namespace Pity.Kreator.KreatorPit36
             0,
             0,
             131072});
+            this.kosztyInneMalzEdit.CurrencyValueChange += new System.EventHandler(this.przychodInneMalzEdit_CurrencyValueChange);
             // 
             // przychodInneMalzEdit
             // 
