@@ -28,17 +28,17 @@ namespace Pity.Kreator.KreatorPit36
 
         private void przychPrawAutPodatnikEdit_CurrencyValueChange(object sender, EventArgs e)
         {
-            // Revenue and costs are each multiplied by their matching factor field before the
-            // result is worked out. A factor of 0 zeroes that side, so 10000 revenue times 0 gives
-            // 0.
-            this.PoliczDochodStrate(przychPrawAutPodatnikEdit.Wartosc * przychodPrawAut50PodatnikEdit.Wartosc,kosztyPrawAutPodatnikEdit.Wartosc * kosztyPrawAut50PodatnikEdit.Wartosc, pit36PrawAutPDochodEdit, pit36PrawAutPStrataEdit);
+            // Revenue and costs each have their matching 50%-cost field added before the
+            // result is worked out. A 50%-cost amount of 0 leaves that side as it is, so 10000
+            // revenue plus 0 gives 10000.
+            this.PoliczDochodStrate(przychPrawAutPodatnikEdit.Wartosc + przychodPrawAut50PodatnikEdit.Wartosc,kosztyPrawAutPodatnikEdit.Wartosc + kosztyPrawAut50PodatnikEdit.Wartosc, pit36PrawAutPDochodEdit, pit36PrawAutPStrataEdit);
         }
 
         private void przychPrawAutMalzEdit_CurrencyValueChange(object sender, EventArgs e)
         {
-                    // Spouse counterpart of the taxpayer calculation, with the spouse's own factor
+                    // Spouse counterpart of the taxpayer calculation, with the spouse's own 50%-cost
                     // fields.
-                    this.PoliczDochodStrate(przychPrawAutMalzEdit.Wartosc * przychodPrawAut50MalzEdit.Wartosc , kosztyPrawAutMalzEdit.Wartosc * kosztyPrawAut50MalzEdit.Wartosc, pit36PrawAutMDochodEdit, pit36PrawAutMStrataEdit); 
+                    this.PoliczDochodStrate(przychPrawAutMalzEdit.Wartosc + przychodPrawAut50MalzEdit.Wartosc , kosztyPrawAutMalzEdit.Wartosc + kosztyPrawAut50MalzEdit.Wartosc, pit36PrawAutMDochodEdit, pit36PrawAutMStrataEdit); 
         }
 
         private void przychodInnePodatnikEdit_CurrencyValueChange(object sender, EventArgs e)
