@@ -124,7 +124,6 @@ namespace Pity.Kreator.KreatorPit36
 			0,
 			0,
 			131072});
-			this.pit36poz62Edit.CurrencyValueChange += new System.EventHandler(this.pit36poz59Edit_CurrencyValueChange);
 				
 			//labelControl180		
 			this.labelControl180.Location = new System.Drawing.Point(20, 153);
@@ -176,6 +175,7 @@ namespace Pity.Kreator.KreatorPit36
 			0,
 			0,
 			131072});
+			this.pit36poz60Edit.CurrencyValueChange += new System.EventHandler(this.pit36poz59Edit_CurrencyValueChange);
 				
 			//pit36poz59Edit		
 			this.pit36poz59Edit.BackColor = System.Drawing.Color.Transparent;
