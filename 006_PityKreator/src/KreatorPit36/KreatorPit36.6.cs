@@ -289,6 +289,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyUzyskaniaPrzychMalzEdit.VisibleHelp = true;
 			kosztyUzyskaniaPrzychMalzEdit.VisibleKalkulator = true;
 			kosztyUzyskaniaPrzychMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
+			kosztyUzyskaniaPrzychMalzEdit.CurrencyValueChange += new System.EventHandler(przychodWynagrMalzEdit_CurrencyValueChange);
 			przychodWynagrMalzEdit.BackColor = Color.Transparent;
 			przychodWynagrMalzEdit.Calculator = false;
 			przychodWynagrMalzEdit.Location = new Point(199, 39);
@@ -338,6 +339,7 @@ namespace Pity.Kreator.KreatorPit36
 			kosztyPrawaAutMalzEdit.VisibleHelp = true;
 			kosztyPrawaAutMalzEdit.VisibleKalkulator = true;
 			kosztyPrawaAutMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
+			kosztyPrawaAutMalzEdit.CurrencyValueChange += new System.EventHandler(przychodWynagrMalzEdit_CurrencyValueChange);
 			przychodPrawaAutMalzEdit.BackColor = Color.Transparent;
 			przychodPrawaAutMalzEdit.Calculator = false;
 			przychodPrawaAutMalzEdit.Location = new Point(193, 56);
@@ -351,6 +353,7 @@ namespace Pity.Kreator.KreatorPit36
 			przychodPrawaAutMalzEdit.VisibleHelp = true;
 			przychodPrawaAutMalzEdit.VisibleKalkulator = true;
 			przychodPrawaAutMalzEdit.Wartosc = new decimal(new int[] { 0, 0, 0, 131072 });
+			przychodPrawaAutMalzEdit.CurrencyValueChange += new System.EventHandler(przychodWynagrMalzEdit_CurrencyValueChange);
 			((System.Windows.Forms.Control)labelControl60).Location = new Point(19, 32);
 			((System.Windows.Forms.Control)labelControl60).Name = "labelControl60";
 			((System.Windows.Forms.Control)labelControl60).Size = new Size(193, 13);
