@@ -921,6 +921,7 @@ namespace Pity.Kreator.KreatorPit37 {
             0,
             0,
             131072});
+			this.kosztyDzialOsobiscieMalzEdit.CurrencyValueChange += new System.EventHandler(this.przychDzialOsobiscieMalzEdit_CurrencyValueChange);
 			// 
 			// przychDzialOsobiscieMalzEdit
 			// 
