@@ -117,9 +117,9 @@ namespace Pity.Base.Documents
             stream.Position = 0;
 
             System.Xml.XmlReader reader = System.Xml.XmlReader.Create(stream);
-            // Moves the reader onto the first node so WriteNode copies the dataset's root element
+            // Moves the reader onto the root element so WriteNode copies the dataset's root element
             // and not an empty position.
-            reader.Read();
+            reader.MoveToContent();
 
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(reader, false);

@@ -35,9 +35,9 @@ namespace Pity.Base.Documents
             ds.WriteXml(memstream);
             memstream.Position = 0;
             XmlReader r = XmlReader.Create(memstream);
-            // Moves the reader onto the first node. Without this, WriteNode has no current node to
+            // Moves the reader onto the root element. Without this, WriteNode has no current node to
             // copy.
-            r.Read();
+            r.MoveToContent();
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(r, false);
             wr.WriteEndElement();

@@ -24,7 +24,7 @@ namespace Pity.Base.Documents
         }
         /// <summary>
         /// The DataSet is written to a memory stream and replayed under a DataSetSumator element;
-        /// Read() moves the reader onto the first node so WriteNode copies the whole DataSet XML as
+        /// MoveToContent() moves the reader onto the root element so WriteNode copies the whole DataSet XML as
         /// one child.
         /// </summary>
         private void WriteKalkulatorInfo(XmlWriter wr, DataSet ds)
@@ -33,7 +33,7 @@ namespace Pity.Base.Documents
             ds.WriteXml(strm);
             strm.Position = 0;
             XmlReader rdr = XmlReader.Create(strm);
-            rdr.Read();
+            rdr.MoveToContent();
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(rdr, false);
             wr.WriteEndElement();

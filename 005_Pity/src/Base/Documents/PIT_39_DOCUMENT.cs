@@ -30,7 +30,7 @@ namespace Pity.Base.Documents
 
         /// <summary>
         /// The calculator dataset is stored as a DataSetSumator element inside the document XML.
-        /// The reader is advanced once so that WriteNode copies the dataset's root element rather
+        /// The reader is moved to its content so that WriteNode copies the dataset's root element rather
         /// than the XML declaration.
         /// </summary>
         private void WriteKalkulatorInfo(XmlWriter wr, DataSet ds)
@@ -42,7 +42,7 @@ namespace Pity.Base.Documents
 
 
             XmlReader r = XmlReader.Create(s);
-            r.Read();
+            r.MoveToContent();
 
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(r, false);

@@ -112,7 +112,7 @@ namespace Pity.Base.Documents
         }
         /// <summary>
         /// Writes the DataSet to memory as XML, then copies it into the document writer wrapped in
-        /// a DataSetSumator element. The Read call positions the reader on the first node so that
+        /// a DataSetSumator element. MoveToContent positions the reader on the root element so that
         /// WriteNode copies it.
         /// </summary>
         void WriteKalkulatorInfo(XmlWriter wr, DataSet ds)
@@ -122,7 +122,7 @@ namespace Pity.Base.Documents
 
             m.Position = 0;
             XmlReader re = XmlReader.Create(m);
-            re.Read();
+            re.MoveToContent();
 
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(re, false);

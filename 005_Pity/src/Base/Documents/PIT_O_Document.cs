@@ -35,9 +35,9 @@ namespace Pity.Base.Documents
             ds.WriteXml(stream);
             stream.Position = 0;
             XmlReader reader = XmlReader.Create(stream);
-            // Moves the reader onto the first node of the DataSet XML, so that WriteNode copies
+            // Moves the reader onto the root element of the DataSet XML, so that WriteNode copies
             // that element into the wrapper.
-            reader.Read();
+            reader.MoveToContent();
             wr.WriteStartElement("DataSetSumator");
             wr.WriteNode(reader, false);
             wr.WriteEndElement();
