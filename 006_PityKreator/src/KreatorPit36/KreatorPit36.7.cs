@@ -670,6 +670,7 @@ namespace Pity.Kreator.KreatorPit36
             0,
             0,
             131072});
+            this.kosztyPrawAut50MalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
             // 
             // przychodPrawAut50MalzEdit
             // 
@@ -690,6 +691,7 @@ namespace Pity.Kreator.KreatorPit36
             0,
             0,
             131072});
+            this.przychodPrawAut50MalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
             // 
             // kosztyPrawAutMalzEdit
             // 
@@ -710,6 +712,7 @@ namespace Pity.Kreator.KreatorPit36
             0,
             0,
             131072});
+            this.kosztyPrawAutMalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
             // 
             // przychPrawAutMalzEdit
             // 

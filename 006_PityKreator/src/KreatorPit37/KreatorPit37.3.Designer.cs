@@ -314,6 +314,7 @@ namespace Pity.Kreator.KreatorPit37
             0,
             0,
             131072});
+			this.kosztyPrawAut50MalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
 			// 
 			// przychodPrawAut50MalzEdit
 			// 
@@ -334,6 +335,7 @@ namespace Pity.Kreator.KreatorPit37
             0,
             0,
             131072});
+			this.przychodPrawAut50MalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
 			// 
 			// kosztyPrawAutMalzEdit
 			// 
@@ -354,6 +356,7 @@ namespace Pity.Kreator.KreatorPit37
             0,
             0,
             131072});
+			this.kosztyPrawAutMalzEdit.CurrencyValueChange += new System.EventHandler(this.przychPrawAutMalzEdit_CurrencyValueChange);
 			// 
 			// przychPrawAutMalzEdit
 			// 
