@@ -209,6 +209,28 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void IncomeLines_RecalculatedFromRevenueAndCosts()
+        {
+            Show(Zestaw());
+            Func<string, CurrentyControl> pole = name => Get<CurrentyControl>(kreator, name);
+            pole("przychodWynagrMalzEdit").Wartosc = 50000;
+            pole("kosztyUzyskaniaPrzychMalzEdit").Wartosc = 1335;
+            Assert.Equal(48665m, pole("pit36PracaDochodMEdit").Wartosc);
+            pole("przychPrawAutPodatnikEdit").Wartosc = 10000;
+            pole("kosztyPrawAutPodatnikEdit").Wartosc = 2000;
+            Assert.Equal(8000m, pole("pit36PrawAutPDochodEdit").Wartosc);
+            pole("przychPrawAutMalzEdit").Wartosc = 10000;
+            pole("kosztyPrawAutMalzEdit").Wartosc = 2000;
+            Assert.Equal(8000m, pole("pit36PrawAutMDochodEdit").Wartosc);
+            pole("przychodInneMalzEdit").Wartosc = 5000;
+            pole("kosztyInneMalzEdit").Wartosc = 1000;
+            Assert.Equal(4000m, pole("pit36InneZrodDochodMEdit").Wartosc);
+            pole("pit36poz59Edit").Wartosc = 8000;
+            pole("pit36poz60Edit").Wartosc = 10000;
+            Assert.Equal(2000m, pole("pit36poz62Edit").Wartosc);
+        }
+
+        [Fact]
         public void ForeignIncomePage_ColumnFollowsTheCountrysTreaty()
         {
             KreatorClass set = Zestaw();

@@ -168,6 +168,7 @@ namespace Pity.Tests
             Assert.Null(d.NipPlatnika);
             Assert.Null(d.Identyfikator);
             Assert.Equal("KOWALSKA", d.Nazwisko);
+            Assert.False(Validators.ValidatePesel("4405140135ł"));
         }
 
         [Fact]

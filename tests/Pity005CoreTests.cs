@@ -114,6 +114,46 @@ namespace Pity.Tests
             Assert.Equal(50000m - 760m, docs.MainDocument["111"]);
         }
 
+        /// <summary>A form of its own in the viewer, with its attachments.</summary>
+        static Document Form(DocType type, params DocType[] attachments)
+        {
+            Documents docs = new Documents();
+            Document d = docs.AddDocument(true, type, true, new DocumentParameters());
+            docs.DocsViewer = new DocsViewerControl();
+            docs.DocsViewer.AddDocument(d);
+            foreach (DocType t in attachments)
+            {
+                Document z = docs.AddDocument(false, t, true, new DocumentParameters());
+                d.AddChild(z);
+                docs.DocsViewer.AddDocument(z);
+            }
+            return d;
+        }
+
+        [Fact]
+        public void Pit38_TaxDue_LessForeignTaxOverpaid()
+        {
+            Document pit38 = Form(DocType.PIT_38_Document);
+            pit38.GetField("20").SetValue(10000);
+            pit38.GetField("37").SetValue(100);
+            Enter(pit38.GetField("39"), 300);
+
+            Assert.Equal(1900m, pit38["34"]);
+            Assert.Equal(200m, pit38["41"]);
+            Assert.Equal(1700m, pit38["42"]);
+        }
+
+        [Fact]
+        public void PitSser_ExemptionAtARate()
+        {
+            Document sser = Form(DocType.PIT_36_Document, DocType.PIT_SSER_Document).ChildDocuments.Single();
+            sser.GetField("35").SetValue(10000);
+            Enter(sser.GetField("45"), 50);
+
+            Assert.Equal(5000m, sser["47"]);
+            Assert.Equal(5000m, sser["48"]);
+        }
+
         [Fact]
         public void NipPesel_CheckDigitsChecked()
         {
@@ -124,6 +164,10 @@ namespace Pity.Tests
             Assert.Throws<Exception>(() => id.UserInputValidate("5260250275"));
             Assert.Throws<Exception>(() => id.UserInputValidate("44051401459"));
             Assert.Throws<Exception>(() => id.UserInputValidate(""));
+
+            PIT_11_Document pit11 = (PIT_11_Document)Form(DocType.PIT_11_Document);
+            Enter(pit11.GetField("11"), "5260250274");
+            Assert.DoesNotContain(pit11.DocViewer.ListaBledow, e => e.Pole == "11");
         }
 
         [Fact]
