@@ -144,7 +144,7 @@ namespace Pity.Kreator
         /// Returns true when the error count is zero. Old messages are cleared first so the count
         /// reflects only this check.
         /// </summary>
-        public bool IsErrors()
+        public bool NoErrors()
         {
             docs.DocsViewer.ClearViewMessages();
             docs.CheckDocuments();

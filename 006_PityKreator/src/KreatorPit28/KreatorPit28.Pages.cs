@@ -184,7 +184,7 @@ namespace Pity.Kreator.KreatorPit28
             }
           
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -477,7 +477,7 @@ namespace Pity.Kreator.KreatorPit28
             // The five income values are committed before errors are checked.
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -495,7 +495,7 @@ namespace Pity.Kreator.KreatorPit28
             // The two tax values are committed before errors are checked.
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -528,7 +528,7 @@ namespace Pity.Kreator.KreatorPit28
 
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }

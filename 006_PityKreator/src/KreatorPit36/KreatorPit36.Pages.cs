@@ -25,7 +25,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "19", pitDpoz19Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = ErrString();
         }
@@ -40,7 +40,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.AddAttachmentValue(DocType.PIT_D_Document, "28", pitDpoz28Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = ErrString();
         }
@@ -70,7 +70,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.AddAttachmentValue(DocType.PIT_2K_Document, "15", pit2Kpoz15Edit.Wartosc);
             Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }

@@ -239,7 +239,7 @@ namespace Pity.Kreator.KreatorPit37
             // pages and the 1% choice made on this one.
             daneOppPanel1.SetOppData();
             this.Kreator.CommitZestawDaneLiczbowe();
-            if (!this.Kreator.IsErrors())
+            if (!this.Kreator.NoErrors())
             {
                 e.Valid = false;
                 var error = this.Kreator.Docs.DocsViewer.GetErrorsMsg();

@@ -541,7 +541,7 @@ namespace Pity.Kreator.KreatorPit37
         private void PitDValidate(WizardPageValidatingEventArgs e)
         {
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = Kreator.IsErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
+            e.Valid = Kreator.NoErrors() || Kreator.Docs.DocsViewer.ListaBledow.TrueForAll(b => b.Document != null && b.Document.DocType == DocType.PIT_2K_Document);
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -580,7 +580,7 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.CommitZestawDaneLiczbowe();
             
             // Pokaż komunikaty ostrzegawcze
-            e.Valid = Kreator.IsErrors();
+            e.Valid = Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = Kreator.Docs.DocsViewer.GetErrorsMsg();
         }
