@@ -223,13 +223,13 @@ namespace Pity.Base.Dialogs
 
             ProgressWindow progressWindow = new ProgressWindow("Ładuje dane podatników do bazy");
 
-            using (SqlHelper sqlhepler = new SqlHelper(filename))
+            using (SqlHelper sqlhelper = new SqlHelper(filename))
             {
-                if (sqlhepler.Connect())
+                if (sqlhelper.Connect())
                 {
                     // The left join keeps taxpayers without an address row; their address columns
                     // come back as DBNull and become empty strings via ToString.
-                    DataTable dt = sqlhepler.Select("select * from Podatnicy left join Adresy on adresy.ID = podatnicy.ID_Adres_Zamieszkania");
+                    DataTable dt = sqlhelper.Select("select * from Podatnicy left join Adresy on adresy.ID = podatnicy.ID_Adres_Zamieszkania");
                     progressWindow.MaxProgress = dt.Rows.Count;
 
                     // This returns before the progress window is shown.
