@@ -86,7 +86,7 @@ namespace Pity.Kreator.Components
         /// </summary>
         public bool DzProdRolnejMCheck { get { return dzProdRolnejMCheck.Checked; } }
 
-        public bool ZandnezPowyzszych { get { return checkEdit1.Checked; } }
+        public bool ZadneZPowyzszych { get { return checkEdit1.Checked; } }
 
         private void pit36Maloletnie_CheckedChanged(object sender, EventArgs e)
         {

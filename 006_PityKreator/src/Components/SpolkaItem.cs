@@ -43,7 +43,7 @@ namespace Pity.Kreator.Components
                 return;
 
             PoliczPrzychod();
-            PoliczKodztyUzyskania();
+            PoliczKosztyUzyskania();
             PoliczDochodStrate();
         }
 
@@ -69,7 +69,7 @@ namespace Pity.Kreator.Components
             PrzychodValueChange?.Invoke(sender, e);
         }
 
-        private void PoliczKodztyUzyskania()
+        private void PoliczKosztyUzyskania()
         {
             if (string.IsNullOrEmpty(kosztyEdit.Text) || string.IsNullOrEmpty(udzialEdit.Text))
                 return;
@@ -82,7 +82,7 @@ namespace Pity.Kreator.Components
 
         private void kosztyEdit_EditValueChanged(object sender, EventArgs e)
         {
-            PoliczKodztyUzyskania();
+            PoliczKosztyUzyskania();
             PoliczDochodStrateSpolki();
             KosztyUzyskaniaValueChange?.Invoke(sender, e);
         }
@@ -190,7 +190,7 @@ namespace Pity.Kreator.Components
                 e.NewValue = "100";
 
             PoliczPrzychod();
-            PoliczKodztyUzyskania();
+            PoliczKosztyUzyskania();
             PoliczDochodStrate();
         }
 

@@ -32,7 +32,7 @@ namespace Pity.Kreator.Inputs
 		private DocType typ =DocType.PIT_37_Document;
 
 		private bool visible_help=true;
-		private bool visible_suamtor = true;
+		private bool visible_sumator = true;
 		private bool read_olny = false;
 		private bool calculator = false;
         private string tool_tip_text = "Skorzystaj z kalkulatora dla ułatwienia odliczeń";
@@ -72,11 +72,11 @@ namespace Pity.Kreator.Inputs
 		}
 		public bool VisibleKalkulator
 		{
-			get { return visible_suamtor; }
+			get { return visible_sumator; }
 			set
 			{ 
-				visible_suamtor = value;
-				SetVisibleSumator(visible_suamtor);
+				visible_sumator = value;
+				SetVisibleSumator(visible_sumator);
 			}
 		}
 		public bool Calculator
