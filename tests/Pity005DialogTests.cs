@@ -309,6 +309,8 @@ namespace Pity.Tests
             Assert.Equal(1m, pitO["40"]);
             Assert.Equal(556.02m, pitO["41"]);
             Assert.Equal(556.02m, pitO["42"]);
+            System.Xml.Linq.XElement sent = System.Xml.Linq.XElement.Parse(System.Text.Encoding.UTF8.GetString(new Schema.PIT37.Pit_37_Adapter().SerializeDocument(docs.MainDocument, docs.DocItems.Count, 0, true)));
+            Assert.Equal(new[] { "P_E5", "P_E6" }, sent.Descendants().Where(e => e.Name.LocalName == "P_E5" || e.Name.LocalName == "P_E6").Select(e => e.Name.LocalName));
         }
 
         [Fact]

@@ -129,6 +129,24 @@ namespace Pity.Tests
             Assert.Empty(root.Elements().Where(e => e.Name.LocalName == "DaneAutoryzujace"));
         }
 
+        /// <summary>A child's months of the taxpayer are sent beside the spouse's whole year.</summary>
+        [Theory]
+        [InlineData(DocType.PIT_36_Document)]
+        [InlineData(DocType.PIT_37_Document)]
+        public void SerializeDocument_PitOChild_TaxpayerMonthsWithSpouseWholeYear(DocType form)
+        {
+            Documents docs = NewSet(form, DocType.PIT_O_Document);
+            Document pitO = docs.GetFirstDocument(DocType.PIT_O_Document);
+            pitO.GetField("E1.1").SetValue("10221512345");
+            pitO.GetField("E1.5.1").SetValue(true);
+            pitO.GetField("E1.5.2").SetValue(true);
+            pitO.GetField("E1.6").SetValue(true);
+
+            XElement root = XElement.Parse(Encoding.UTF8.GetString(Adapter(form).SerializeDocument(docs.MainDocument, docs.DocItems.Count, 0, true)));
+
+            Assert.Equal(new[] { "P_E5_1", "P_E5_2", "P_E6" }, root.Descendants().Single(e => e.Name.LocalName == "P_E").Elements().Select(e => e.Name.LocalName).Where(n => n.StartsWith("P_E5") || n.StartsWith("P_E6")));
+        }
+
         [Fact]
         public void SerializeDocument_Korekta_CelZlozenia2()
         {

@@ -230,9 +230,8 @@ namespace Schema.PIT36
 
                         PIT_O_Document docDziecko = (PIT_O_Document)doc1;
                         s1 = "E" + i + ".5";
-                        // A whole-year mark in E.5 takes precedence and skips the spouse's
-                        // whole-year and month checks. A whole-year E.6 likewise skips the month
-                        // checks.
+                        // E.5 and E.6 are read apart: a whole-year E.5 or E.6 is sent for its person
+                        // alone, and otherwise that person's months are listed.
                         if ((bool)((Field)doc1.GetField(s1)).Value)
                         {
                             res.PozycjeSzczegolowe.P_E[countE].Items1ElementName = new Items1ChoiceType[1];
@@ -242,104 +241,104 @@ namespace Schema.PIT36
                         }
                         else
                         {
-                            s1 = "E" + i + ".6";
-                            if ((bool)((Field)doc1.GetField(s1)).Value)
-                            {
-                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName = new Items2ChoiceType[1];
-                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[0] = Items2ChoiceType.P_E6;
-                                res.PozycjeSzczegolowe.P_E[countE].Items2 = new sbyte[1];
-                                res.PozycjeSzczegolowe.P_E[countE].Items2[0] = 1;
+                            int count = 0;
+                            // The arrays are sized by the taxpayer month count from the
+                            // document. That count must equal the number of checked E.n.5.k
+                            // boxes, or the write at [count] overflows or leaves trailing
+                            // defaults.
+                            int selMiesPod = docDziecko.GetSelectedMiesiaceDzPodatnik(i);
+                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName = new Items1ChoiceType[selMiesPod];
+                            res.PozycjeSzczegolowe.P_E[countE].Items1 = new sbyte[selMiesPod];
+                            for (int k = 1; k <= 12; k++)
+                            {//Część E.5
+                                s1 = "E" + i + ".5." + k;
+                                if ((bool)((Field)doc1.GetField(s1)).Value)
+                                {
+                                    // Month k maps to the element P_E5_k, and the months are
+                                    // packed in calendar order.
+                                    if (k == 1)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_1;
+                                    else if (k == 2)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_2;
+                                    else if (k == 3)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_3;
+                                    else if (k == 4)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_4;
+                                    else if (k == 5)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_5;
+                                    else if (k == 6)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_6;
+                                    else if (k == 7)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_7;
+                                    else if (k == 8)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_8;
+                                    else if (k == 9)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_9;
+                                    else if (k == 10)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_10;
+                                    else if (k == 11)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_11;
+                                    else if (k == 12)
+                                        res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_12;
+                                    res.PozycjeSzczegolowe.P_E[countE].Items1[count] = 1;
+                                    count++;
+                                }
                             }
-                            else
+                        }
+                        s1 = "E" + i + ".6";
+                        if ((bool)((Field)doc1.GetField(s1)).Value)
+                        {
+                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName = new Items2ChoiceType[1];
+                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[0] = Items2ChoiceType.P_E6;
+                            res.PozycjeSzczegolowe.P_E[countE].Items2 = new sbyte[1];
+                            res.PozycjeSzczegolowe.P_E[countE].Items2[0] = 1;
+                        }
+                        else
+                        {
+                            int count;
+                            // The spouse's months are read only under joint settlement
+                            // (with a living or a deceased spouse). The settlement mode is
+                            // taken from the first document's master, not from doc1.
+                            if (doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1
+                                || doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2)
                             {
-                                int count = 0;
-                                // The arrays are sized by the taxpayer month count from the
-                                // document. That count must equal the number of checked E.n.5.k
-                                // boxes, or the write at [count] overflows or leaves trailing
-                                // defaults.
-                                int selMiesPod = docDziecko.GetSelectedMiesiaceDzPodatnik(i);
-                                res.PozycjeSzczegolowe.P_E[countE].Items1ElementName = new Items1ChoiceType[selMiesPod];
-                                res.PozycjeSzczegolowe.P_E[countE].Items1 = new sbyte[selMiesPod];
+                                count = 0;
+                                // The same count-matching rule applies here to the E.n.6.k
+                                // boxes.
+                                int selMiesMalz = docDziecko.GetSelectedMiesiaceDzMalzonek(i);
+                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName = new Items2ChoiceType[selMiesMalz];
+                                res.PozycjeSzczegolowe.P_E[countE].Items2 = new sbyte[selMiesMalz];
                                 for (int k = 1; k <= 12; k++)
-                                {//Część E.5
-                                    s1 = "E" + i + ".5." + k;
+                                {
+                                    s1 = "E" + i + ".6." + k;
                                     if ((bool)((Field)doc1.GetField(s1)).Value)
                                     {
-                                        // Month k maps to the element P_E5_k, and the months are
-                                        // packed in calendar order.
                                         if (k == 1)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_1;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_1;
                                         else if (k == 2)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_2;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_2;
                                         else if (k == 3)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_3;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_3;
                                         else if (k == 4)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_4;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_4;
                                         else if (k == 5)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_5;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_5;
                                         else if (k == 6)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_6;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_6;
                                         else if (k == 7)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_7;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_7;
                                         else if (k == 8)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_8;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_8;
                                         else if (k == 9)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_9;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_9;
                                         else if (k == 10)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_10;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_10;
                                         else if (k == 11)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_11;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_11;
                                         else if (k == 12)
-                                            res.PozycjeSzczegolowe.P_E[countE].Items1ElementName[count] = Items1ChoiceType.P_E5_12;
-                                        res.PozycjeSzczegolowe.P_E[countE].Items1[count] = 1;
+                                            res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_12;
+                                        res.PozycjeSzczegolowe.P_E[countE].Items2[count] = 1;
                                         count++;
-                                    }
-                                }
-
-                                // The spouse's months are read only under joint settlement
-                                // (with a living or a deceased spouse). The settlement mode is
-                                // taken from the first document's master, not from doc1.
-                                if (doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem1
-                                    || doc.MasterDocument.SposobRozliczenia == SposobRozliczenia.ZMalzonkiem2)
-                                {
-                                    count = 0;
-                                    // The same count-matching rule applies here to the E.n.6.k
-                                    // boxes.
-                                    int selMiesMalz = docDziecko.GetSelectedMiesiaceDzMalzonek(i);
-                                    res.PozycjeSzczegolowe.P_E[countE].Items2ElementName = new Items2ChoiceType[selMiesMalz];
-                                    res.PozycjeSzczegolowe.P_E[countE].Items2 = new sbyte[selMiesMalz];
-                                    for (int k = 1; k <= 12; k++)
-                                    {
-                                        s1 = "E" + i + ".6." + k;
-                                        if ((bool)((Field)doc1.GetField(s1)).Value)
-                                        {
-                                            if (k == 1)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_1;
-                                            else if (k == 2)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_2;
-                                            else if (k == 3)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_3;
-                                            else if (k == 4)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_4;
-                                            else if (k == 5)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_5;
-                                            else if (k == 6)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_6;
-                                            else if (k == 7)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_7;
-                                            else if (k == 8)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_8;
-                                            else if (k == 9)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_9;
-                                            else if (k == 10)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_10;
-                                            else if (k == 11)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_11;
-                                            else if (k == 12)
-                                                res.PozycjeSzczegolowe.P_E[countE].Items2ElementName[count] = Items2ChoiceType.P_E6_12;
-                                            res.PozycjeSzczegolowe.P_E[countE].Items2[count] = 1;
-                                            count++;
-                                        }
                                     }
                                 }
                             }

@@ -245,22 +245,15 @@ namespace Schema.PIT37
 
                         Pity.Base.Documents.PIT_O_Document pdoc = (Pity.Base.Documents.PIT_O_Document)odoc;
                         key = String.Format("E{0}.5",i);
-                        // E.5 and E.6 are checked in turn: a set E.5 sends only the whole year
-                        // marker for the taxpayer, a set E.6 only the one for the spouse. Only
-                        // when neither is set are the months listed.
+                        // E.5 and E.6 are checked apart: a set E.5 sends only the whole year marker for
+                        // the taxpayer, a set E.6 only the one for the spouse. Otherwise that person's
+                        // months are listed.
                         if ((bool)odoc.GetField(key).Value)
                         {
                             zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items1ElementName = new Items1ChoiceType[1];
                             zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items1ElementName[0] = Items1ChoiceType.P_E5;
                             zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items1 = new sbyte[1];
                             zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items1[0] = 1;
-                        }
-                        else if ((bool)odoc.GetField(String.Format("E{0}.6",i)).Value)
-                        {
-                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2ElementName = new Items2ChoiceType[1];
-                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2ElementName[0] = Items2ChoiceType.P_E6;
-                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2 = new sbyte[1];
-                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2[0] = 1;
                         }
                         else
                         {
@@ -299,8 +292,17 @@ namespace Schema.PIT37
                                     midx++;
                                 }
                             }
-
-                            
+                        }
+                        if ((bool)odoc.GetField(String.Format("E{0}.6",i)).Value)
+                        {
+                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2ElementName = new Items2ChoiceType[1];
+                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2ElementName[0] = Items2ChoiceType.P_E6;
+                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2 = new sbyte[1];
+                            zalacznik_pit_o.PozycjeSzczegolowe.P_E[ieidx].Items2[0] = 1;
+                        }
+                        else
+                        {
+                            int midx, count;
                             // Spouse months are listed only for joint settlement (with a living or
                             // a deceased spouse), read from the first page's master document.
                             if (doc.MasterDocument.SposobRozliczenia == Pity.Base.SposobRozliczenia.ZMalzonkiem1 ||
