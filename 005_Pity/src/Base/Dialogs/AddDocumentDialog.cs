@@ -864,8 +864,8 @@ namespace Pity.Base.Dialogs
                 case DocType.PIT_36_Document:
                     Document temp = m_docs.GetFirstDocument(DocType.PIT_36_Document);
 
-                    AddChildForPit36and37(DocType.PIT_36_Document);
                     wybrany_dok = DocType.PIT_36_Document;
+                    AddChildForPit36and37(DocType.PIT_36_Document);
                     DisableEnableMenuItem(true);
                     m_CheckPodatnik.Enabled = true;
                     break;
@@ -885,10 +885,10 @@ namespace Pity.Base.Dialogs
                     m_CheckPodatnik.Checked = false;
                     break;
                 case DocType.PIT_36L_Document:
+                    wybrany_dok = DocType.PIT_36L_Document;
                     AddChild(ref row, 0, true, DocType.PIT_B_Document, 0);
                     AddChild(ref row, 0, true, DocType.PIT_Z_Document, 0);
                     AddChild(ref row, 0, true, DocType.PIT_ZG_Document, 0);
-                    wybrany_dok = DocType.PIT_36L_Document;
                     DisableEnableMenuItem(false);
                     m_CheckPodatnik.Enabled = false;
                     m_CheckPodatnik.Checked = false;
