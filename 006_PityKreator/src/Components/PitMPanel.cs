@@ -56,20 +56,18 @@ namespace Pity.Kreator.Components
             kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "20", pitMpoz20Edit.Wartosc);
             kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "23", pitMpoz23Edit.Wartosc);
 
-            if (this.radioGroup2.SelectedIndex == 1)
-            {
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "28", poz28Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "30", poz30Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "31", poz31Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "32", poz32Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "35", poz35Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "36", poz36Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "37", poz37Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "40", poz40Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "41", poz41Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "42", poz42Edit.Wartosc);
-                kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "45", poz45Edit.Wartosc);
-            }
+            // Index 1 writes the zeros that radioGroup2_SelectedIndexChanged put in the second panel.
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "28", poz28Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "30", poz30Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "31", poz31Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "32", poz32Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "35", poz35Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "36", poz36Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "37", poz37Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "40", poz40Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "41", poz41Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "42", poz42Edit.Wartosc);
+            kreator.AddAttachmentValue(Pity.Base.DocType.PIT_M_Document, numer_att, "45", poz45Edit.Wartosc);
 
             // Validation runs only after every write, so it sees all amounts of this attachment
             // together.
