@@ -359,7 +359,7 @@ namespace Pity.Kreator.KreatorPit36
             // 
             this.navBarItem7.Caption = "inne źródła";
             this.navBarItem7.Name = "navBarItem7";
-            this.navBarItem7.Tag = "pit37InneZrodlaPage";
+            this.navBarItem7.Tag = "pit36InneZrodlaPage";
             // 
             // odliczeniaDochodPage
             // 
