@@ -182,9 +182,8 @@ namespace Pity.Tests
         [Fact]
         public void BusinessPage_ValidActivityDoesNotHidePartnershipErrors()
         {
-            KreatorClass set = Zestaw(DocType.PIT_B_Document);
-            set.AddRemoveOpcjaDodatkowa("DzialyGospP", true);
-            Show(set);
+            Show(Zestaw(DocType.PIT_B_Document));   // the attachment alone locks the business box on
+            Assert.True(Get<CheckEdit>(kreator, "dzialalnoscGospPCheck").Checked && !Get<CheckEdit>(kreator, "dzialalnoscGospPCheck").Enabled);
             Osoba("daneIdentyfikacyjnePodatPanel", "44051401359", "5260250274");
             Osoba("daneIdentyfikacyjneMalzonek", "02070803628", "1234563218");
             Next("infoDodatkowePage");
@@ -206,6 +205,19 @@ namespace Pity.Tests
             Document pitB = kreator.Kreator.Docs.GetFirstDocument(DocType.PIT_B_Document);
             Assert.Equal(new[] { 60000m, 20000m, 10000m, 5000m, 65000m }, new[] { "10", "11", "24", "25", "52" }.Select(n => Pole(pitB, n)));
             Assert.Equal(65000m, Pole(kreator.Kreator.Docs.MainDocument, "53"));
+        }
+
+        [Fact]
+        public void PitMPage_ChildrensIncomeWritten()
+        {
+            Show(Zestaw(DocType.PIT_M_Document));
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359", "5260250274");
+            Osoba("daneIdentyfikacyjneMalzonek", "02070803628", "1234563218");
+            Next("infoDodatkowePage");
+            wizard.SelectedPage = wizard.Pages["pitMPage"];
+            Get<CurrencyTextBox>(Get<object>(kreator, "pitMPanel1"), "poz28Edit").Wartosc = 1000;
+            Assert.True(wizard.GoNext(), wizard.LastError);
+            Assert.Equal(1000m, Pole(kreator.Kreator.Docs.GetFirstDocument(DocType.PIT_M_Document), "28"));
         }
 
         [Fact]

@@ -76,11 +76,11 @@ namespace Pity.Kreator.KreatorPit36
             this.daneIdentyfikacyjneMalzonek.SetKreator(this.Kreator);
             this.daneIdentyfikacyjneMalzonek.Malzonek = true;
 
-            // This must run before VisibleComponents. The options set there overwrite the
-            // business-activity checkboxes that the PIT_B branch sets here.
-            this.VisibleDaneZalaczniki();
-
+            // This runs after VisibleComponents, so the business-activity boxes that the PIT_B
+            // branch forces on and locks stay so whatever the options say.
             this.VisibleComponents();
+
+            this.VisibleDaneZalaczniki();
         }
 
         private void VisibleDaneZalaczniki()
@@ -133,8 +133,6 @@ namespace Pity.Kreator.KreatorPit36
                 int podatnik = this.KreatorClass.Attachment[DocType.PIT_B_Document].IloscPodatnik;
                 int malzonek = this.KreatorClass.Attachment[DocType.PIT_B_Document].IloscMalzonek;
                 // An existing PIT_B forces the matching business-activity box on and locks it.
-                // VisibleComponents runs after this and sets Checked and Enabled again from
-                // OpcjeDodatkowe, so the later call decides the final state.
                 if (malzonek > 0)
                 {
                     this.dzialalnoscGospMCheck.Enabled = false;
