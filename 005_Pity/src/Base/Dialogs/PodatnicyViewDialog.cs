@@ -309,6 +309,9 @@ namespace Pity.Base.Dialogs
                         }
                         catch (Exception ex)
                         {
+                            // The failed row leaves the shared context, so the next rows still save.
+                            foreach (var entry in BazaPitEntities.Instance.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Added).ToList())
+                                entry.State = System.Data.Entity.EntityState.Detached;
                             progressWindow.AddMsg(string.Format("Błąd: {0}", ex.Message));
                         }
                     }
