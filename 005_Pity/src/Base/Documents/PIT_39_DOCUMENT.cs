@@ -343,7 +343,7 @@ namespace Pity.Base.Documents
 
             // These fields are calculated in Validate or UpdateFromChilds, or they are counters,
             // so the user cannot edit them.
-            var readOnlyFields = new string[] {"23", "24", "26", "27", "29", "32", "34", "35", "36", "37", "56",};
+            var readOnlyFields = new string[] {"23", "24", "26", "27", "29", "34", "35", "36", "37", "56",};
             SetReadOnlyFieldAttribute(readOnlyFields);
             PreventChangeKorektaOrder("", "");
 
