@@ -182,7 +182,7 @@ namespace Pity.Kreator.KreatorPit28
                     Kreator.AddDanePodatkowe(intCtr.NumerPola, intCtr.Wartosc);
                 }
             }
-          
+            Kreator.CommitZestawDaneLiczbowe();
 
             e.Valid = Kreator.NoErrors();
             if (!e.Valid)
