@@ -33,6 +33,16 @@ namespace Pity.Tests
             Assert.True((bool)docs.MainDocument.GetField("10.1").Value);
             Assert.True((bool)docs.MainDocument.GetField("6.1").Value);
             Assert.Equal(1m, docs.MainDocument["142"]);
+
+            // The PIT-Z limit of the card focused next: two under PIT-36, one under PIT-36L.
+            AddDocumentDialog dlg = new AddDocumentDialog();
+            dlg.InitNewZestaw();
+            dlg.Sposob = SposobRozliczenia.Indywidualnie;
+            DevExpress.XtraGrid.Views.Layout.LayoutView cards = (DevExpress.XtraGrid.Views.Layout.LayoutView)typeof(AddDocumentDialog).GetField("pityView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+            cards.FocusedRowHandle = 1;
+            Assert.Equal(2, ((NumericUpDown)dlg.Controls.Find("PIT_Z_Document", true).Single()).Maximum);
+            cards.FocusedRowHandle = 2;
+            Assert.Equal(1, ((NumericUpDown)dlg.Controls.Find("PIT_Z_Document", true).Single()).Maximum);
         }
 
         [Fact]
@@ -141,6 +151,34 @@ namespace Pity.Tests
             Assert.Equal(1900m, pit38["34"]);
             Assert.Equal(200m, pit38["41"]);
             Assert.Equal(1700m, pit38["42"]);
+        }
+
+        [Fact]
+        public void Pit39_Field32_TypedAndCappedAt31()
+        {
+            Document pit39 = Form(DocType.PIT_39_Document);
+            pit39.GetField("31").SetValue(300);
+            PageField f32 = pit39.GetField("32");
+            f32.EditField(f32.Panel.ScaleFactor);
+            Assert.True(f32.EditControl.Enabled);
+            f32.EditControl.Text = "500";
+            f32.UpdateField();
+
+            Assert.Equal(300m, pit39["32"]);
+            Assert.Equal(0m, pit39["34"]);
+        }
+
+        [Fact]
+        public void Pit36_Box39_PitBIncomeTo58()
+        {
+            Document pit36 = Form(DocType.PIT_36_Document, DocType.PIT_B_Document);
+            Document pitB = pit36.ChildDocuments.Single();
+            Enter(pit36.GetField("39"), true);
+            pitB.GetField("10").SetValue(100000);
+            Enter(pitB.GetField("11"), 30000);
+
+            Assert.Equal(30000m, pit36["54"]);
+            Assert.Equal(70000m, pit36["58"]);
         }
 
         [Fact]

@@ -168,13 +168,13 @@ namespace Pity.Base.Documents
                 // "53" is assigned rather than added to, so it starts from the PIT_B value. The
                 // PIT_ZG amounts are added to it further down.
                 this["53"] = doc["52"];
-                // When box 39 is ticked, the taxpayer's PIT_B amount goes to 58 instead of 54.
+                // When box 39 is ticked, the taxpayer's PIT_B income goes to 58 instead of 55.
                 // Validate makes 58 editable and keeps it at zero while 39 is clear.
+                this["54"] += doc["53"];
                 if (!(bool)GetField("39").Value)
-                    this["54"] += doc["53"];
+                    this["55"] += doc["54"];
                 else
-                    this["58"] += doc["53"];
-                this["55"] += doc["54"];
+                    this["58"] += doc["54"];
                 this["56"] += doc["55"];
             }
             if (doc1 != null)
