@@ -79,6 +79,7 @@ namespace Pity.Tests
             Next("dodatkoweInfoPage");
             Next("mainPitPage");
             Assert.Equal("PIT37", C<LabelControl>("wybranyPitLabel").Text);
+            Assert.False(wizard.GoNext());   // no tax office chosen
             C<ButtonEdit>("urzadSkarbowyEdit").Text = "PIERWSZY URZĄD SKARBOWY W KRAKOWIE";
             Next("wynagrPracaPage");
             C<CurrencyTextBox>("prychodWynagrPodatnikEdit").Wartosc = 60000;

@@ -28,11 +28,14 @@ namespace Pity.KreatorPit37
 
         /// <summary>
         /// ValidateChildren runs the Validating handlers, such as the tax office check, so the
-        /// error markers show when the user leaves the page.
+        /// error markers show when the user leaves the page, and only going back passes a failed
+        /// check.
         /// </summary>
         private void pit37Page_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            this.ValidateChildren();
+            e.Valid = this.ValidateChildren() || e.Direction == Direction.Backward;
+            if (!e.Valid)
+                e.ErrorText = "Wybierz urząd skarbowy";
         }
 
         /// <summary>
