@@ -91,16 +91,9 @@ namespace Pity.Tests
             Next("danePodatnikaPage");
 
             // The taxpayer is picked from the register.
-            EventHandler pick = (s, e) =>
-            {
-                PodatnicyViewDialog rejestr = Application.OpenForms.OfType<PodatnicyViewDialog>().FirstOrDefault();
-                if (rejestr != null && rejestr.Visible)
-                    ((SimpleButton)rejestr.Controls.Find("okButton", true).Single()).PerformClick();
-            };
-            Application.Idle += pick;
-            C<SimpleButton>("listaPodatnikBtn").PerformClick();
-            Application.Idle -= pick;
+            ZRejestru("listaPodatnikBtn");
             Assert.Equal("Kowalski", C<TextEdit>("nazwiskoPodatnikaEdit").Text);
+            Assert.Equal(new DateTime(1944, 5, 14), C<DateEdit>("dataUrPodatnikaEdit").DateTime);
 
             Next("oppPage");
             Assert.Equal(85.6m, Convert.ToDecimal(C<CurrencyTextBox>("kwota1Edit").EditValue));
@@ -126,6 +119,20 @@ namespace Pity.Tests
                 Assert.Same(pit, main.Docs.MainDocument);
                 Assert.NotNull(dlg.Docs.DocsViewer.GetDocPanel(pit));
             }
+        }
+
+        /// <summary>Picks the first person of the register with the given button.</summary>
+        void ZRejestru(string przycisk)
+        {
+            EventHandler pick = (s, e) =>
+            {
+                PodatnicyViewDialog rejestr = Application.OpenForms.OfType<PodatnicyViewDialog>().FirstOrDefault();
+                if (rejestr != null && rejestr.Visible)
+                    ((SimpleButton)rejestr.Controls.Find("okButton", true).Single()).PerformClick();
+            };
+            Application.Idle += pick;
+            C<SimpleButton>(przycisk).PerformClick();
+            Application.Idle -= pick;
         }
 
         /// <summary>Keystrokes into a box clicked after its shown text, as a user types them.</summary>
@@ -159,6 +166,23 @@ namespace Pity.Tests
             Func<string, decimal> pole = nr => decimal.Parse(((string)kreator.DanePodatkowe[nr]).Replace(" ", "").Replace("\u00a0", ""));
             Assert.Equal(500m, pole("101"));
             Assert.Equal(7000.55m, pole("100"));
+
+            // A person stored without a birth date fills both persons' data, the date left empty.
+            PitDB.BazaPitEntities.Instance.Podatnicy.Add(new PitDB.Podatnicy
+            {
+                Name = "Anna", Surname = "Nowak", Pesel = "02070803628",
+                Adresy = new PitDB.Adresy { Kraj = "POLSKA", Wojewodztwo = "MAŁOPOLSKIE", Powiat = "Kraków", Gmina = "Kraków", Ulica = "Długa",
+                    NrDomu = "5", NrLokalu = "", Miejscowosc = "Kraków", KodPocztowy = "31-147", Poczta = "Kraków" }
+            });
+            PitDB.BazaPitEntities.Instance.SaveChanges();
+            Next("danePodatnikaPage");
+            ZRejestru("listaPodatnikBtn");
+            Assert.Equal("Nowak", C<TextEdit>("nazwiskoPodatnikaEdit").Text);
+            Assert.Null(C<DateEdit>("dataUrPodatnikaEdit").EditValue);
+            Next("daneIdentMalzonkaPage");
+            ZRejestru("wybierzMalzBtn");
+            Assert.Equal("Nowak", C<TextEdit>("nazwiskoMalzEdit").Text);
+            Assert.Null(C<DateEdit>("dataUrMalzonkaEdit").EditValue);
         }
 
         [Fact]

@@ -303,7 +303,7 @@ namespace Pity.Kreator.Components
                     peselEdit.Text = fStart.SelectedPodatnik.Pesel;
                     nazwiskoEdit.Text = fStart.SelectedPodatnik.Surname;
                     imieEdit.Text = fStart.SelectedPodatnik.Name;
-                    dataUrodzeniaEdit.DateTime = (DateTime)fStart.SelectedPodatnik.BirdthDate;
+                    dataUrodzeniaEdit.EditValue = fStart.SelectedPodatnik.BirdthDate;
                     krajEdit.EditValue = fStart.SelectedPodatnik.Adresy.Kraj;
                     wojewodztwoEdit.Text = fStart.SelectedPodatnik.Adresy.Wojewodztwo;
                     powiatEdit.Text = fStart.SelectedPodatnik.Adresy.Powiat;

@@ -246,9 +246,8 @@ namespace Pity.KreatorPit37
                     peselEdit.Text = podatnDialog.SelectedPodatnik.Pesel;
                     nazwiskoPodatnikaEdit.Text = podatnDialog.SelectedPodatnik.Surname;
                     imiePodatnikaEdit.Text = podatnDialog.SelectedPodatnik.Name;
-                    // BirdthDate is read through .Value, so the chosen person must have a birth
-                    // date.
-                    dataUrPodatnikaEdit.DateTime = podatnDialog.SelectedPodatnik.BirdthDate.Value;
+                    // A person stored without a birth date leaves the field empty.
+                    dataUrPodatnikaEdit.EditValue = podatnDialog.SelectedPodatnik.BirdthDate;
                     krajPodatnikEdit.EditValue = podatnDialog.SelectedPodatnik.Adresy.Kraj;
                     wojewodztwoPodatnikEdit.Text = podatnDialog.SelectedPodatnik.Adresy.Wojewodztwo;
                     powiatPodatnikEdit.Text = podatnDialog.SelectedPodatnik.Adresy.Powiat;
@@ -266,7 +265,7 @@ namespace Pity.KreatorPit37
                     peselMalzEdit.Text = podatnDialog.SelectedPodatnik.Pesel;
                     nazwiskoMalzEdit.Text = podatnDialog.SelectedPodatnik.Surname;
                     imieMalzEdit.Text = podatnDialog.SelectedPodatnik.Name;
-                    dataUrMalzonkaEdit.DateTime = podatnDialog.SelectedPodatnik.BirdthDate.Value;
+                    dataUrMalzonkaEdit.EditValue = podatnDialog.SelectedPodatnik.BirdthDate;
                     krajMalzEdit.EditValue = podatnDialog.SelectedPodatnik.Adresy.Kraj;
                     wojMalzEdit.Text = podatnDialog.SelectedPodatnik.Adresy.Wojewodztwo;
                     powiatMalzEdit.Text = podatnDialog.SelectedPodatnik.Adresy.Powiat;
