@@ -10,6 +10,7 @@ using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
+using Pity.Kreator.Components;
 using Pity.Kreator.Inputs;
 using Pity.Kreator.KreatorPit28;
 using Xunit;
@@ -94,6 +95,19 @@ namespace Pity.Tests
             Assert.Equal(page, Page);
         }
 
+        /// <summary>The donees page of any of the wizards: the given number of donees sharing the donations.</summary>
+        internal static void Obdarowani(Control kreator, int liczba, decimal darowizny)
+        {
+            ObdarowaniPanel obdarowani = Get<ObdarowaniPanel>(kreator, "obdarowaniPanel1");
+            Get<SpinEdit>(obdarowani, "obdarowaniLiczbaEdit").Value = liczba;
+            foreach (ObdarowanyItem obdarowany in obdarowani.ListItem)
+            {
+                Get<TextEdit>(obdarowany, "nazwaEdit").Text = "CARITAS";
+                Get<TextEdit>(obdarowany, "miejscowoscEdit").Text = "Kraków";
+                Get<CurrencyTextBox>(obdarowany, "kwotaPodatnikEdit").Wartosc = darowizny / liczba;
+            }
+        }
+
         [Fact]
         public void SoleTraderAtTwoRatesWithPitO_PageByPage_ToSummary()
         {
@@ -121,11 +135,12 @@ namespace Pity.Tests
             Next("pitOOdliczeniaOdDochoduPage");
             Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
             Next("obdarowaniPage");
-            object obdarowany = Get<object>(Get<object>(kreator, "obdarowaniPanel1"), "obdarowanyItem1");
-            Get<TextEdit>(obdarowany, "nazwaEdit").Text = "CARITAS";
-            Get<TextEdit>(obdarowany, "miejscowoscEdit").Text = "Kraków";
-            Get<CurrencyTextBox>(obdarowany, "kwotaPodatnikEdit").Wartosc = 1000;
+            // Four donees fill two PIT-O attachments, also when the page is passed again.
+            Obdarowani(kreator, 4, 1000);
             Next("oppPage");
+            Assert.True(wizard.GoBack());
+            Next("oppPage");
+            Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
             Assert.Equal("CARITAS", Dok(DocType.PIT_O_Document).GetField("D1.1").Value.ToString());
             Assert.Equal(1000m, Dok(DocType.PIT_28_Document)["71"]);
 
@@ -147,7 +162,7 @@ namespace Pity.Tests
             Assert.Equal("4593", pit28.GetTax()); // less 10000 advances
             LabelControl kwota = Get<LabelControl>(Get<object>(kreator, "podsumowaniePanel1"), "kwotaZobPodatkLabel");
             Assert.Equal("4593 zł", kwota.Text);
-            Assert.Equal(3, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
+            Assert.Equal(4, PitDB.BazaPitEntities.Instance.Zestawy.Single().Pit.Count);
         }
     
         /// <summary>A PIT-28 set as the start dialog leaves it, with the wizard in a window.</summary>

@@ -208,6 +208,31 @@ namespace Pity.Tests
         }
 
         [Fact]
+        public void DoneesPage_TwoPerPitOAttachment()
+        {
+            Show(Zestaw(DocType.PIT_O_Document));
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359", "5260250274");
+            Osoba("daneIdentyfikacyjneMalzonek", "02070803628", "1234563218");
+            Next("infoDodatkowePage");
+            Next("pytaniaPit37CPage");
+            Get<CheckEdit>(kreator, "pracaPCheck").Checked = true;
+            Next("pit36PracaPage");
+            Get<CurrentyControl>(kreator, "przychodWynagrPodatnikEdit").Wartosc = 60000;
+            Get<IntControl>(kreator, "zaliczkaWynagrPodatnikEdit").Wartosc = 6000;
+            Next("odliczeniaDochodPage");
+            wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
+            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
+            Next("pitOOdliczeniaOdDochoduPage");
+            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
+            Next("obdarowaniPage");
+            KreatorPit28Tests.Obdarowani(kreator, 4, 1000);
+            Next("oppPage");
+            Assert.True(wizard.GoBack());
+            Next("oppPage");
+            Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
+        }
+
+        [Fact]
         public void PitMPage_ChildrensIncomeWritten()
         {
             Show(Zestaw(DocType.PIT_M_Document));

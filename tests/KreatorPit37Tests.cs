@@ -10,6 +10,7 @@ using Pity.Base;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
+using Pity.Kreator.Inputs;
 using Xunit;
 using static Pity.Tests.Pity005DialogTests;
 
@@ -159,9 +160,48 @@ namespace Pity.Tests
             Assert.Equal("Wprowadź poprawne dane podatnika", wizard.LastError);
             Assert.Equal("podatnikDaneIdentPage", wizard.SelectedPage.Name);
 
+            // A person stored without a birth date is taken from the register; the date is still asked for.
+            PitDB.BazaPitEntities.Instance.Podatnicy.Add(new PitDB.Podatnicy { Name = "Anna", Surname = "Nowak", Pesel = "44051401359", Adresy = new PitDB.Adresy() });
+            PitDB.BazaPitEntities.Instance.SaveChanges();
+            object osoba = Get<object>(kreator, "daneIdentyfikacyjnePodatPanel");
+            EventHandler wybierz = (s, e) =>
+            {
+                PodatnicyViewDialog rejestr = Application.OpenForms.OfType<PodatnicyViewDialog>().FirstOrDefault();
+                if (rejestr != null && rejestr.Visible)
+                    ((SimpleButton)rejestr.Controls.Find("okButton", true).Single()).PerformClick();
+            };
+            Application.Idle += wybierz;
+            try { Get<SimpleButton>(osoba, "listaPodatnikBtn").PerformClick(); }
+            finally { Application.Idle -= wybierz; }
+            Assert.Equal("Nowak", Get<TextEdit>(osoba, "nazwiskoEdit").Text);
+            Assert.Null(Get<DateEdit>(osoba, "dataUrodzeniaEdit").EditValue);
+            Assert.False(wizard.GoNext());
+            Assert.Equal("Wprowadź poprawne dane podatnika", wizard.LastError);
+
             wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
             Assert.False(wizard.GoNext());
             Assert.Equal("Wybierz przynajmniej jedną ulgę", wizard.LastError);
+        }
+
+        [Fact]
+        public void DoneesPage_TwoPerPitOAttachment()
+        {
+            SzybkiZestaw(true, false);
+            Osoba("daneIdentyfikacyjnePodatPanel", "44051401359");
+            Dalej("pit37PracaPage");
+            Kwota("przychodWynagrPodatnikEdit", 60000);
+            Kwota("zaliczkaWynagrPodatnikEdit", 6000);
+            Dalej("odliczeniaDochodPage");
+            wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
+            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
+            Dalej("pitOOdliczeniaOdDochoduPage");
+            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
+            Dalej("obdarowaniPage");
+            KreatorPit28Tests.Obdarowani(kreator, 4, 1000);
+            Dalej("oppPage");
+            Assert.True(wizard.GoBack());
+            Dalej("oppPage");
+            Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
         }
 
         [Fact]

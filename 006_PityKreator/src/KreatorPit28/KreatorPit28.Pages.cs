@@ -435,8 +435,9 @@ namespace Pity.Kreator.KreatorPit28
             for (int i=0; i<obdarowaniPanel1.ListItem.Count; i++)
             {
                 // Donees are packed two per PIT-O attachment as D1 and D2. After every second
-                // entry a new attachment is added and docCounter moves to it. For example, five
-                // entries go to docs 0,0,1,1,2, and AddZalacznik runs after entries two and four.
+                // entry docCounter moves on, and a new attachment is added when another entry
+                // follows and none is there yet. For example, five entries go to docs 0,0,1,1,2,
+                // and AddZalacznik runs after entries two and four.
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.1", posInBlock), obdarowaniPanel1.ListItem[i].PelnaNazwa);
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.2", posInBlock), obdarowaniPanel1.ListItem[i].Kraj);
                 Kreator.AddAttachmentValue(DocType.PIT_O_Document, docCounter, string.Format("D{0}.4", posInBlock), obdarowaniPanel1.ListItem[i].Miejscowosc);
@@ -453,7 +454,8 @@ namespace Pity.Kreator.KreatorPit28
                 posInBlock++;
                 if (posInBlock > 2)
                 {
-                    Kreator.AddZalacznik(DocType.PIT_O_Document, false);
+                    if (i + 1 < obdarowaniPanel1.ListItem.Count && Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count <= docCounter + 1)
+                        Kreator.AddZalacznik(DocType.PIT_O_Document, false);
                     posInBlock = 1;
                     docCounter++;
                 }

@@ -587,12 +587,13 @@ namespace Pity.Kreator.KreatorPit36
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.10", iter), this.obdarowaniPanel1.ListItem[i].KwotaPodatnik);
                 this.Kreator.AddAttachmentValue(DocType.PIT_O_Document, zalIterator, string.Format("D{0}.11", iter), this.obdarowaniPanel1.ListItem[i].KwotaMalzonek);
                 // Each attachment holds two recipients: D1 and D2. After the second, a new PIT_O
-                // attachment is added and later rows go to the next index. With 5 recipients:
-                // items 0–1 go to attachment 0, 2–3 to attachment 1, and item 4 to attachment 2 as
-                // D1. An even count leaves one extra empty attachment added after the last pair.
+                // attachment is added, unless no row follows or it is there already, and later
+                // rows go to the next index. With 5 recipients: items 0–1 go to attachment 0, 2–3
+                // to attachment 1, and item 4 to attachment 2 as D1.
                 if (++iter > 2)
                 {
-                    this.Kreator.AddZalacznik(DocType.PIT_O_Document, true);
+                    if (i + 1 < this.obdarowaniPanel1.ListItem.Count && this.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count <= zalIterator + 1)
+                        this.Kreator.AddZalacznik(DocType.PIT_O_Document, true);
                     iter = 1;
                     ++zalIterator;
                 }

@@ -488,9 +488,10 @@ namespace Pity.Kreator.KreatorPit37
 
         /// <summary>
         /// Spreads the recipient list over PIT-O attachments two rows at a time. j is the row slot
-        /// (D1 or D2) and z is the attachment index. Each completed pair calls AddZalacznik and
-        /// moves z on, so 5 recipients land as D1,D2 on attachment 0, D1,D2 on attachment 1 and D1
-        /// on attachment 2.
+        /// (D1 or D2) and z is the attachment index. Each completed pair moves z on, and
+        /// AddZalacznik runs only when a further row needs an attachment that is not there yet, so
+        /// 5 recipients land as D1,D2 on attachment 0, D1,D2 on attachment 1 and D1 on attachment
+        /// 2, and 4 recipients add no third one.
         /// </summary>
         private void SetObdarowaniData()
         {
@@ -513,7 +514,8 @@ namespace Pity.Kreator.KreatorPit37
                 // attachment exists before the next row targets index z.
                 if (++j > 2)
                 {
-                    Kreator.AddZalacznik(DocType.PIT_O_Document, true);
+                    if (i + 1 < obdarowaniPanel1.ListItem.Count && Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count <= z + 1)
+                        Kreator.AddZalacznik(DocType.PIT_O_Document, true);
                     j = 1;
                     z++;
                 }
