@@ -95,17 +95,32 @@ namespace Pity.Tests
             Assert.Equal(page, Page);
         }
 
-        /// <summary>The donees page of any of the wizards: the given number of donees sharing the donations.</summary>
-        internal static void Obdarowani(Control kreator, int liczba, decimal darowizny)
+        /// <summary>
+        /// From the PIT-O questions page of any of the wizards: a donation of 1000 shared by four
+        /// donees, then past the donees page, back to it and past it again.
+        /// </summary>
+        internal static void CzterechObdarowanych(Control kreator, WizardControl wizard)
         {
+            Action<string> dalej = page =>
+            {
+                Assert.True(wizard.GoNext(), wizard.LastError);
+                Assert.Equal(page, wizard.SelectedPage.Name);
+            };
+            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
+            dalej("pitOOdliczeniaOdDochoduPage");
+            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
+            dalej("obdarowaniPage");
             ObdarowaniPanel obdarowani = Get<ObdarowaniPanel>(kreator, "obdarowaniPanel1");
-            Get<SpinEdit>(obdarowani, "obdarowaniLiczbaEdit").Value = liczba;
+            Get<SpinEdit>(obdarowani, "obdarowaniLiczbaEdit").Value = 4;
             foreach (ObdarowanyItem obdarowany in obdarowani.ListItem)
             {
                 Get<TextEdit>(obdarowany, "nazwaEdit").Text = "CARITAS";
                 Get<TextEdit>(obdarowany, "miejscowoscEdit").Text = "Kraków";
-                Get<CurrencyTextBox>(obdarowany, "kwotaPodatnikEdit").Wartosc = darowizny / liczba;
+                Get<CurrencyTextBox>(obdarowany, "kwotaPodatnikEdit").Wartosc = 250;
             }
+            dalej("oppPage");
+            Assert.True(wizard.GoBack());
+            dalej("oppPage");
         }
 
         [Fact]
@@ -131,15 +146,8 @@ namespace Pity.Tests
             Next("partKLPage");
             Get<IntControl>(kreator, "poz109Edit").Wartosc = 10000;     // advances paid, 118
             Next("pitOPytaniaPage");
-            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
-            Next("pitOOdliczeniaOdDochoduPage");
-            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
-            Next("obdarowaniPage");
             // Four donees fill two PIT-O attachments, also when the page is passed again.
-            Obdarowani(kreator, 4, 1000);
-            Next("oppPage");
-            Assert.True(wizard.GoBack());
-            Next("oppPage");
+            CzterechObdarowanych(kreator, wizard);
             Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
             Assert.Equal("CARITAS", Dok(DocType.PIT_O_Document).GetField("D1.1").Value.ToString());
             Assert.Equal(1000m, Dok(DocType.PIT_28_Document)["71"]);

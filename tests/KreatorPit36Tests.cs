@@ -221,14 +221,7 @@ namespace Pity.Tests
             Get<IntControl>(kreator, "zaliczkaWynagrPodatnikEdit").Wartosc = 6000;
             Next("odliczeniaDochodPage");
             wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
-            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
-            Next("pitOOdliczeniaOdDochoduPage");
-            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
-            Next("obdarowaniPage");
-            KreatorPit28Tests.Obdarowani(kreator, 4, 1000);
-            Next("oppPage");
-            Assert.True(wizard.GoBack());
-            Next("oppPage");
+            KreatorPit28Tests.CzterechObdarowanych(kreator, wizard);
             Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
         }
 

@@ -10,7 +10,6 @@ using Pity.Base;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator;
-using Pity.Kreator.Inputs;
 using Xunit;
 using static Pity.Tests.Pity005DialogTests;
 
@@ -164,15 +163,7 @@ namespace Pity.Tests
             PitDB.BazaPitEntities.Instance.Podatnicy.Add(new PitDB.Podatnicy { Name = "Anna", Surname = "Nowak", Pesel = "44051401359", Adresy = new PitDB.Adresy() });
             PitDB.BazaPitEntities.Instance.SaveChanges();
             object osoba = Get<object>(kreator, "daneIdentyfikacyjnePodatPanel");
-            EventHandler wybierz = (s, e) =>
-            {
-                PodatnicyViewDialog rejestr = Application.OpenForms.OfType<PodatnicyViewDialog>().FirstOrDefault();
-                if (rejestr != null && rejestr.Visible)
-                    ((SimpleButton)rejestr.Controls.Find("okButton", true).Single()).PerformClick();
-            };
-            Application.Idle += wybierz;
-            try { Get<SimpleButton>(osoba, "listaPodatnikBtn").PerformClick(); }
-            finally { Application.Idle -= wybierz; }
+            When<PodatnicyViewDialog>(Ok, () => Get<SimpleButton>(osoba, "listaPodatnikBtn").PerformClick());
             Assert.Equal("Nowak", Get<TextEdit>(osoba, "nazwiskoEdit").Text);
             Assert.Null(Get<DateEdit>(osoba, "dataUrodzeniaEdit").EditValue);
             Assert.False(wizard.GoNext());
@@ -193,14 +184,7 @@ namespace Pity.Tests
             Kwota("zaliczkaWynagrPodatnikEdit", 6000);
             Dalej("odliczeniaDochodPage");
             wizard.SelectedPage = wizard.Pages["pitOPytaniaPage"];
-            Get<CheckEdit>(kreator, "pitOdarowiznyPCheck").Checked = true;
-            Dalej("pitOOdliczeniaOdDochoduPage");
-            Get<CurrentyControl>(kreator, "darowizny1PodatnikEdit").Wartosc = 1000;
-            Dalej("obdarowaniPage");
-            KreatorPit28Tests.Obdarowani(kreator, 4, 1000);
-            Dalej("oppPage");
-            Assert.True(wizard.GoBack());
-            Dalej("oppPage");
+            KreatorPit28Tests.CzterechObdarowanych(kreator, wizard);
             Assert.Equal(2, kreator.Kreator.Docs.GetDocuments(DocType.PIT_O_Document).Count);
         }
 

@@ -124,15 +124,7 @@ namespace Pity.Tests
         /// <summary>Picks the first person of the register with the given button.</summary>
         void ZRejestru(string przycisk)
         {
-            EventHandler pick = (s, e) =>
-            {
-                PodatnicyViewDialog rejestr = Application.OpenForms.OfType<PodatnicyViewDialog>().FirstOrDefault();
-                if (rejestr != null && rejestr.Visible)
-                    ((SimpleButton)rejestr.Controls.Find("okButton", true).Single()).PerformClick();
-            };
-            Application.Idle += pick;
-            C<SimpleButton>(przycisk).PerformClick();
-            Application.Idle -= pick;
+            Pity005DialogTests.When<PodatnicyViewDialog>(Pity005DialogTests.Ok, () => C<SimpleButton>(przycisk).PerformClick());
         }
 
         /// <summary>Keystrokes into a box clicked after its shown text, as a user types them.</summary>
